@@ -1,0 +1,612 @@
+namespace Message.Server {
+    using Message.Server.Game.Protocol.ZC;
+    using ProtoBuf;
+    using ProtoBuf.Meta;
+    using System;
+
+    /// <summary>
+    /// Type model with one static Write and Read pair per reply message and per result enum. The
+    /// field numbers used here are the wire contract with the peer, so renumbering a field breaks
+    /// reading on the other side.
+    /// </summary>
+    public sealed class Serializer : TypeModel {
+        private static void Write(PKS_ZC_EQUIP_OPEN_REFINING a, ProtoWriter b) {
+            // Only the exact type is accepted. A subclass would reach this writer with members it
+            // cannot see, so it is rejected instead of being written in part.
+            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_OPEN_REFINING)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_OPEN_REFINING), a.GetType());
+            }
+            PKS_ZC_EQUIP_OPEN_REFINING.RESULT result = a.Result; //1
+            // The header goes out before the result is checked. If the result is neither OK nor
+            // FAIL, the exception comes after this header, so the partly written message has to be
+            // discarded.
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            switch (result) {
+                case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK:
+                    // OK is written as 0 and FAIL as 1, whatever the enum's own numeric values
+                    // are. Read maps them back with the same table, so both must change together.
+                    // For example, Result OK becomes the bytes 08 00.
+                    ProtoWriter.WriteInt32(0, b);
+                    break;
+                case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, result);
+                    break;
+            }
+            // ItemUid is an unsigned varint. For example, 300 becomes 10 AC 02: the header for
+            // field 2, then two value bytes.
+            ulong tmp2 = a.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
+            ProtoWriter.WriteUInt64(tmp2, b);
+            // Every field is written even when it is zero; no default-skipping happens, so each
+            // message carries all its fields. For example, SlotId 3 becomes 18 03.
+            int tmp3 = a.SlotId; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
+            // Under the protocol-buffer varint rule, a negative int32 is sign-extended and takes
+            // ten bytes.
+            ProtoWriter.WriteInt32(tmp3, b);
+            int tmp4 = a.NatureId; //4
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); //4
+            ProtoWriter.WriteInt32(tmp4, b);
+            int tmp5 = a.NatureNum; //5
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); //5
+            ProtoWriter.WriteInt32(tmp5, b);
+            // Unknown fields kept from an earlier read are emitted last, after fields 1 to 5.
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        /// <summary>
+        /// a may be null. In that case the instance is created on the first field seen. When an
+        /// existing instance is passed, only the members present in the input are overwritten.
+        /// </summary>
+        private static PKS_ZC_EQUIP_OPEN_REFINING Read(PKS_ZC_EQUIP_OPEN_REFINING a, ProtoReader b) {
+            PKS_ZC_EQUIP_OPEN_REFINING.RESULT result;
+            int num;
+            // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-message,
+            // and that ends the loop.
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
+                            // The new instance is registered with the reader before any field is
+                            // set on it, so the reader's object tracking sees it from the start.
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        PKS_ZC_EQUIP_OPEN_REFINING tmp2 = a;
+                        int value = b.ReadInt32();
+                        switch (value) {
+                            case 0:
+                                result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK;
+                                break;
+                            case 1:
+                                result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL;
+                                break;
+                            default:
+                                b.ThrowEnumException(typeof(PKS_ZC_EQUIP_OPEN_REFINING.RESULT), value);
+                                // ThrowEnumException raises an error for the unmapped value. This
+                                // assignment exists only because C# requires result to be assigned
+                                // on every path.
+                                result = default(PKS_ZC_EQUIP_OPEN_REFINING.RESULT);
+                                break;
+                        }
+                        tmp2.Result = result;
+                        continue;
+                    }
+                    case 2: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.ItemUid = b.ReadUInt64();
+                        continue;
+                    }
+                    case 3: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.SlotId = b.ReadInt32();
+                        continue;
+                    }
+                    case 4: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.NatureId = b.ReadInt32();
+                        continue;
+                    }
+                    case 5: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.NatureNum = b.ReadInt32();
+                        continue;
+                    }
+                    default: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        // Field numbers other than 1 to 5 are kept as extension data. Write
+                        // appends them again after the known fields, so a message round-trips with
+                        // fields this type does not declare.
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            }
+            // An empty message still yields a new instance with every member at its default, never
+            // null.
+            if (a == null) {
+                PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
+                ProtoReader.NoteObject(tmp, b);
+                a = tmp;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// Writes a bare result as field 1 with the same 0/1 mapping as the message writer, so a
+        /// standalone value and a message's Result produce identical bytes.
+        /// </summary>
+        private static void Write(PKS_ZC_EQUIP_OPEN_REFINING.RESULT a, ProtoWriter b) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (a) {
+                case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK:
+                    ProtoWriter.WriteInt32(0, b);
+                    break;
+                case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, a);
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// The parameter a is not used. The value comes entirely from the reader's current field.
+        /// </summary>
+        private static PKS_ZC_EQUIP_OPEN_REFINING.RESULT Read(PKS_ZC_EQUIP_OPEN_REFINING.RESULT a, ProtoReader b) {
+            PKS_ZC_EQUIP_OPEN_REFINING.RESULT result;
+            int value = b.ReadInt32();
+            switch (value) {
+                case 0:
+                    result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK;
+                    break;
+                case 1:
+                    result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL;
+                    break;
+                default:
+                    b.ThrowEnumException(typeof(PKS_ZC_EQUIP_OPEN_REFINING.RESULT), value);
+                    result = default(PKS_ZC_EQUIP_OPEN_REFINING.RESULT);
+                    break;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Same layout as the refining reply, but with only fields 1 to 3.
+        /// </summary>
+        private static void Write(PKS_ZC_EQUIP_PUNCH a, ProtoWriter b) {
+            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_PUNCH)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_PUNCH), a.GetType());
+            }
+            PKS_ZC_EQUIP_PUNCH.RESULT result = a.Result; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            switch (result) {
+                case PKS_ZC_EQUIP_PUNCH.RESULT.OK:
+                    ProtoWriter.WriteInt32(0, b);
+                    break;
+                case PKS_ZC_EQUIP_PUNCH.RESULT.FAIL:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, result);
+                    break;
+            }
+            ulong tmp2 = a.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
+            ProtoWriter.WriteUInt64(tmp2, b);
+            int tmp3 = a.SlotId; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
+            ProtoWriter.WriteInt32(tmp3, b);
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        /// <summary>
+        /// Same lazy creation and merge rules as the refining reader. Unknown field numbers above 3
+        /// go to extension data.
+        /// </summary>
+        private static PKS_ZC_EQUIP_PUNCH Read(PKS_ZC_EQUIP_PUNCH a, ProtoReader b) {
+            PKS_ZC_EQUIP_PUNCH.RESULT result;
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        PKS_ZC_EQUIP_PUNCH tmp2 = a;
+                        int value = b.ReadInt32();
+                        switch (value) {
+                            case 0:
+                                result = PKS_ZC_EQUIP_PUNCH.RESULT.OK;
+                                break;
+                            case 1:
+                                result = PKS_ZC_EQUIP_PUNCH.RESULT.FAIL;
+                                break;
+                            default:
+                                b.ThrowEnumException(typeof(PKS_ZC_EQUIP_PUNCH.RESULT), value);
+                                result = default(PKS_ZC_EQUIP_PUNCH.RESULT);
+                                break;
+                        }
+                        tmp2.Result = result;
+                        continue;
+                    }
+                    case 2: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.ItemUid = b.ReadUInt64();
+                        continue;
+                    }
+                    case 3: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.SlotId = b.ReadInt32();
+                        continue;
+                    }
+                    default: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            }
+            if (a == null) {
+                PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
+                ProtoReader.NoteObject(tmp, b);
+                a = tmp;
+            }
+            return a;
+        }
+
+        private static void Write(PKS_ZC_EQUIP_PUNCH.RESULT a, ProtoWriter b) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (a) {
+                case PKS_ZC_EQUIP_PUNCH.RESULT.OK:
+                    ProtoWriter.WriteInt32(0, b);
+                    break;
+                case PKS_ZC_EQUIP_PUNCH.RESULT.FAIL:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, a);
+                    break;
+            }
+        }
+
+        private static PKS_ZC_EQUIP_PUNCH.RESULT Read(PKS_ZC_EQUIP_PUNCH.RESULT a, ProtoReader b) {
+            PKS_ZC_EQUIP_PUNCH.RESULT result;
+            int value = b.ReadInt32();
+            switch (value) {
+                case 0:
+                    result = PKS_ZC_EQUIP_PUNCH.RESULT.OK;
+                    break;
+                case 1:
+                    result = PKS_ZC_EQUIP_PUNCH.RESULT.FAIL;
+                    break;
+                default:
+                    b.ThrowEnumException(typeof(PKS_ZC_EQUIP_PUNCH.RESULT), value);
+                    result = default(PKS_ZC_EQUIP_PUNCH.RESULT);
+                    break;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Same field layout as the open-refining writer. The reader below must keep field numbers
+        /// 1 to 5 in step with it.
+        /// </summary>
+        private static void Write(PKS_ZC_EQUIP_RESET_REFINING a, ProtoWriter b) {
+            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_RESET_REFINING)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_RESET_REFINING), a.GetType());
+            }
+            PKS_ZC_EQUIP_RESET_REFINING.RESULT result = a.Result; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            switch (result) {
+                case PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK:
+                    ProtoWriter.WriteInt32(0, b);
+                    break;
+                case PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, result);
+                    break;
+            }
+            ulong tmp2 = a.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
+            ProtoWriter.WriteUInt64(tmp2, b);
+            int tmp3 = a.SlotId; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
+            ProtoWriter.WriteInt32(tmp3, b);
+            int tmp4 = a.NatureId; //4
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); //4
+            ProtoWriter.WriteInt32(tmp4, b);
+            int tmp5 = a.NatureNum; //5
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); //5
+            ProtoWriter.WriteInt32(tmp5, b);
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        /// <summary>
+        /// Must read the same numbers 1 to 5 that the writer above emits. A field number changed on
+        /// one side only would end up in extension data.
+        /// </summary>
+        private static PKS_ZC_EQUIP_RESET_REFINING Read(PKS_ZC_EQUIP_RESET_REFINING a, ProtoReader b) {
+            PKS_ZC_EQUIP_RESET_REFINING.RESULT result;
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        PKS_ZC_EQUIP_RESET_REFINING tmp2 = a;
+                        int value = b.ReadInt32();
+                        switch (value) {
+                            case 0:
+                                result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK;
+                                break;
+                            case 1:
+                                result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL;
+                                break;
+                            default:
+                                b.ThrowEnumException(typeof(PKS_ZC_EQUIP_RESET_REFINING.RESULT), value);
+                                result = default(PKS_ZC_EQUIP_RESET_REFINING.RESULT);
+                                break;
+                        }
+                        tmp2.Result = result;
+                        continue;
+                    }
+                    case 2: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.ItemUid = b.ReadUInt64();
+                        continue;
+                    }
+                    case 3: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.SlotId = b.ReadInt32();
+                        continue;
+                    }
+                    case 4: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.NatureId = b.ReadInt32();
+                        continue;
+                    }
+                    case 5: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.NatureNum = b.ReadInt32();
+                        continue;
+                    }
+                    default: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            }
+            if (a == null) {
+                PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
+                ProtoReader.NoteObject(tmp, b);
+                a = tmp;
+            }
+            return a;
+        }
+
+        private static void Write(PKS_ZC_EQUIP_RESET_REFINING.RESULT a, ProtoWriter b) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            switch (a) {
+                case PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK:
+                    ProtoWriter.WriteInt32(0, b);
+                    break;
+                case PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, a);
+                    break;
+            }
+        }
+
+        private static PKS_ZC_EQUIP_RESET_REFINING.RESULT Read(PKS_ZC_EQUIP_RESET_REFINING.RESULT a, ProtoReader b) {
+            PKS_ZC_EQUIP_RESET_REFINING.RESULT result;
+            int value = b.ReadInt32();
+            switch (value) {
+                case 0:
+                    result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK;
+                    break;
+                case 1:
+                    result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL;
+                    break;
+                default:
+                    b.ThrowEnumException(typeof(PKS_ZC_EQUIP_RESET_REFINING.RESULT), value);
+                    result = default(PKS_ZC_EQUIP_RESET_REFINING.RESULT);
+                    break;
+            }
+            return result;
+        }
+
+        private static void Write(PKS_ZC_EQUIP_SIMPLE_INFO a, ProtoWriter b) {
+            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_SIMPLE_INFO)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_SIMPLE_INFO), a.GetType());
+            }
+            // typeId and equipIndex are always written. strengthInfo is written only when
+            // non-null, so a missing value costs no bytes.
+            int tmp2 = a.typeId; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            ProtoWriter.WriteInt32(tmp2, b);
+            int tmp3 = a.equipIndex; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
+            ProtoWriter.WriteInt32(tmp3, b);
+            PKS_ZC_ITEM_STRENGTHEN tmp4 = a.strengthInfo; //3
+            if (tmp4 != null) {
+                // Nested messages use the length-delimited wire type. For field 3 the header byte
+                // is 1A.
+                ProtoWriter.WriteFieldHeader(3, WireType.String, b); //3
+                SubItemToken token = ProtoWriter.StartSubItem(tmp4, b);
+                {
+                    // Calls the overload for the nested type. The StartSubItem and EndSubItem
+                    // calls around it produce the length prefix.
+                    Write(tmp4, b);
+                }
+                ProtoWriter.EndSubItem(token, b);
+            }
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+
+        /// <summary>
+        /// This reply has no result enum, so no value here can raise an enum error. Only the nested
+        /// strengthInfo can fail.
+        /// </summary>
+        private static PKS_ZC_EQUIP_SIMPLE_INFO Read(PKS_ZC_EQUIP_SIMPLE_INFO a, ProtoReader b) {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.typeId = b.ReadInt32();
+                        continue;
+                    }
+                    case 2: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        a.equipIndex = b.ReadInt32();
+                        continue;
+                    }
+                    case 3: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        PKS_ZC_EQUIP_SIMPLE_INFO tmp2 = a;
+                        // Passing the current strengthInfo in lets a repeated field 3 merge into
+                        // the same object instead of replacing it, following the protocol-buffer
+                        // merge rule for nested messages.
+                        PKS_ZC_ITEM_STRENGTHEN tmp3 = a.strengthInfo;
+                        // The token limits the nested read to the length prefix of field 3.
+                        // EndSubItem must follow the nested Read so the outer loop resumes just
+                        // after the sub-message.
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        PKS_ZC_ITEM_STRENGTHEN tmp4 = Read(tmp3, b);
+                        ProtoReader.EndSubItem(token, b);
+                        // A null from the nested reader leaves any earlier strengthInfo in place.
+                        if (tmp4 != null) {
+                            tmp2.strengthInfo = tmp4;
+                        }
+                        continue;
+                    }
+                    default: {
+                        if (a == null) {
+                            PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
+                            ProtoReader.NoteObject(tmp, b);
+                            a = tmp;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                }
+            }
+            if (a == null) {
+                PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
+                ProtoReader.NoteObject(tmp, b);
+                a = tmp;
+            }
+            return a;
+        }
+
+        /// <summary>
+        /// In the star reply, field 3 carries Level where the other replies carry SlotId, with the
+        /// same varint encoding.
+        /// </summary>
+        private static void Write(PKS_ZC_EQUIP_STAR a, ProtoWriter b) {
+            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_STAR)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_STAR), a.GetType());
+            }
+            PKS_ZC_EQUIP_STAR.RESULT result = a.Result; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            switch (result) {
+                case PKS_ZC_EQUIP_STAR.RESULT.OK:
+                    ProtoWriter.WriteInt32(0, b);
+                    break;
+                case PKS_ZC_EQUIP_STAR.RESULT.FAIL:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(b, result);
+                    break;
+            }
+            ulong tmp2 = a.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
+            ProtoWriter.WriteUInt64(tmp2, b);
+            int tmp3 = a.Level; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
+            ProtoWriter.WriteInt32(tmp3, b);
+            ProtoWriter.AppendExtensionData(a, b);
+        }
+    }
+}

@@ -1,0 +1,624 @@
+using System;
+using System.Collections.Generic;
+
+namespace Message.Server
+{
+	#region Serializer
+	public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
+	{
+// #region PKS_ZC_ITEM_UNRAVEL
+		private static Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL Read(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL obj, ProtoBuf.ProtoReader reader)
+		{
+			// The result is staged in a local and copied onto the message only when field 1
+			// arrives. A message without field 1 keeps whatever result its constructor set.
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT result = default;
+			int field;
+			// Fields may come in any order. The message is created lazily on the first field, so
+			// an empty payload reaches the fallback after the loop instead.
+			while ((field = reader.ReadFieldHeader()) > 0) switch (field)
+			{
+				case 1:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						// Registering the new instance with the reader before filling it lets
+						// reference tracking in the reader resolve back to this object.
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					var argsa = obj;
+					var argsb = reader.ReadInt32();
+					// The wire numbers here are 0 FAIL, 1 SUCCESS, 2 CANNT_USE, 3 NOT_ENOUGH_GOLD,
+					// 4 NO_SPACE. Upgrade and use results swap the first two (0 is SUCCESS there),
+					// so these tables must not be shared.
+					switch (argsb)
+					{
+						case 0:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.FAIL;
+							break;
+						case 1:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.SUCCESS;
+							break;
+						case 2:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.CANNT_USE;
+							break;
+						case 3:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NOT_ENOUGH_GOLD;
+							break;
+						case 4:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NO_SPACE;
+							break;
+						default:
+							// Any number outside 0..4 throws instead of being stored as an
+							// undefined enum value.
+							reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT), argsb); break;
+					}
+
+					argsa.result = result;
+					break;
+				case 2:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					obj.TypeId = reader.ReadInt32();
+					break;
+				case 3:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					obj.Num = reader.ReadInt32();
+					break;
+				default:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					// Unknown field numbers are kept as extension data, so they survive a
+					// read/write round trip.
+					reader.AppendExtensionData(obj); break;
+			}
+			// An empty stream still yields a fresh, registered instance and never null.
+			if ((object)obj == null)
+			{
+				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
+				obj = argsa;
+			}
+			return obj;
+		}
+
+		/// <summary>
+		/// This writes its own field-1 header, so a caller must not emit one first. Values outside
+		/// the five named members throw.
+		/// </summary>
+		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT value, ProtoBuf.ProtoWriter writer)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			switch (value)
+			{
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.FAIL:
+					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.SUCCESS:
+					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.CANNT_USE:
+					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NOT_ENOUGH_GOLD:
+					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NO_SPACE:
+					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+					break;
+				default:
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+					break;
+			}
+		}
+
+		/// <summary>
+		/// This reads only the value, because the caller has already consumed the field header. It
+		/// uses the same 0..4 table as the message reader above.
+		/// </summary>
+		private static Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT value, ProtoBuf.ProtoReader reader)
+		{
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT result = default;
+			int number = reader.ReadInt32();
+			switch (number)
+			{
+				case 0:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.FAIL;
+					break;
+				case 1:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.SUCCESS;
+					break;
+				case 2:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.CANNT_USE;
+					break;
+				case 3:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NOT_ENOUGH_GOLD;
+					break;
+				case 4:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NO_SPACE;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT), number);
+					break;
+			}
+			return result;
+		}
+// #endregion
+// #region PKS_ZC_ITEM_UPDATE
+		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE obj, ProtoBuf.ProtoWriter writer)
+		{
+			// Only the exact type is accepted. A derived instance throws, because this writer
+			// knows nothing of subtype fields.
+			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE), ((object)obj).GetType());
+
+			List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> argsa = obj.items_list;
+			// A null list writes nothing, so on the wire it looks the same as an empty list.
+			if (argsa != null)
+			{
+				var arg1 = argsa;
+				foreach (var element in arg1)
+				{
+					// Each element is a separate length-delimited field 1. StartSubItem and
+					// EndSubItem frame the nested item's length around the call to Write.
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					var args = ProtoBuf.ProtoWriter.StartSubItem(element, writer);
+					Write(element, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(args, writer);
+				}
+			}
+			var args0 = obj.ItemType;
+			// ItemType is written even when it is zero, so the field is always present.
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(args0, writer);
+			// Retained unknown fields go after all known fields.
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE Read(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE obj, ProtoBuf.ProtoReader reader)
+		{
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0) switch (field)
+			{
+				case 1:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					var argsa = obj.items_list ?? new List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>();
+					// The field number is remembered so that the do/while can pull consecutive
+					// field-1 entries in one pass. A later non-adjacent field 1 re-enters this
+					// case.
+					var argsb = reader.FieldNumber;
+					do
+					{
+						var args0 = argsa;
+						var args1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+						// Each element starts from default, so every entry is read into a new item
+						// rather than merged into an existing one.
+						Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args2 = Read(default(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), reader);
+						ProtoBuf.ProtoReader.EndSubItem(args1, reader);
+						args0.Add(args2);
+					}
+					while (reader.TryReadFieldHeader(argsb));
+					break;
+				case 2:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					obj.ItemType = reader.ReadInt32();
+					break;
+				default:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					reader.AppendExtensionData(obj); break;
+			}
+			if ((object)obj == null)
+			{
+				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
+				obj = argsa;
+			}
+			return obj;
+		}
+// #endregion
+// #region PKS_ZC_ITEM_UPGRADE
+		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE obj, ProtoBuf.ProtoWriter writer)
+		{
+			// Only the exact type is accepted, as with PKS_ZC_ITEM_UPDATE.
+			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE), ((object)obj).GetType());
+
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT arg0 = obj.result;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			// The wire numbers here are 0 SUCCESS, 1 FAIL, 2 NO_EQUIP, 3 NO_SPIRIT, 4
+			// NOT_ENOUGH_GOLD, 5 LEVEL_LIMIT. Any other value throws before later fields are
+			// written.
+			switch (arg0)
+			{
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.SUCCESS:
+					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.FAIL:
+					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_EQUIP:
+					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_SPIRIT:
+					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NOT_ENOUGH_GOLD:
+					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.LEVEL_LIMIT:
+					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+					break;
+				default:
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, arg0);
+					break;
+			}
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM argsa = obj.card;
+			// A null card omits field 2 entirely.
+			if (argsa != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				var args = ProtoBuf.ProtoWriter.StartSubItem(argsa, writer);
+				Write(argsa, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(args, writer);
+			}
+			List<int> argsb = obj.removed_item_list;
+			if (argsb != null)
+			{
+				// Each int gets its own field-3 header, which is the unpacked form. For example,
+				// [7, 9] produces two separate field-3 varints.
+				var enumerator = argsb.GetEnumerator();
+				if (enumerator.MoveNext())
+				{
+					IEnumerator<int> arg2 = enumerator;
+					do
+					{
+						var args0 = arg2.Current;
+						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(args0, writer);
+					}
+					while (arg2.MoveNext());
+				}
+			}
+			// left_gold and cost are always written, even when they are zero.
+			var args1 = obj.left_gold;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(args1, writer);
+			var args2a = obj.cost;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(args2a, writer);
+			string args3 = obj.result_type;
+			// A null result_type is skipped. An empty string is still written.
+			if (args3 != null)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(args3, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+		private static Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE Read(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE obj, ProtoBuf.ProtoReader reader)
+		{
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT result = default;
+			int field;
+			while ((field = reader.ReadFieldHeader()) > 0) switch (field)
+			{
+				case 1:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					var argsa = obj;
+					var argsb = reader.ReadInt32();
+					switch (argsb)
+					{
+						case 0:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.SUCCESS;
+							break;
+						case 1:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.FAIL;
+							break;
+						case 2:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_EQUIP;
+							break;
+						case 3:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_SPIRIT;
+							break;
+						case 4:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NOT_ENOUGH_GOLD;
+							break;
+						case 5:
+							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.LEVEL_LIMIT;
+							break;
+						default:
+							reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT), argsb); break;
+					}
+
+					argsa.result = result;
+					break;
+				case 2:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					var argsa0 = obj;
+					// The existing card is passed in, so a repeated field 2 merges into the same
+					// item instead of replacing it.
+					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args0 = obj.card;
+					var args1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args2 = Read(args0, reader);
+					ProtoBuf.ProtoReader.EndSubItem(args1, reader);
+					// The card is assigned only when the nested read returns an instance, so a
+					// non-null card is never cleared here.
+					if ((object)args2 != null)
+					{
+						argsa0.card = args2;
+					}
+					break;
+				case 3:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					// Values append to any list that is already present.
+					var argsaa = obj.removed_item_list ?? new List<int>();
+					// Both the unpacked form (one varint per header) and the packed form (one
+					// length-delimited block of varints) are accepted. The writer itself only
+					// produces the unpacked form.
+					if (reader.WireType != ProtoBuf.WireType.String)
+					{
+						var argsab = reader.FieldNumber;
+						do
+						{
+							argsaa.Add(reader.ReadInt32());
+						}
+						while (reader.TryReadFieldHeader(argsab));
+					}
+					else
+					{
+						var argsaba = ProtoBuf.ProtoReader.StartSubItem(reader);
+						// The loop reads varints until the packed block's length is used up.
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
+						{
+							argsaa.Add(reader.ReadInt32());
+						}
+
+						ProtoBuf.ProtoReader.EndSubItem(argsaba, reader);
+					}
+
+					break;
+				case 4:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					obj.left_gold = reader.ReadInt32();
+					break;
+				case 5:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					obj.cost = reader.ReadInt32();
+					break;
+				case 6:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					var argsac = obj;
+					string argsad = reader.ReadString();
+					// A null string leaves any existing result_type unchanged.
+					if (argsad != null)
+					{
+						argsac.result_type = argsad;
+					}
+					break;
+				default:
+					if ((object)obj == null)
+					{
+						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(args, reader);
+						obj = args;
+					}
+					reader.AppendExtensionData(obj); break;
+			}
+			if ((object)obj == null)
+			{
+				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
+				obj = argsa;
+			}
+			return obj;
+		}
+
+		/// <summary>
+		/// This writes its own field-1 header, as the UNRAVEL variant does. It uses the same 0..5
+		/// table as the message writer.
+		/// </summary>
+		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT value, ProtoBuf.ProtoWriter writer)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			switch (value)
+			{
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.SUCCESS:
+					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.FAIL:
+					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_EQUIP:
+					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_SPIRIT:
+					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NOT_ENOUGH_GOLD:
+					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.LEVEL_LIMIT:
+					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+					break;
+				default:
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+					break;
+			}
+		}
+
+		/// <summary>
+		/// The caller has already consumed the header. Numbers outside 0..5 throw.
+		/// </summary>
+		private static Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT value, ProtoBuf.ProtoReader reader)
+		{
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT result = default;
+			int number = reader.ReadInt32();
+			switch (number)
+			{
+				case 0:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.SUCCESS;
+					break;
+				case 1:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.FAIL;
+					break;
+				case 2:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_EQUIP;
+					break;
+				case 3:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NO_SPIRIT;
+					break;
+				case 4:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.NOT_ENOUGH_GOLD;
+					break;
+				case 5:
+					result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.LEVEL_LIMIT;
+					break;
+				default:
+					reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT), number);
+					break;
+			}
+			return result;
+		}
+// #endregion
+// #region PKS_ZC_ITEM_USE
+		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE obj, ProtoBuf.ProtoWriter writer)
+		{
+			// Only the exact type is accepted. Derived instances throw.
+			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE), ((object)obj).GetType());
+
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT arg0 = obj.Result;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			// The use results extend the upgrade numbering with 6 NO_SPACE and 7
+			// THIS_IS_INHERENT_SKILL_BOOK. Any other value throws.
+			switch (arg0)
+			{
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.SUCCESS:
+					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.FAIL:
+					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NO_EQUIP:
+					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NO_SPIRIT:
+					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NOT_ENOUGH_GOLD:
+					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.LEVEL_LIMIT:
+					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NO_SPACE:
+					ProtoBuf.ProtoWriter.WriteInt32(6, writer);
+					break;
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.THIS_IS_INHERENT_SKILL_BOOK:
+					ProtoBuf.ProtoWriter.WriteInt32(7, writer);
+					break;
+				default:
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, arg0);
+					break;
+			}
+			// Ids and Nums are written as two independent unpacked lists. Nothing here checks that
+			// their lengths match.
+			List<int> argsa = obj.Ids;
+			if (argsa != null)
+			{
+				var enumerator = argsa.GetEnumerator();
+				if (enumerator.MoveNext())
+				{
+					IEnumerator<int> arg2 = enumerator;
+					do
+					{
+						var args = arg2.Current;
+						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(args, writer);
+					}
+					while (arg2.MoveNext());
+				}
+			}
+			List<int> argsb = obj.Nums;
+			if (argsb != null)
+			{
+				var enumerator = argsb.GetEnumerator();
+				if (enumerator.MoveNext())
+				{
+					IEnumerator<int> arg2 = enumerator;
+					do
+					{
+						var args = arg2.Current;
+						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(args, writer);
+					}
+					while (arg2.MoveNext());
+				}
+			}
+			// TypeId is always written, zero included.
+			var args0 = obj.TypeId;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(args0, writer);
+			// Retained unknown fields are appended last.
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+		}
+
+// #endregion
+	}
+	#endregion
+}
