@@ -26,7 +26,7 @@ namespace Message.Server
             var num = obj.instance_id;
             // The header byte is (field << 3) | wire type, so field 1 as Varint is 0x08. A value
             // of 300 follows as 0xAC 0x02. A negative int32 is sign-extended and takes ten bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             if (obj.buff_list != null)
             {
@@ -137,13 +137,13 @@ namespace Message.Server
 
 
             var num = obj.attacker_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.skill_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             var num2 = obj.buff_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
             if (obj.damage_list != null)
             {
@@ -370,30 +370,30 @@ namespace Message.Server
                 ProtoWriter.EndSubItem(token, writer);
             }
             var num = obj.defense_skill1;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.defense_skill2;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.defense_skill3;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.skill1_level;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.skill2_level;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.skill3_level;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.power;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             num = obj.rank;
             // The header for field 10 as Varint is (10 << 3) | 0 = 0x50. Field numbers above 15
             // would need a two-byte header.
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             if (obj.nature != null)
             {

@@ -63,7 +63,7 @@ namespace Message.Server
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 					ProtoWriter.WriteInt32(current, b);
 				}
 			}
@@ -128,7 +128,7 @@ namespace Message.Server
 					// StartSubItem and EndSubItem must pair up. The token limits reading to the
 					// packed block's length.
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Varint, b))
+					while (ProtoReader.HasSubValue(WireType.Variant, b))
 					{
 						list.Add(b.ReadInt32());
 					}
@@ -156,10 +156,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD), a.GetType());
 			}
 			int itemId = a.itemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(itemId, b);
 			int step = a.step;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(step, b);
 			ProtoWriter.AppendExtensionData(a, b);
 		}
@@ -224,7 +224,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD), a.GetType());
 			}
 			int monsterTypeId = a.monsterTypeId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(monsterTypeId, b);
 			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM> list = a.itemList;
 			if (list != null)
@@ -279,7 +279,7 @@ namespace Message.Server
 							SubItemToken token = ProtoReader.StartSubItem(b);
 							// Passing null makes the nested Read create a fresh item for every
 							// element.
-							global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM value = Read(null, b);
+							global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM), b);
 							ProtoReader.EndSubItem(token, b);
 							list2.Add(value);
 						}
@@ -363,7 +363,7 @@ namespace Message.Server
 				{
 					List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(b);
-					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD value = Read(null, b);
+					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD), b);
 					ProtoReader.EndSubItem(token, b);
 					list2.Add(value);
 				}
@@ -390,7 +390,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS), a.GetType());
 			}
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT result = a.Result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (result)
 			{
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.OK:
@@ -481,7 +481,7 @@ namespace Message.Server
 						{
 							List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD> list2 = list;
 							SubItemToken token = ProtoReader.StartSubItem(b);
-							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD value = Read(null, b);
+							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD), b);
 							ProtoReader.EndSubItem(token, b);
 							list2.Add(value);
 						}
@@ -582,7 +582,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT a, ProtoWriter b)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (a)
 			{
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.OK:

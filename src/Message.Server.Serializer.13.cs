@@ -79,7 +79,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(Q.PKS_ZC_GET_ACQUISITION_TASK.RESULT obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (obj)
 			{
 				case Q.PKS_ZC_GET_ACQUISITION_TASK.RESULT.FAILED:
@@ -194,7 +194,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(Q.PKS_ZC_GET_ACTIVITY_REWARD), obj.GetType());
 			// Type is always written, even for the enum member that maps to 0.
 			Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType _type_ = obj.Type;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// These wire numbers must stay in step with the reader's cases below, or a round trip
 			// changes the type.
 			switch (_type_)
@@ -324,7 +324,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (obj)
 			{
 				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_EXP:
@@ -389,7 +389,7 @@ namespace Message.Server
 			if (obj.GetType() != typeof(Q.PKS_ZC_GET_BONUS_TREASURE))
 				TypeModel.ThrowUnexpectedSubtype(typeof(Q.PKS_ZC_GET_BONUS_TREASURE), obj.GetType());
 			Q.PKS_ZC_GET_BONUS_TREASURE.RESULT _result_ = obj.Result;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (_result_)
 			{
 				case Q.PKS_ZC_GET_BONUS_TREASURE.RESULT.FAILED:
@@ -405,7 +405,7 @@ namespace Message.Server
 			// Diamond is written unconditionally, even when 0. A negative value is encoded as a
 			// 10-byte varint, since int32 varints sign-extend to 64 bits.
 			int _diamond_ = obj.Diamond;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(_diamond_, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -474,7 +474,7 @@ namespace Message.Server
 
 		private static void Write(Q.PKS_ZC_GET_BONUS_TREASURE.RESULT obj, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (obj)
 			{
 				case Q.PKS_ZC_GET_BONUS_TREASURE.RESULT.FAILED:
@@ -518,7 +518,7 @@ namespace Message.Server
 				// field-1 headers, each followed by a varint.
 				foreach (int num in list)
 				{
-					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(num, writer);
 				}
 			}
@@ -528,7 +528,7 @@ namespace Message.Server
 				foreach (int num in list)
 				{
 					// Nums is written as its own repeated field, after all of TypeIds.
-					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 					ProtoWriter.WriteInt32(num, writer);
 				}
 			}
@@ -557,7 +557,7 @@ namespace Message.Server
 						if (source.WireType == global::ProtoBuf.WireType.String)
 						{
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 								list.Add(source.ReadInt32());
 							ProtoReader.EndSubItem(token, source);
 						}
@@ -583,7 +583,7 @@ namespace Message.Server
 						if (source.WireType == global::ProtoBuf.WireType.String)
 						{
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+							while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 								list.Add(source.ReadInt32());
 							ProtoReader.EndSubItem(token, source);
 						}

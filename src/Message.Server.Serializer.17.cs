@@ -74,7 +74,7 @@ namespace Message.Server {
             if (instance.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLLV_EW))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLLV_EW), instance.GetType());
             int num = instance.skill_level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The protobuf int32 encoding sign-extends negative values to 64 bits. As a result, -1
             // takes 10 bytes where 1 takes one.
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -209,13 +209,13 @@ namespace Message.Server {
             if (instance.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLUP)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLUP), instance.GetType());
             int num = instance.skilllevel;
             // Field 1 as a varint is tag byte 0x08; field 2 below is 0x10 and field 3 is 0x18.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.skillid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             var result = instance.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             var value = result;
             // Only SUCCESS and FAIL can be written. Any other value, such as one made by casting
             // an arbitrary int to RESULT, throws here rather than producing a number the reader
@@ -315,7 +315,7 @@ namespace Message.Server {
         /// PKS_ZC_SKILLUP.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLUP.RESULT instance, global::ProtoBuf.ProtoWriter dest) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             var value = instance;
             switch (value) {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLUP.RESULT.SUCCESS:
@@ -356,7 +356,7 @@ namespace Message.Server {
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST), instance.GetType());
             int num = instance.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             if (instance.strangerList != null)
                 using (var strangerList = instance.strangerList.GetEnumerator()) {
@@ -439,13 +439,13 @@ namespace Message.Server {
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST.STRANGER_INFO instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST.STRANGER_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST.STRANGER_INFO), instance.GetType());
             int num = instance.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             bool flag = instance.online;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
         }
@@ -512,16 +512,16 @@ namespace Message.Server {
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_TAVERN_BOX_INFO instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_TAVERN_BOX_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_TAVERN_BOX_INFO), instance.GetType());
             int num = instance.SpecialCard;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.Card1;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             int num3 = instance.Card2;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             int num4 = instance.Card3;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
         }
@@ -601,13 +601,13 @@ namespace Message.Server {
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_TAVERN_INFO instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_TAVERN_INFO)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_TAVERN_INFO), instance.GetType());
             int num = instance.DealNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.InviteIndex;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             int num3 = instance.ReturnIndex;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
         }

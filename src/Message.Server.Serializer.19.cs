@@ -125,10 +125,10 @@ namespace Message.Server
             // Integer fields are always written, even when zero, so the reader sees every value
             // explicitly.
             int num = obj.WonderlandId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.StarCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             // A null string is skipped entirely; on read, an absent field leaves the property
             // untouched.
@@ -205,7 +205,7 @@ namespace Message.Server
         {
             if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER), obj.GetType());
             Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT result = obj.Result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The wire number is spelled out per member instead of casting the enum, so
             // renumbering the C# enum does not change the bytes; 2 is never written and any
             // unlisted value throws.
@@ -242,19 +242,19 @@ namespace Message.Server
                 ProtoBuf.ProtoWriter.WriteString(text, writer);
             }
             int num = obj.RewardCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num2 = obj.HighestStage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             int num3 = obj.PrayNumber;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             int num4 = obj.PrayDegree;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             int num5 = obj.RedemptionNumber;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -394,7 +394,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT value, ProtoBuf.ProtoWriter writer)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_FAIL:
@@ -458,7 +458,7 @@ namespace Message.Server
         {
             if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_STAGE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_STAGE), obj.GetType());
             int num = obj.Stage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             string text = obj.BoxReward;
             if (text != null)
@@ -467,7 +467,7 @@ namespace Message.Server
                 ProtoBuf.ProtoWriter.WriteString(text, writer);
             }
             int num2 = obj.TotalStarCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             // Each info is written as its own length-delimited field 4 entry in list order; a null
             // list writes nothing, which reads back as no entries.
@@ -586,7 +586,7 @@ namespace Message.Server
         {
             if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_STATE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_STATE), obj.GetType());
             int num = obj.ChallengeCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             string text = obj.MonsterState;
             if (text != null)
@@ -595,7 +595,7 @@ namespace Message.Server
                 ProtoBuf.ProtoWriter.WriteString(text, writer);
             }
             int num2 = obj.RewardCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             // Stages are written the same way as field 4 items, each nested stage in turn writing
             // its own info list.
@@ -613,21 +613,21 @@ namespace Message.Server
                 }
             }
             int num3 = obj.HighestStage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             int num4 = obj.PrayNumber;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             int num5 = obj.PrayDegree;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             int num6 = obj.RedemptionNumber;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             // Uid is written last among the known fields as field 9; field numbers here must match
             // the reader for this type, which these files do not include.
             int num7 = obj.Uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }

@@ -114,15 +114,15 @@ namespace Message.Server {
             int num = message.characterUid;
             // Each int field is written even when it is zero, so the receiver always gets all
             // three. The tag byte is (field << 3) | wire type, which here is (1 << 3) | 0 = 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A non-negative Int32 varint takes 1 to 5 bytes; for example, 150 becomes 0x96 0x01.
             // A negative value is sign-extended to 64 bits and always takes 10 bytes.
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num1 = message.mapId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
             int num2 = message.channel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             // Re-emits unknown fields captured by an earlier Read, placing them after the known
             // fields.
@@ -184,14 +184,14 @@ namespace Message.Server {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER_TRANSFORM), message.GetType());
             }
             int num = message.characterUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             // RESULT is written by member rather than by its numeric value: SUCCESS becomes 0 and
             // FAIL becomes 1. Reordering or renumbering RESULT's members leaves the wire format
             // unchanged, but a new member has to be added here and in both Read paths or it
             // throws.
             Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER_TRANSFORM.RESULT result = message.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             if ((Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER_TRANSFORM.RESULT.SUCCESS == result)) {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
@@ -209,7 +209,7 @@ namespace Message.Server {
             // Field 3 is always written, so a zero oringinSubId still costs two bytes: the tag
             // 0x18 and the value 0x00.
             int num1 = message.oringinSubId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -283,7 +283,7 @@ namespace Message.Server {
         /// MSG_ZM_CLIENT_ENTER_TRANSFORM.
         /// </summary>
         private static void Write(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER_TRANSFORM.RESULT value, ProtoBuf.ProtoWriter writer) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if ((Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER_TRANSFORM.RESULT.SUCCESS == value)) {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
@@ -327,13 +327,13 @@ namespace Message.Server {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_LEAVE_MAP), message.GetType());
             }
             int num = message.characterUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num1 = message.mapId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
             int num2 = message.channel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -396,7 +396,7 @@ namespace Message.Server {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_LEAVE_ZONE), message.GetType());
             }
             int num = message.characterUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -438,10 +438,10 @@ namespace Message.Server {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLOSE_MAP), message.GetType());
             }
             int num = message.mapId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num1 = message.channel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -487,15 +487,15 @@ namespace Message.Server {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CPU_INFO), message.GetType());
             }
             int num = message.frameCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num1 = message.sleepTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
             // memory is a long written with WriteInt64, so values above int.MaxValue, such as
             // 3,000,000,000, are kept intact.
             long num2 = message.memory;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -556,10 +556,10 @@ namespace Message.Server {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CREATE_CHARACTER), message.GetType());
             }
             int num = message.barrackId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             int num1 = message.uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
             string text = message.jobID;
             // A null string skips both the header and the value, so the receiver sees field 3 as
@@ -575,16 +575,16 @@ namespace Message.Server {
                 ProtoBuf.ProtoWriter.WriteString(text1, writer);
             }
             int num2 = message.zoneID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             int num3 = message.channel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             int num4 = message.mainId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             int num5 = message.accountUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             string text2 = message.accountName;
             if ((null != text2)) {
@@ -597,7 +597,7 @@ namespace Message.Server {
                 ProtoBuf.ProtoWriter.WriteString(text3, writer);
             }
             int num6 = message.charCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             string text4 = message.ip;
             if ((null != text4)) {

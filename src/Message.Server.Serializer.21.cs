@@ -77,7 +77,7 @@ namespace Message.Server
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER), ((object)instance).GetType());
       int num = default(int);
       num = instance.uid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       // Extension data captured by Read is written after the known fields. The reader accepts
       // fields in any order, so this placement does not affect decoding.
@@ -200,16 +200,16 @@ namespace Message.Server
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON), ((object)instance).GetType());
       int num = default(int);
       num = instance.characterUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.dungeonId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.curMapId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.curChannel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       // Floats use Fixed32, four bytes whatever the value, so a position of 0.0 is still written.
       // Varint would not apply to float bits.
@@ -229,7 +229,7 @@ namespace Message.Server
         global::ProtoBuf.ProtoWriter.WriteString(stringVal, dest);
       }
       num = instance.fid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       // Each pulled player is a separate length-delimited field 9, written through the nested
       // Write. A null list and an empty list both produce no bytes.
@@ -369,19 +369,19 @@ namespace Message.Server
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG), ((object)instance).GetType());
       int num = default(int);
       num = instance.characterUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.tag;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.oringinSubId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       // When token is zero, no field 4 is sent. The reader then never assigns token and leaves
       // whatever the instance holds, which for a newly built instance is the type's default.
       if((num = instance.token) != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -456,16 +456,16 @@ namespace Message.Server
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP), ((object)instance).GetType());
       int num = default(int);
       num = instance.mapId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.channel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.owner;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -547,7 +547,7 @@ namespace Message.Server
         global::ProtoBuf.ProtoWriter.WriteSingle(singleVal, dest);
       int num = default(int);
       num = instance.winner;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -612,10 +612,10 @@ namespace Message.Server
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP), ((object)instance).GetType());
       int num = default(int);
       num = instance.mapId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       num = instance.channel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

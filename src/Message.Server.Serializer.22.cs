@@ -15,16 +15,16 @@ namespace Message.Server
       if (obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REQUIRE_TEAM_BOSS))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REQUIRE_TEAM_BOSS), obj.GetType());
       var val = obj.uid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       val = obj.camp;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       val = obj.mapId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       val = obj.dungeonId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       // A null memberList writes nothing, so on the wire it is the same as an empty list. Each
       // element gets its own header, so the list is written unpacked even though reading accepts
@@ -36,7 +36,7 @@ namespace Message.Server
         for (int index = 0; index < count; index++)
         {
           var subValue = list[index];
-          ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(subValue, dest);
         }
       }
@@ -100,7 +100,7 @@ namespace Message.Server
               // follow to restore the outer limit; without it later fields would be read as part
               // of the block.
               var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) list.Add(source.ReadInt32());
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt32());
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
             break;
@@ -125,13 +125,13 @@ namespace Message.Server
       if (obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_TEAM_BOSS_DUNEGON_END))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_TEAM_BOSS_DUNEGON_END), obj.GetType());
       var val = obj.ownerUid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       val = obj.mapId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       var val2 = obj.bossDead;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
       // A null name is omitted entirely; the reader then leaves the property at whatever value the
       // instance already had, so null and empty string are not the same on the wire.
@@ -148,7 +148,7 @@ namespace Message.Server
         ProtoBuf.ProtoWriter.WriteString(val4, dest);
       }
       val = obj.killerCamp;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -206,7 +206,7 @@ namespace Message.Server
       if (obj.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerEnable))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerEnable), obj.GetType());
       var val = obj.result;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(val)
       {
         case global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerEnable.RESULT.SUCCESS:
@@ -223,10 +223,10 @@ namespace Message.Server
       }
       
       var val2 = obj.PcUid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
       var val3 = obj.rank;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -267,7 +267,7 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerEnable.RESULT value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(value)
       {
         case global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerEnable.RESULT.SUCCESS:
@@ -312,7 +312,7 @@ namespace Message.Server
       if (obj.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerSetMessage))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerSetMessage), obj.GetType());
       var val = obj.result;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(val)
       {
         case global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerSetMessage.RESULT.SUCCESS:
@@ -339,22 +339,22 @@ namespace Message.Server
       // The remaining six int fields are written unconditionally, including zeros, in field-number
       // order 2 to 7.
       var val2 = obj.Uid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
       var val3 = obj.HighestRank;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
       var val4 = obj.Rank;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
       var val5 = obj.battleIndex;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
       var val6 = obj.vsBattleIndex;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
       var val7 = obj.vsUid;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -411,7 +411,7 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerSetMessage.RESULT value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(value)
       {
         case global::Message.Server.Relation.Protocol.RZ.MSG_JjcAnswerSetMessage.RESULT.SUCCESS:

@@ -73,9 +73,9 @@ namespace Message.Server
             // rejected with an exception instead of being written silently.
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_PUNCH))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_PUNCH), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.SlotId, dest);
             // Extension data goes last, after the known fields. Readers accept fields in any
             // order, so the order here only fixes the byte layout.
@@ -131,9 +131,9 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_RESET_REFINING))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_RESET_REFINING), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.SlotId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -187,9 +187,9 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STAR))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STAR), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // IsCostAll is written even when false, so the receiver always gets an explicit value
             // for field 2.
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.IsCostAll, dest);
@@ -246,9 +246,9 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STRENGTHEN))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STRENGTHEN), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.IsCostAll, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -300,7 +300,7 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_TITLE))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_TITLE), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.TitleId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -345,7 +345,7 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXAMINE_PC_INFO))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXAMINE_PC_INFO), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.Uid, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -390,13 +390,13 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXCHANGE))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXCHANGE), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Field numbers, not member names, identify values on the wire, so renaming
             // currenciesType does not change the encoding.
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.currenciesType, dest);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.series, dest);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.num, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -495,9 +495,9 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLICATION_AGREE))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLICATION_AGREE), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.agree, dest);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.applyUid, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -550,7 +550,7 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLY_LIST))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLY_LIST), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.page, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -594,7 +594,7 @@ namespace Message.Server
         {
             if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_BLESS))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_BLESS), ((object)instance).GetType());
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.useDiamond, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

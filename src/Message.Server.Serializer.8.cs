@@ -57,7 +57,7 @@ namespace Message.Server
             // from this writer therefore never relies on the instance's initial value. The header
             // byte is (1 << 3) | 0 = 0x08. For example, SUCCESS (18) goes out as 08 12, and
             // ERROR_SKILL_OPEN_MAXIMUM_SLOT_COUNT (21) as 08 15.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityType.RESULT result = abilityType;
             switch (result)
             {
@@ -275,7 +275,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityType.RESULT value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityType.RESULT result = value;
             switch (result)
             {
@@ -464,10 +464,10 @@ namespace Message.Server
             int count = value.count;
             // count and color are always written, including zero, with headers 0x10 and 0x18. As
             // int32 varints, a negative value such as -1 takes ten bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(count, dest);
             int color = value.color;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(color, dest);
             ProtoWriter.AppendExtensionData((IExtensible)value, dest);
         }
@@ -556,7 +556,7 @@ namespace Message.Server
             Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT resultValue = value.Result;
             // Result is always written under header 0x08. SUCCESS is wire 0 and ERROR is wire 1,
             // and any other value throws after the header.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT result = resultValue;
             switch (result)
             {
@@ -582,7 +582,7 @@ namespace Message.Server
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -595,7 +595,7 @@ namespace Message.Server
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }

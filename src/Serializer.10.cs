@@ -61,7 +61,7 @@ namespace Message.Server
             // Group is written unconditionally as a varint. Negative values take the full ten-byte
             // varint form of a sign-extended int32.
             int num = instance.Group;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             // Unknown fields captured on read are emitted last. Field order on the wire does not
             // matter to protobuf readers, so round-tripping keeps them intact.
@@ -108,7 +108,7 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_CZ_GET_TURNTABLE_REWARD), instance.GetType());
             }
             int num = instance.Group;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -152,7 +152,7 @@ namespace Message.Server
             }
             // VipLevel follows the same rule as Group: always written, even when zero.
             int num = instance.VipLevel;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -287,13 +287,13 @@ namespace Message.Server
             // target_uid is always written, even when zero, because proto2-style defaults are not
             // skipped here. The reader simply overwrites with whatever arrives.
             int num = instance.target_uid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             // The header for field 2 is written before the value is checked. A value outside the
             // four known members throws after the header is out, so the stream is left partial and
             // must be discarded.
             PKS_CZ_GlobalCHAT.SendType sendType = instance.send_type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // Members map explicitly to wire numbers 0 to 3. Reordering or renumbering the enum
             // must keep this table and both readers in step, or old messages will decode to the
             // wrong kind.
@@ -415,7 +415,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_GlobalCHAT.SendType value, global::ProtoBuf.ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (value)
             {
                 case PKS_CZ_GlobalCHAT.SendType.ST_NONE:
@@ -470,7 +470,7 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_CZ_GM_COMMAND), instance.GetType());
             }
             int num = instance.gm_code;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             List<int> li = instance.int_param;
             if (li != null)
@@ -482,7 +482,7 @@ namespace Message.Server
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -506,7 +506,7 @@ namespace Message.Server
                 while (enumerator.MoveNext())
                 {
                     bool current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(current, dest);
                 }
             }
@@ -585,7 +585,7 @@ namespace Message.Server
                                 // the reader stopped exactly there, so a truncated or overlong
                                 // block fails here.
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     int_param.Add(reader.ReadInt32());
                                 }
@@ -653,7 +653,7 @@ namespace Message.Server
                             else
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     bool_param.Add(reader.ReadBoolean());
                                 }

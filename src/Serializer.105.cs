@@ -87,10 +87,10 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER), ((object)obj).GetType());
             }
             int subId = obj.subId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(subId, @writer);
             int uid = obj.uid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(uid, @writer);
             float beginPosX = obj.beginPosX;
             // beginPosX and beginPosY always take exactly 4 bytes as Fixed32. They are read back
@@ -102,14 +102,14 @@ namespace Message.Server
             ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, @writer);
             ProtoWriter.WriteSingle(beginPosY, @writer);
             bool teamLimit = obj.teamLimit;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, @writer);
             // A bool goes out as a one-byte varint, 0 or 1.
             ProtoWriter.WriteBoolean(teamLimit, @writer);
             int mapId = obj.mapId;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(mapId, @writer);
             int channel = obj.channel;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(channel, @writer);
             // Unknown fields captured during an earlier Read are appended after the known ones, so
             // a read-then-write round trip keeps them.
@@ -237,16 +237,16 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER), ((object)obj).GetType());
             }
             int mainId = obj.mainId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(mainId, @writer);
             int subId = obj.subId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(subId, @writer);
             bool isDungeon = obj.isDungeon;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, @writer);
             ProtoWriter.WriteBoolean(isDungeon, @writer);
             bool isLogin = obj.isLogin;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, @writer);
             ProtoWriter.WriteBoolean(isLogin, @writer);
             string ip = obj.ip;
             if (ip != null)
@@ -255,7 +255,7 @@ namespace Message.Server
                 ProtoWriter.WriteString(ip, @writer);
             }
             int port = obj.port;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(port, @writer);
             string clientIp = obj.clientIp;
             if (clientIp != null)
@@ -429,7 +429,7 @@ namespace Message.Server
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Passing null forces a fresh ClientInfo for every entry instead
                                 // of merging into an earlier one.
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo item = Read(null, reader);
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo item = Read(default(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo), reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 list2.Add(item);
                             }
@@ -458,7 +458,7 @@ namespace Message.Server
                                 SubItemToken token2 = ProtoReader.StartSubItem(reader);
                                 // As with field 8, each CloseMap entry is decoded into a new
                                 // instance.
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap item2 = Read(null, reader);
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap item2 = Read(default(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap), reader);
                                 ProtoReader.EndSubItem(token2, reader);
                                 list4.Add(item2);
                             }
@@ -498,19 +498,19 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo), ((object)obj).GetType());
             }
             int accountUid = obj.accountUid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(accountUid, @writer);
             int characterUid = obj.characterUid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(characterUid, @writer);
             int mapId = obj.mapId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(mapId, @writer);
             int channel = obj.channel;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(channel, @writer);
             int camp = obj.camp;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(camp, @writer);
             string channelName = obj.channelName;
             if (channelName != null)
@@ -658,10 +658,10 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap), ((object)obj).GetType());
             }
             int mapId = obj.mapId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(mapId, @writer);
             int channel = obj.channel;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, @writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(channel, @writer);
             ProtoWriter.AppendExtensionData((IExtensible)obj, @writer);
         }
@@ -739,7 +739,7 @@ namespace Message.Server
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, @writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
                     ProtoWriter.WriteInt32(current, @writer);
                 }
             }
@@ -799,7 +799,7 @@ namespace Message.Server
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // In the packed form, varints are read until the block's byte length is
                         // used up. An empty block (length 0) adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }

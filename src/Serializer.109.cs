@@ -80,7 +80,7 @@ namespace Message.Server
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_LOSE_ARENA_FIRST), instance.GetType());
       int num = instance.uid;
       // Field 1 as a varint. The header byte is (1 << 3) | 0 = 8, so uid 150 encodes as 08 96 01.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // The value is written even when it is 0, so zero still appears on the wire. A negative
       // int32 is sign-extended and takes 10 bytes as a varint.
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -129,7 +129,7 @@ namespace Message.Server
       if(instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEED_CLIENT_INFO))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEED_CLIENT_INFO), instance.GetType());
       int num = instance.characterUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -176,7 +176,7 @@ namespace Message.Server
       if(instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEED_TEAM_HELP))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEED_TEAM_HELP), instance.GetType());
       int num = instance.uid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       // A null charName is skipped entirely rather than written as empty, so the reader cannot
       // tell it apart from an absent field. An empty string is written with length 0.
@@ -189,17 +189,17 @@ namespace Message.Server
         global::ProtoBuf.ProtoWriter.WriteString(str, dest);
       }
       int num2 = instance.charLevel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       int num3 = instance.teamId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       // The member name temaType is used as it stands; only field number 5 matters on the wire.
       int num4 = instance.temaType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       int num5 = instance.camp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -298,10 +298,10 @@ namespace Message.Server
       if(instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEW_FAMILY_APPLICANT))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEW_FAMILY_APPLICANT), instance.GetType());
       int num = instance.uid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       int num2 = instance.applyUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -357,16 +357,16 @@ namespace Message.Server
       if(instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEW_TEAM_DUNGEON))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEW_TEAM_DUNGEON), instance.GetType());
       int num = instance.uid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       int num2 = instance.ownerUid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       int num3 = instance.mapId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       int num4 = instance.channel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -442,7 +442,7 @@ namespace Message.Server
       if(instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEW_TEAM_MEMBER_TO_CLIENT))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NEW_TEAM_MEMBER_TO_CLIENT), instance.GetType());
       int num = instance.uid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TEAM_MEMBER member = instance.member;
       if(member != null)
@@ -581,7 +581,7 @@ namespace Message.Server
       if(instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_CAMP_BATTLE_START))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_CAMP_BATTLE_START), instance.GetType());
       int num = instance.step;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       System.Collections.Generic.List<int> uidList = instance.uidList;
       // A null list and an empty list both write nothing, so the reader sees no field 2 in either
@@ -594,7 +594,7 @@ namespace Message.Server
         {
           // The header is repeated for every element. The header byte for a varint field 2 is (2
           // << 3) | 0 = 16.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
       }

@@ -94,13 +94,13 @@ namespace Message.Server
             // All three ints are written unconditionally, zeros included, so a default value still
             // appears on the wire. Negative values encode as ten-byte varints under WriteInt32;
             // 300 encodes as the two bytes 0xAC 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             int num = instance.memberUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.memberLevel;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             // Extension data goes last, after the known fields. The reader accepts fields in any
             // order, so this placement only matters for byte-for-byte comparison of output.
@@ -147,13 +147,13 @@ namespace Message.Server
             if (instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TEAM_MEMBER_OFFLINE))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TEAM_MEMBER_OFFLINE), instance.GetType());
             int value = instance.uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             int num = instance.memberUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.captainUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -196,10 +196,10 @@ namespace Message.Server
             if (instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TEAM_MEMBER_ONLINE))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TEAM_MEMBER_ONLINE), instance.GetType());
             int value = instance.uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             int num = instance.memberUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -239,13 +239,13 @@ namespace Message.Server
             if (instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TEAM_MEMEBR_CHANGE_ZONE))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TEAM_MEMEBR_CHANGE_ZONE), instance.GetType());
             int value = instance.uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             int num = instance.memberUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.subId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -289,13 +289,13 @@ namespace Message.Server
             if (instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TRANDSFER_CAPTAIN))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_TRANDSFER_CAPTAIN), instance.GetType());
             int value = instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             int num = instance.uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             int num2 = instance.newCaptainUid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -339,10 +339,10 @@ namespace Message.Server
             if (instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_UNPUBLISH_TEAM))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_UNPUBLISH_TEAM), instance.GetType());
             int value = instance.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             int num = instance.uid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -382,16 +382,16 @@ namespace Message.Server
             if (instance.GetType() != typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_UPDATE_CAMP_INFO))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_RZ_UPDATE_CAMP_INFO), instance.GetType());
             int freedomNum = instance.FreedomNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(freedomNum, dest);
             int royalNum = instance.RoyalNum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(royalNum, dest);
             int freedomPower = instance.FreedomPower;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(freedomPower, dest);
             int royalPower = instance.RoyalPower;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(royalPower, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

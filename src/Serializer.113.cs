@@ -6,7 +6,6 @@ namespace Message.Server {
     using global::System.ComponentModel;
     using global::System.IO;
     using Message.Server.Relation.Protocol.RZ;
-    using Message.Server.Schema;
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
     

@@ -11,7 +11,7 @@ namespace Message.Server;
 /// numbers below are the wire contract, so renumbering a field breaks any peer that still uses the
 /// old numbers.
 /// </summary>
-public sealed class Serializer : TypeModel
+public sealed partial class Serializer : TypeModel
 {
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE __instance, ProtoWriter dest)
 	{

@@ -156,7 +156,7 @@ namespace Message.Server
                                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Passing null gives each element a fresh MSG_ZR_CHAT, so list
                                 // entries are never merged into one another.
-                                MSG_ZR_CHAT item = Read(null, reader);
+                                MSG_ZR_CHAT item = Read(default(MSG_ZR_CHAT), reader);
                                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 target.Add(item);
                             }

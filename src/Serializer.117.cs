@@ -21,10 +21,10 @@ namespace Message.Server
       // Field numbers are the wire contract with the social service. Renumbering field 1 or 2 on
       // one side only makes the receiver read uid and mailId into the wrong members or into
       // extension data.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       int num2 = _this.mailId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       // Unknown fields captured when a newer sender's message was read are written back here, so a
       // message relayed through this server keeps fields it does not understand.
@@ -106,15 +106,15 @@ namespace Message.Server
       // fields of this exact type are encoded.
       if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE), _this.GetType());
       int num1 = _this.uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       int num2 = _this.applyUid;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       // agree is always written, even when false. A false value goes out as header 0x18 followed
       // by 0x00, so the receiver can tell it was sent.
       bool flag = _this.agree;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(flag, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }
@@ -193,12 +193,12 @@ namespace Message.Server
       // Only the exact type is accepted; a subclass throws here.
       if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST), _this.GetType());
       int num1 = _this.uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       // page is sent as is; no range is checked here. Zero and negative values pass through to the
       // receiver unchanged.
       int num2 = _this.page;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }
@@ -263,10 +263,10 @@ namespace Message.Server
       // Only the exact type is accepted; a subclass throws here.
       if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT), _this.GetType());
       int num1 = _this.uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       int num2 = _this.type;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       string str = _this.content;
       // A null content is omitted from the wire entirely. An empty string is still written as
@@ -360,10 +360,10 @@ namespace Message.Server
       // Only the exact type is accepted; a subclass throws here.
       if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO), _this.GetType());
       int num1 = _this.uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       int num2 = _this.page;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }
@@ -428,12 +428,12 @@ namespace Message.Server
       // Only the exact type is accepted; a subclass throws here.
       if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK), _this.GetType());
       int num1 = _this.uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       // camp is encoded as a plain int32 varint. Its meaning is decided by the receiver, not by
       // this serializer.
       int num2 = _this.camp;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }
@@ -498,10 +498,10 @@ namespace Message.Server
       // Only the exact type is accepted; a subclass throws here.
       if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE), _this.GetType());
       int num1 = _this.uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       int num2 = _this.friendUid;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }
@@ -568,10 +568,10 @@ namespace Message.Server
       // In this message field 1 is characterUid, not uid. The wire number is what must match on
       // both ends, not the member name.
       int num1 = _this.characterUid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
       int num2 = _this.friendUid;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }
@@ -638,7 +638,7 @@ namespace Message.Server
       // This message carries a single field. An all-default message still encodes to two bytes
       // plus any extension data.
       int num = _this.characterUid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }
@@ -695,7 +695,7 @@ namespace Message.Server
       // The member is named Uid here, with a capital U, unlike the other messages. Only field
       // number 1 has to stay aligned with the peer.
       int num = _this.Uid;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
     }

@@ -23,18 +23,18 @@ namespace Message.Server
 			// Every known field is written even when it is zero, so the output always carries all
 			// four fields. Field 1 with the varint wire type gives the header byte (1 << 3) | 0 =
 			// 0x08.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// Int32 values use plain varint, not zigzag. For example, 300 takes 2 bytes (0xAC
 			// 0x02), but any negative value such as -1 takes 10 bytes.
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.InstanceId;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			int num3 = obj.Fid;
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 			int num4 = obj.PcNum;
-			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 			// Unknown fields kept from an earlier read are written after the known ones. A message
 			// can then pass through this server and keep fields added by a newer sender. Dropping
@@ -145,10 +145,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_TURNTABLE_HISTORY), obj.GetType());
 			}
 			int num = obj.PcUid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.Group;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -216,7 +216,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_HAS_NEW_HEART), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -270,7 +270,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_HEART_LIST), obj.GetType());
 			}
 			int num = obj.characterUid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -321,7 +321,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_IGNORE_TEAM_HELP), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -372,10 +372,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_INVITE_JOIN_TEAM), obj.GetType());
 			}
 			int num = obj.captainUid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.inviteUid;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -441,7 +441,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_JJC_RECORD), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -491,13 +491,13 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_JjcChallengtTime), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.boughtTime;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			int num3 = obj.challengedTime;
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 			// The string is written only when it is not null. An empty string is still written, as
 			// field 4 with length 0, so a receiver can tell an empty string from a missing one.
@@ -607,7 +607,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_JjcReadNewInfo), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -657,10 +657,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_JOIN_FAMILY), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.fid;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -727,10 +727,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_KICK_FAMILY_MEMBER), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.memberUid;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			// Kept unknown fields go last, after both known fields.
 			ProtoWriter.AppendExtensionData(obj, dest);

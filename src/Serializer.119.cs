@@ -89,7 +89,7 @@ namespace Message.Server
 			// reader gets field 1 even when the step is zero. A negative int32 is sign-extended
 			// and takes 10 bytes as a varint.
 			int num = value.step;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			// Extension data goes last, after the known fields. That means unknown fields received
 			// earlier are echoed back after them, in the order they were read.
@@ -137,13 +137,13 @@ namespace Message.Server
 			// Fields are written in ascending number order, 1, 2, 3. The reader does not depend on
 			// that order, but keeping it gives stable byte output for identical values.
 			int num = value.Uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = value.CampId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			int num3 = value.page;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -216,10 +216,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_PLAYER_DETAIL_INFO), value.GetType());
 			}
 			int num = value.applyUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = value.uid;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -273,10 +273,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_PUBLISH_TEAM), value.GetType());
 			}
 			int num = value.captainUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = value.teamType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -334,10 +334,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_PVP_CHALLENGE), value.GetType());
 			}
 			int num = value.sourceUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = value.destUid;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -391,7 +391,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_QUIT_FAMILY), value.GetType());
 			}
 			int num = value.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -440,10 +440,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_QUIT_TEAM), value.GetType());
 			}
 			int num = value.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = value.teamID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -500,10 +500,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_QUIT_TEAM_ROBOT), value.GetType());
 			}
 			int num = value.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = value.teamID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}
@@ -560,7 +560,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_REBATE_SEND_EMAIL), value.GetType());
 			}
 			int num = value.PcUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			// The read path accepts this field both packed and unpacked. Changing how it is
 			// written here keeps it readable on this side.
@@ -573,7 +573,7 @@ namespace Message.Server
 				// so does an empty one. A reader sees both cases as a missing field.
 				foreach (int num2 in list)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(num2, dest);
 				}
 			}
@@ -634,7 +634,7 @@ namespace Message.Server
 						// the block's end, so an empty block adds nothing. EndSubItem must run to
 						// move the reader past the block and check that its length matched.
 						global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							emailIds.Add(source.ReadInt32());
 						}
@@ -669,10 +669,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_RECEIVE_HEART), value.GetType());
 			}
 			int num = value.characterUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = value.friendUid;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(value, dest);
 		}

@@ -9,7 +9,7 @@ namespace Message.Server
     /// fixed field numbers to members. Field numbers and wire types here must match whatever the
     /// other side reads and writes.
     /// </summary>
-    public sealed class Serializer : TypeModel
+    public sealed partial class Serializer : TypeModel
     {
         /// <summary>
         /// Reads fields until the header reads as 0, the end of this message. If a field number
@@ -60,12 +60,12 @@ namespace Message.Server
                 int val = instance.Uid;
                 // Int32 is written as a plain varint. A value like 300 takes two bytes after the
                 // header. Any negative value is sign-extended and always takes ten bytes.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.EmailId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
@@ -131,17 +131,17 @@ namespace Message.Server
             if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_SKILL_LEVEL_UP)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_SKILL_LEVEL_UP), instance.GetType());
             {
                 int val = instance.uid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.index;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.level;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -187,12 +187,12 @@ namespace Message.Server
             if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_TEAM_TYPE_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_TEAM_TYPE_LIST), instance.GetType());
             {
                 int val = instance.uid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.teamType;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -233,12 +233,12 @@ namespace Message.Server
             if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_TITLE_SEND_EMAIL)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_TITLE_SEND_EMAIL), instance.GetType());
             {
                 int val = instance.PcUid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.EmailId;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -279,12 +279,12 @@ namespace Message.Server
             if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_TRANDSFER_CAPTAIN)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_TRANDSFER_CAPTAIN), instance.GetType());
             {
                 int val = instance.uid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.memberUid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -326,7 +326,7 @@ namespace Message.Server
             if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_UNPUBLISH_TEAM)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_UNPUBLISH_TEAM), instance.GetType());
             {
                 int val = instance.uid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -363,12 +363,12 @@ namespace Message.Server
             if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_UPDATE_FAMILY_CONTRIBUTION)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_UPDATE_FAMILY_CONTRIBUTION), instance.GetType());
             {
                 int val = instance.uid;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.contribution;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -408,12 +408,12 @@ namespace Message.Server
             if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_UPDATE_TURNTABLE_LIMIT)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_UPDATE_TURNTABLE_LIMIT), instance.GetType());
             {
                 int val = instance.Id;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
                 int val = instance.Num;
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -463,7 +463,7 @@ namespace Message.Server
                         // All Ids are written before any Nums. Nothing ties the two lists to the
                         // same length, so pairing them by index depends on the sender keeping them
                         // aligned.
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                     }
                 }
@@ -476,7 +476,7 @@ namespace Message.Server
                 {
                     foreach (int val in list)
                     {
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(val, dest);
                     }
                 }

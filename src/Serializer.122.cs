@@ -11,7 +11,7 @@ namespace Message.Server {
         /// picks the cast and the overload. A key given for a different type makes the cast fail
         /// with InvalidCastException rather than writing the wrong fields.
         /// </summary>
-        protected internal void Serialize(int key, object obj, global::ProtoBuf.ProtoWriter writer) {
+        protected override void Serialize(int key, object obj, global::ProtoBuf.ProtoWriter writer) {
             // There is no default case. A key below 0 or above 1168 drops out of the switch, and
             // the method returns without writing anything and without raising an error. Every case
             // ends in return, so writing one message never runs into the next case.

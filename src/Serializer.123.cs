@@ -7,7 +7,7 @@ namespace Message.Server
         /// the instance to fill. The result is whatever the chosen reader returns, or null when the
         /// key has no case.
         /// </summary>
-        protected internal object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
         {
             // Keys run without gaps from 0 to 1168, one per message type or nested type. Each
             // number is tied to exactly one type here, so inserting or removing a type in the

@@ -80,7 +80,7 @@ namespace Message.Server
                 // Field 1 with wire type Varint gives the header byte 0x08, that is (1 << 3) | 0.
                 // The field numbers here must match the case labels in Read, or values land in the
                 // wrong member or end up as extension data.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // The value is written even when it is 0, so a zero field still costs two bytes.
                 // Int32 varints grow with the value: 300 takes 2 bytes (0xAC 0x02), and any
                 // negative value is sign-extended to 10 bytes.
@@ -88,7 +88,7 @@ namespace Message.Server
             }
             {
                 global::System.Boolean val = (global::System.Boolean)instance.shoudongRefresh;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // A bool is a single varint byte, 0 or 1. With header 0x10, a true value is
                 // written as 0x10 0x01.
                 ProtoWriter.WriteBoolean(val, dest);
@@ -157,7 +157,7 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_OPEN_TAVERN_BOX)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_OPEN_TAVERN_BOX), instance.GetType());
             {
                 global::System.Int32 val = (global::System.Int32)instance.InstanceId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -212,7 +212,7 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_Operation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_Operation), instance.GetType());
             {
                 global::System.Int32 val = (global::System.Int32)instance.operationNum;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -267,12 +267,12 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PC_EQUIP_INFO)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PC_EQUIP_INFO), instance.GetType());
             {
                 global::System.Int32 val = (global::System.Int32)instance.instance_id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {
                 global::System.Boolean val = (global::System.Boolean)instance.is_apc;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -336,7 +336,7 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_ACTIVATION)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_ACTIVATION), instance.GetType());
             {
                 global::System.UInt64 val = (global::System.UInt64)instance.Uid;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Uid is an unsigned 64-bit varint. Values below 128 take one byte, while values
                 // near the top of the range take 10.
                 ProtoWriter.WriteUInt64(val, dest);
@@ -394,7 +394,7 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_BUY)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_BUY), instance.GetType());
             {
                 global::System.Int32 val = (global::System.Int32)instance.pet_id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -449,12 +449,12 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_FIGHTING)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_FIGHTING), instance.GetType());
             {
                 global::System.UInt64 val = (global::System.UInt64)instance.Uid;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(val, dest);
             }
             {
                 global::System.Boolean val = (global::System.Boolean)instance.IsFighting;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -519,18 +519,18 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_GAIN_EXP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_GAIN_EXP), instance.GetType());
             {
                 global::System.UInt64 val = (global::System.UInt64)instance.Uid;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(val, dest);
             }
             {
                 global::System.UInt64 val = (global::System.UInt64)instance.ItemUid;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(val, dest);
             }
             {
                 global::System.Int32 val = (global::System.Int32)instance.ItemNum;
                 // Field 3 with wire type Varint gives the header byte 0x18.
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -606,7 +606,7 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_GAIN_REINFORCE_EXP)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_GAIN_REINFORCE_EXP), instance.GetType());
             {
                 global::System.UInt64 val = (global::System.UInt64)instance.Uid;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(val, dest);
             }
             // The ids are written unpacked, with one field-2 header per id: ids 5 and 7 become
@@ -624,7 +624,7 @@ namespace Message.Server
                             // The header is repeated for every id. Writing it only once would
                             // leave the later ids without a header and break every field after
                             // them.
-                            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                             global::System.UInt64 val = (global::System.UInt64)instance2;
                             ProtoWriter.WriteUInt64(val, dest);
                         }
@@ -683,7 +683,7 @@ namespace Message.Server
                         // StartSubItem and EndSubItem must stay paired so that the reader's limit
                         // is restored for the fields that follow the block.
                         SubItemToken tok = ProtoReader.StartSubItem(source);
-                        while(ProtoReader.HasSubValue(WireType.Varint, source))
+                        while(ProtoReader.HasSubValue(WireType.Variant, source))
                             list.Add(source.ReadUInt64());
                         ProtoReader.EndSubItem(tok, source);
                     }
@@ -722,7 +722,7 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_HATCH)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_HATCH), instance.GetType());
             {
                 global::System.Int32 val = (global::System.Int32)instance.pet_id;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -776,7 +776,7 @@ namespace Message.Server
             if(instance.GetType()!=typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_MOUNTS)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_PET_MOUNTS), instance.GetType());
             {
                 global::System.Int32 val = (global::System.Int32)instance.TypeId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

@@ -53,7 +53,7 @@ namespace Message.Server {
       {int campId = value.CampId;
         // Field 1 as a varint has the header byte (1 << 3) | 0 = 0x08. CampId 5 encodes as the two
         // bytes 08 05.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The value is written even when it is 0, so the field is always present. A negative int32
         // is written sign-extended and takes 10 bytes.
         ProtoWriter.WriteInt32(campId, writer);}
@@ -86,7 +86,7 @@ namespace Message.Server {
       {int dungeonId = value.DungeonId;
         // Same encoding as the camp field: header 0x08, then the varint. DungeonId 300 gives 08 AC
         // 02.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(dungeonId, writer);}
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -108,7 +108,7 @@ namespace Message.Server {
       if (value.GetType() != typeof(Game.Protocol.CZ.PKS_CZ_RESET_DUNGEON_STAMINA)) ThrowUnexpectedSubtype(typeof(Game.Protocol.CZ.PKS_CZ_RESET_DUNGEON_STAMINA), value.GetType());
       {int pcUid = value.PcUid;
         // PcUid is written unconditionally, including 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(pcUid, writer);}
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -129,7 +129,7 @@ namespace Message.Server {
     private static void Write(Game.Protocol.CZ.PKS_CZ_RESET_PRAYER value, ProtoWriter writer) {
       if (value.GetType() != typeof(Game.Protocol.CZ.PKS_CZ_RESET_PRAYER)) ThrowUnexpectedSubtype(typeof(Game.Protocol.CZ.PKS_CZ_RESET_PRAYER), value.GetType());
       {int dungeonId = value.DungeonId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(dungeonId, writer);}
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -154,7 +154,7 @@ namespace Message.Server {
       {int reviveType = value.type;
         // The member is read from value.type and travels as field 1. Renaming the member does not
         // change the wire, but renumbering the field does.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(reviveType, writer);}
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -176,7 +176,7 @@ namespace Message.Server {
       if (value.GetType() != typeof(Game.Protocol.CZ.PKS_CZ_SAVE_GUIDE)) ThrowUnexpectedSubtype(typeof(Game.Protocol.CZ.PKS_CZ_SAVE_GUIDE), value.GetType());
       {int guideId = value.GuideId;
         // A GuideId of 0 is still sent, so the reader cannot tell "not set" from 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(guideId, writer);}
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -207,7 +207,7 @@ namespace Message.Server {
         }}
       {int rechargeType = value.RechargeType;
         // Field 2 as a varint has the header (2 << 3) | 0 = 0x10. RechargeType 1 encodes as 10 01.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(rechargeType, writer);}
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -268,7 +268,7 @@ namespace Message.Server {
       {int uid = value.Uid;
         // Uid is always written, even when the search is by name only. A receiver sees Uid 0
         // rather than an absent field.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(uid, writer);}
       {string friendName = value.Name;
         if (friendName!=null) {
@@ -304,10 +304,10 @@ namespace Message.Server {
       {int characterUid = value.character_uid;
         // Both uids are always written, field 1 then field 2. With both at 0 the output is 08 00
         // 10 00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(characterUid, writer);}
       {int friendUid = value.friend_uid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(friendUid, writer);}
       ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -334,7 +334,7 @@ namespace Message.Server {
     private static void Write(Game.Protocol.CZ.PKS_CZ_SKILL_BREAKTHROUGH value, ProtoWriter writer) {
       if (value.GetType() != typeof(Game.Protocol.CZ.PKS_CZ_SKILL_BREAKTHROUGH)) ThrowUnexpectedSubtype(typeof(Game.Protocol.CZ.PKS_CZ_SKILL_BREAKTHROUGH), value.GetType());
       {int skillId = value.SkillId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // SkillId follows the same fixed field 1 varint layout as the other single-int messages in
         // this file.
         ProtoWriter.WriteInt32(skillId, writer);}

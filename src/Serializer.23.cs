@@ -90,7 +90,7 @@ namespace Message.Server
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.MSG_WONDERLAND_PET), obj.GetType());
             }
             int uid = obj.uid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(uid, writer);
             Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_STATE wonderLand = obj.WonderLand;
             if (wonderLand != null)
@@ -119,7 +119,7 @@ namespace Message.Server
                 ProtoWriter.EndSubItem(token, writer);
             }
             int guideId = obj.guideId;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(guideId, writer);
             Message.Server.Game.Protocol.ZC.PKS_ZC_PET_MOUNTS_STRENGTHEN mountStrengthen = obj.MountStrengthen;
             if (mountStrengthen != null)
@@ -299,7 +299,7 @@ namespace Message.Server
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.MSG_ZR_RUNFOR_CHALLENGE), obj.GetType());
             }
             int uid = obj.Uid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(uid, writer);
             Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_ALL_INFO playerInfo = obj.playerInfo;
             if (playerInfo != null)
@@ -391,7 +391,7 @@ namespace Message.Server
             Message.Server.Game.Protocol.ZC.PKS_CC_CARD_BUY.RESULT result = obj.result;
             // The header is written before the value is checked, so an unmapped result throws
             // after a partial field has already gone to the writer.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // Each RESULT member is written as its fixed wire number, for example FULLBAG as 2;
             // reordering the enum members in code must not change these numbers.
             switch (result)
@@ -421,10 +421,10 @@ namespace Message.Server
             // Integer fields are always written, even when zero, unlike the nested messages which
             // are skipped when null.
             int cardTypeId = obj.card_type_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cardTypeId, writer);
             int count = obj.num;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(count, writer);
             System.Collections.Generic.List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> itemsAdd = obj.itemsadd;
             // A null list writes nothing, and so does an empty one; on reading, both come back as
@@ -459,7 +459,7 @@ namespace Message.Server
             // shopid is written last among the known fields, after both item lists, and always
             // emitted.
             int shopId = obj.shopid;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(shopId, writer);
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
         }
@@ -644,7 +644,7 @@ namespace Message.Server
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_CC_CARD_BUY.RESULT value, ProtoBuf.ProtoWriter writer)
         {
             // As in the message writer, the header goes out before the value is validated.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_CC_CARD_BUY.RESULT.OK:

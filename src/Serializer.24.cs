@@ -19,12 +19,12 @@ namespace Message.Server {
         // The header comes first and holds the field number and wire type. For card_uid = 300, the
         // header is 0x08 (1 << 3 | 0) and the value is 0xAC 0x02. A negative int32 takes ten bytes
         // as a varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(LOC_0, A_1);
       }
       {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_2 = A_0.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, A_1);
         // The enum is mapped to fixed wire numbers, not cast. A member added to RESULT without a
         // case here reaches the default and throws instead of writing an unreadable value.
         switch (LOC_2) {
@@ -68,12 +68,12 @@ namespace Message.Server {
         // left_gold and sellnum are written even when zero. A reader that treats a missing field
         // as zero decodes the same value.
         global::System.Int32 LOC_5 = A_0.left_gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, A_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, A_1);
       }
       {
         global::System.Int32 LOC_6 = A_0.sellnum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, A_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(LOC_6, A_1);
       }
       // Unknown fields kept by Read are appended after the known ones. Field order on the wire
@@ -218,7 +218,7 @@ namespace Message.Server {
     /// PKS_CC_CARD_SELL, so the two stay interchangeable.
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT A_0, global::ProtoBuf.ProtoWriter A_1) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, A_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
       switch (A_0) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS: {
           global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
@@ -284,12 +284,12 @@ namespace Message.Server {
         // sex is always written as a varint. Only the int range matters here, and no value check
         // is made.
         global::System.Int32 LOC_2 = A_0.sex;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, A_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(LOC_2, A_1);
       }
       {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_4 = A_0.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, A_1);
         // ResultType is numbered 0 to 3 on the wire. Unknown is an ordinary member written as 3,
         // not a fallback; a value outside the four cases throws.
         switch (LOC_4) {
@@ -403,7 +403,7 @@ namespace Message.Server {
     /// field above.
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType A_0, global::ProtoBuf.ProtoWriter A_1) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, A_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
       switch (A_0) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success: {
           global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
@@ -477,18 +477,18 @@ namespace Message.Server {
       {
         // Uid and CampId are always written, including zero values.
         global::System.Int32 LOC_4 = A_0.Uid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, A_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(LOC_4, A_1);
       }
       {
         global::System.Int32 LOC_5 = A_0.CampId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, A_1);
         global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, A_1);
       }
       {
         // InvalidType is written explicitly as 0, even though 0 is also the reader's default.
         global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_7 = A_0.Type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, A_1);
         switch (LOC_7) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType: {
             global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
@@ -635,7 +635,7 @@ namespace Message.Server {
     /// This writes a bare RefreshType as field 1, numbered the same as Type inside the message.
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType A_0, global::ProtoBuf.ProtoWriter A_1) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, A_1);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
       switch (A_0) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType: {
           global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);

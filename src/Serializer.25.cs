@@ -16,7 +16,7 @@ namespace Message.Server
             }
             // WatchId is always written, even when zero, so the receiver always sees field 1.
             int num = obj.WatchId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             string str = obj.SpendTime;
             // A null SpendTime writes nothing, and the reader then keeps whatever value the target
@@ -83,34 +83,34 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT), obj.GetType());
             }
             int num3 = obj.first;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
             int num4 = obj.second;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
             int num5 = obj.third;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
             int num6 = obj.fourth;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num6, writer);
             int num7 = obj.fifth;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num7, writer);
             int num8 = obj.sixth;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num8, writer);
             int num9 = obj.seven;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num9, writer);
             int num10 = obj.eighth;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num10, writer);
             int num11 = obj.ninth;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num11, writer);
             bool flag = obj.success;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
             // Extension data goes last, after field 10.
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -186,7 +186,7 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook), obj.GetType());
             }
             int num5 = obj.positionid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num5, writer);
             Message.Server.Game.Protocol.ZC.PKS_ZC_AbiltyAttribute a1 = obj.A1;
             if (a1 != null)
@@ -216,13 +216,13 @@ namespace Message.Server
                 ProtoWriter.EndSubItem(token3, writer);
             }
             int num6 = obj.recastResultNum;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num6, writer);
             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook.Result output = obj.result;
             // The enum is copied into a second local before the switch. The header for field 6 is
             // written first, so a failed mapping leaves a dangling header.
             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook.Result num7 = output;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             switch (num7)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook.Result.SUCCESS:
@@ -365,7 +365,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook.Result output, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (output)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook.Result.SUCCESS:
@@ -424,7 +424,7 @@ namespace Message.Server
             // The result is written before everything else. Readers match on field numbers, not
             // order, so this order is a convention only.
             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT output = obj.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (output)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.SUCCESS:
@@ -446,7 +446,7 @@ namespace Message.Server
                     break;
             }
             int num = obj.positionid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
             Message.Server.Game.Protocol.ZC.PKS_ZC_AbiltyAttribute a1 = obj.A1;
             if (a1 != null)

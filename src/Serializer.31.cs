@@ -10,7 +10,7 @@ namespace Message.Server
     /// overload, picked by the static type of the argument. A message never calls into the generic
     /// model.
     /// </summary>
-    public sealed class Serializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     {
         #pragma warning disable CS1591, CS0612, CS3021, IDE1006
         /// <summary>

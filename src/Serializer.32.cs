@@ -19,19 +19,19 @@ namespace Message.Server
       // Every scalar is written unconditionally, zeros included. With all fields zero, the message
       // is 20 bytes: five varint fields at 2 bytes each plus two Fixed32 fields at 5 bytes each. A
       // negative int32 field grows from 2 to 11 bytes.
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(buffInstanceId, writer);
       int ownerInstanceId = obj.owner_instance_id;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(ownerInstanceId, writer);
       int id = obj.id;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(id, writer);
       int level = obj.level;
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(level, writer);
       int casterInstanceId = obj.caster_instance_id;
-      ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(casterInstanceId, writer);
       float remnantTime = obj.remnanttime;
       // A Fixed32 float always takes 4 bytes plus its header byte, whatever the value. For field 6
@@ -160,16 +160,16 @@ namespace Message.Server
         TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM), ((object) obj).GetType());
       }
       uint uid = obj.Uid;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(uid, writer);
       float time = obj.Time;
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
       ProtoWriter.WriteSingle(time, writer);
       int id = obj.Id;
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(id, writer);
       int count = obj.Count;
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(count, writer);
       float holdingTime = obj.HoldingTime;
       ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
@@ -259,7 +259,7 @@ namespace Message.Server
         TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS), ((object) obj).GetType());
       }
       int ownerId = obj.OwnerId;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(ownerId, writer);
       List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM> list = obj.Buffs;
       if (list != null)
@@ -425,10 +425,10 @@ namespace Message.Server
       if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT), ((object) obj).GetType());
       int dungeonType = obj.dungeonType;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(dungeonType, writer);
       global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT result = obj.result;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (result)
       {
         case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT) 1:
@@ -527,7 +527,7 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT value, ProtoBuf.ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       switch (value)
       {
         case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT) 1:
@@ -582,10 +582,10 @@ namespace Message.Server
       if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT))
         TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT), ((object) obj).GetType());
       int dungeonType = obj.dungeonType;
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(dungeonType, writer);
       global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT result = obj.result;
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (result)
       {
         case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT) 1:

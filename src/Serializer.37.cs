@@ -121,16 +121,16 @@ namespace Message.Server
             // Int32 values go out as plain varints, not zigzag. A negative value such as -1
             // therefore costs ten bytes on the wire, while small non-negative values cost one or
             // two.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(winner, dest);
             int area1 = instance.area1;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(area1, dest);
             int area2 = instance.area2;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(area2, dest);
             int area3 = instance.area3;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(area3, dest);
             // A null list writes nothing for field 5, and so does an empty list. A reader cannot
             // tell the two apart.
@@ -173,13 +173,13 @@ namespace Message.Server
                 }
             }
             int freeKill = instance.freeKill;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(freeKill, dest);
             int royalKill = instance.royalKill;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(royalKill, dest);
             int kill = instance.kill;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(kill, dest);
             // Extension data captured by an earlier Read is emitted last, after all known fields,
             // so unknown fields are carried through a read-then-write round trip.
@@ -352,7 +352,7 @@ namespace Message.Server
             if (instance.GetType() != typeof(PKS_ZC_CAMPBATTLE_AREA_RESULT.MEMBER_INFO))
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMPBATTLE_AREA_RESULT.MEMBER_INFO), instance.GetType());
             int index = instance.index;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(index, dest);
             // A null name writes no field 2 at all, so a reader leaves its name at whatever value
             // the instance already had.
@@ -363,7 +363,7 @@ namespace Message.Server
                 ProtoWriter.WriteString(name, dest);
             }
             int kill = instance.kill;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(kill, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -442,7 +442,7 @@ namespace Message.Server
             if (instance.GetType() != typeof(PKS_ZC_CAMPBATTLE_EQUAL))
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMPBATTLE_EQUAL), instance.GetType());
             int winner = instance.winner;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(winner, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -497,24 +497,24 @@ namespace Message.Server
             if (instance.GetType() != typeof(PKS_ZC_CAMPBATTLE_INFO))
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMPBATTLE_INFO), instance.GetType());
             int freedomKill = instance.freedomKill;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(freedomKill, dest);
             int royalKill = instance.royalKill;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(royalKill, dest);
             int area1 = instance.area1;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(area1, dest);
             int area2 = instance.area2;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(area2, dest);
             int area3 = instance.area3;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(area3, dest);
             // isEnd is written even when false, so a reader always finds field 6 in output from
             // this writer.
             bool isEnd = instance.isEnd;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isEnd, dest);
             // restTime is a string, not a number. Null omits field 7 entirely, while an empty
             // string writes the header with a zero length.
@@ -637,18 +637,18 @@ namespace Message.Server
             if (instance.GetType() != typeof(PKS_ZC_CAMPBATTLE_KILL))
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMPBATTLE_KILL), instance.GetType());
             int owner = instance.owner;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(owner, dest);
             int num = instance.num;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
             // The boolean is written as a one-byte varint after its header. With field 3 and
             // varint type, the header byte is (3 << 3) | 0 = 0x18.
             bool isMyself = instance.isMyself;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isMyself, dest);
             int ownKill = instance.ownKill;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(ownKill, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }

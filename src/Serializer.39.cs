@@ -201,7 +201,7 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT.OK:
@@ -266,7 +266,7 @@ public sealed partial class Serializer : TypeModel
             {
                 // Each uid gets its own header (unpacked form). A null or empty list writes
                 // nothing for field 1.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(num, dest);
             }
         }
@@ -317,7 +317,7 @@ public sealed partial class Serializer : TypeModel
                     // HasSubValue turns false at the end of the packed block's length, so the loop
                     // stops exactly at the block boundary. Example: uids 1 and 300 packed are 0x0A
                     // 0x03 0x01 0xAC 0x02.
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
                         card_uid_list.Add(source.ReadUInt64());
                     }
@@ -363,12 +363,12 @@ public sealed partial class Serializer : TypeModel
         // 6. Example: card_uid 300 becomes 0x08 0xAC 0x02, where the header byte is (field << 3) |
         // wire type.
         ulong num = value.card_uid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt64(num, dest);
         // Int32 fields are varints. A negative value is sign-extended to 64 bits and takes ten
         // bytes on the wire.
         int num2 = value.unequip_index;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_STAT stat = value.stat;
         // Sub-messages are omitted when null. On read, an absent field 3 leaves stat as the
@@ -383,13 +383,13 @@ public sealed partial class Serializer : TypeModel
             ProtoWriter.EndSubItem(token, dest);
         }
         int num3 = value.character_uid;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         int num4 = value.card_type_id;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
         Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_UNEQUIP.RESULT result = value.result;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         // The unequip result has only OK = 0 and INVALID = 1. Any other value throws instead of
         // writing an undefined number.
         switch (result)
@@ -594,7 +594,7 @@ public sealed partial class Serializer : TypeModel
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_UNEQUIP.RESULT value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_UNEQUIP.RESULT.OK:
@@ -646,13 +646,13 @@ public sealed partial class Serializer : TypeModel
         // result here is a plain int, not an enum, so any value is written and read back without a
         // range check.
         int num = value.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num2 = value.uid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         int num3 = value.challengeType;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         // Omitted when null. On read, an absent field 4 leaves playerInfo as the receiving object
         // holds it.
@@ -764,7 +764,7 @@ public sealed partial class Serializer : TypeModel
         // The flag is always written, even when false. False encodes as 0x08 0x00 and true as 0x08
         // 0x01.
         bool isFamous = value.IsFamous;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(isFamous, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }

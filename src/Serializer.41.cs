@@ -379,10 +379,10 @@ namespace Message.Server
             // Every integer is written even when it is 0, so the reader always receives the field.
             // The header is (field << 3) | wire type. For example, field 1 as Varint is 0x08, and
             // skillId 5 encodes as the two bytes 08 05. A negative int32 takes 10 varint bytes.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.skillLevel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             // Unknown fields kept by Read are appended after the known ones so they round-trip.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
@@ -446,10 +446,10 @@ namespace Message.Server
             }
             // uid and id are written unconditionally, including 0.
             int tmp = message.uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             string tmpArray;
             tmpArray = message.name;
@@ -468,7 +468,7 @@ namespace Message.Server
                 global::ProtoBuf.ProtoWriter.WriteString(tmpArray, writer);
             }
             tmp = message.level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             float tmp2;
             tmp2 = message.posX;
@@ -482,45 +482,45 @@ namespace Message.Server
             tmp = message.angle;
             // angle is an integer on the wire even though the positions are floats. A negative
             // angle costs 10 bytes as a varint.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.dummyHead;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.dummyHeadTop;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.dummyHeadMiddle;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.dummyBLWeapon;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.dummyMount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.dummyRoot;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.hp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.maxHp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.speed;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             bool tmp3;
             tmp3 = message.isFlying;
             // The bool is a single varint byte, 0 or 1, and false is still written.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp3, writer);
             tmp = message.camp;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             tmp = message.brickId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             PKS_ZC_CHAR_SIMPLE_INFO.MOVE_INFO tmpObject;
             tmpObject = message.moveInfo;
@@ -538,7 +538,7 @@ namespace Message.Server
             // TitleId is written after the nested message. Readers accept any order, but the field
             // number must stay 22.
             tmp = message.TitleId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             // Extension data is written last, after all known fields, so unrecognised fields
             // received earlier are preserved.

@@ -10,7 +10,7 @@ namespace Message.Server
     /// on the declared type. Every Read accepts an existing instance to fill, or null to create
     /// one.
     /// </summary>
-    public sealed class Serializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel
     {
 		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_SKILL.RESULT_TYPE value, global::ProtoBuf.ProtoWriter writer)
 		{

@@ -34,7 +34,7 @@ namespace Message.Server
 							   // the block's end, so an empty block adds nothing. EndSubItem
 							   // checks that the block was consumed exactly.
 							   SubItemToken Ids__token = ProtoReader.StartSubItem(reader);
-							   while (ProtoReader.HasSubValue(WireType.Varint, reader)) __Ids.Add(reader.ReadInt32());
+							   while (ProtoReader.HasSubValue(WireType.Variant, reader)) __Ids.Add(reader.ReadInt32());
 							   ProtoReader.EndSubItem(Ids__token, reader);
 							}
 							else
@@ -56,7 +56,7 @@ namespace Message.Server
 							if (reader.WireType == WireType.String)
 							{
 							   SubItemToken Nums__token = ProtoReader.StartSubItem(reader);
-							   while (ProtoReader.HasSubValue(WireType.Varint, reader)) __Nums.Add(reader.ReadInt32());
+							   while (ProtoReader.HasSubValue(WireType.Variant, reader)) __Nums.Add(reader.ReadInt32());
 							   ProtoReader.EndSubItem(Nums__token, reader);
 							}
 							else
@@ -88,7 +88,7 @@ namespace Message.Server
 		/// Read.
 		/// </summary>
 		static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT value, ProtoWriter writer){
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value){
 				case Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.SUCC:
 					ProtoWriter.WriteInt32(0, writer);
@@ -132,12 +132,12 @@ namespace Message.Server
 			// not depend on the values. Varint int32 costs: 300 takes 2 bytes (AC 02), and any
 			// negative value takes 10 bytes.
 			int local_target_id = value.target_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_target_id, writer);
 			// The enum mapping is inlined under field 2. The numbers must stay identical to the
 			// RESULT_TYPE Read switch: MISS=0 through MISS_REDUCE=5.
 			Message.Server.Game.Protocol.ZC.PKS_ZC_DAMAGE.RESULT_TYPE local_type = value.type;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch (local_type) {
 				case Message.Server.Game.Protocol.ZC.PKS_ZC_DAMAGE.RESULT_TYPE.MISS:
 					ProtoWriter.WriteInt32(0, writer);
@@ -162,19 +162,19 @@ namespace Message.Server
 					break;
 			}
 			bool local_is_critical = value.is_critical;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(local_is_critical, writer);
 			bool local_is_hit = value.is_hit;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(local_is_hit, writer);
 			int local_damage = value.damage;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_damage, writer);
 			int local_damage_fixed = value.damage_fixed;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_damage_fixed, writer);
 			int local_hp_result = value.hp_result;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_hp_result, writer);
 			// Extension data is written last, after all known fields 1 to 7.
 			ProtoWriter.AppendExtensionData(value, writer);
@@ -227,16 +227,16 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DAMAGE_RANK), type);
 			}
 			int nameRank = value.rank;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(nameRank, writer);
 			int local_damage = value.damage;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_damage, writer);
 			int local_uid = value.uid;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_uid, writer);
 			int local_camp = value.camp;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_camp, writer);
 			string local_name = value.name;
 			// A null name writes no field 5 at all. A reader then keeps whatever name its target
@@ -292,7 +292,7 @@ namespace Message.Server
 		/// field 1 of the enclosing message.
 		/// </summary>
 		static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_DAMAGE.RESULT_TYPE value, ProtoWriter writer){
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (value){
 				case Message.Server.Game.Protocol.ZC.PKS_ZC_DAMAGE.RESULT_TYPE.MISS:
 					ProtoWriter.WriteInt32(0, writer);
@@ -355,7 +355,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DELETE_TEAM), type);
 			}
 			int local_result = value.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_result, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
@@ -385,16 +385,16 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO), type);
 			}
 			int localInstance_id = value.instance_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(localInstance_id, writer);
 			int localType_id = value.type_id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(localType_id, writer);
 			int localHp = value.hp;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(localHp, writer);
 			int localHp_max = value.hp_max;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(localHp_max, writer);
 			// pos is written as a length-prefixed nested message. Field 5 with WireType.String
 			// gives the header byte (5<<3)|2 = 0x2A. A null pos omits the field.
@@ -424,13 +424,13 @@ namespace Message.Server
 			ProtoWriter.WriteFieldHeader(8, WireType.Fixed64, writer);
 			ProtoWriter.WriteDouble(localDblLife, writer);
 			int local_owner_instance_id = value.owner_instance_id;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_owner_instance_id, writer);
 			double local_elapsed_life = value.elapsed_life;
 			ProtoWriter.WriteFieldHeader(10, WireType.Fixed64, writer);
 			ProtoWriter.WriteDouble(local_elapsed_life, writer);
 			int local_level = value.level;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(local_level, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}

@@ -220,10 +220,10 @@ namespace Message.Server
             }
             // For example, areaId 5 is written as 0x08 0x05, and step 3 follows as 0x10 0x03.
             int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)a).areaId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, b);
             int d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)a).step;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)a), b);
         }
@@ -288,12 +288,12 @@ namespace Message.Server
                 ()));
             }
             int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)a).Uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, b);
             // IsRead is an int written as a plain varint on every write. A value of 1 costs two
             // bytes: 0x10 0x01.
             int d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)a).IsRead;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
             {
                 string e = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)a)
@@ -548,7 +548,7 @@ namespace Message.Server
                 ()));
             }
             int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ)a).Uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, b);
             {
                 // An empty Body is still sent, as 0x12 0x00, so the reader gets an empty string
@@ -622,7 +622,7 @@ namespace Message.Server
                         GetType()));
             }
             int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND)a).IsNew;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, b);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)a), b);
         }
@@ -672,17 +672,17 @@ namespace Message.Server
             // Uid is an unsigned 64-bit varint, seven bits per byte. For example, 300 encodes as
             // 0xAC 0x02, and the full ulong range needs up to 10 bytes.
             ulong c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)a).Uid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteUInt64(c, b);
             int d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)a).TypeId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
             int e = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)a).InfoType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(e, b);
             // PileNum is a signed int on the wire, so a negative count would take 10 bytes.
             int f = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)a).PileNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(f, b);
             {
                 string g = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)a).SendTime;

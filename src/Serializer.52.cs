@@ -22,7 +22,7 @@ namespace Message.Server
 			}
 			int value = obj.character_uid;
 			// Written even when zero, so the reader always receives a character_uid field.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 			List<PKS_ZC_QUEST> quest_list = obj.quest_list;
 			if (quest_list != null)
@@ -52,7 +52,7 @@ namespace Message.Server
 				}
 			}
 			PKS_ZC_ENTER_WORLD.RESULT result = obj.result;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			PKS_ZC_ENTER_WORLD.RESULT result2 = result;
 			// Result codes are mapped to fixed wire numbers (OK 0, INVALID_NETWORK 1,
 			// NOT_ALLOWED_JOIN_DURING_RENDERING_TIME 2, WRONG_SUB_TIME_POINT 3). The wire stays
@@ -111,7 +111,7 @@ namespace Message.Server
 				}
 			}
 			int challangeHasNew = obj.challangeHasNew;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(challangeHasNew, writer);
 			string freezeReason = obj.freezeReason;
 			// Only null is skipped. An empty string is still written as a zero-length field 8.
@@ -407,7 +407,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(PKS_ZC_ENTER_WORLD.RESULT value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == PKS_ZC_ENTER_WORLD.RESULT.OK)
 			{
 				ProtoWriter.WriteInt32(0, writer);
@@ -473,7 +473,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_ENTER_ZONE), type);
 			}
 			PKS_ZC_ENTER_ZONE.RESULT result = obj.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			PKS_ZC_ENTER_ZONE.RESULT result2 = result;
 			// Wire numbers 0 to 6 follow this order. Read and the standalone enum writer below
 			// repeat the same mapping.
@@ -512,13 +512,13 @@ namespace Message.Server
 			}
 			// zoneID, channel and totalchannel are always written, including zero values.
 			int zoneID = obj.zoneID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(zoneID, writer);
 			int channel = obj.channel;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(channel, writer);
 			int totalchannel = obj.totalchannel;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(totalchannel, writer);
 			PKS_ZC_CHARACTER_ENTER myself = obj.myself;
 			// A null myself is omitted, and the reader then leaves its own value untouched.
@@ -667,7 +667,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(PKS_ZC_ENTER_ZONE.RESULT value, ProtoWriter writer)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			if (value == PKS_ZC_ENTER_ZONE.RESULT.OK)
 			{
 				ProtoWriter.WriteInt32(0, writer);

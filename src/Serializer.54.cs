@@ -9,7 +9,7 @@ namespace Message.Server {
     /// field numbers used here are the wire contract with the peer, so renumbering a field breaks
     /// reading on the other side.
     /// </summary>
-    public sealed class Serializer : TypeModel {
+    public sealed partial class Serializer : TypeModel {
         private static void Write(PKS_ZC_EQUIP_OPEN_REFINING a, ProtoWriter b) {
             // Only the exact type is accepted. A subclass would reach this writer with members it
             // cannot see, so it is rejected instead of being written in part.

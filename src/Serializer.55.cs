@@ -17,7 +17,7 @@ namespace Message.Server
 			}
 			// Scalars are always written, even when zero. Only null strings and lists are skipped.
 			int num = obj.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// A negative int32 is sign-extended on the wire and takes 10 bytes, so -1 costs 10
 			// bytes while 1 costs 1.
 			ProtoWriter.WriteInt32(num, dest);
@@ -69,7 +69,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_ACCUMULATE_DAMAGE), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			string text = obj.name;
 			if(text != null)
@@ -84,10 +84,10 @@ namespace Message.Server
 				ProtoWriter.WriteString(text2, dest);
 			}
 			int num2 = obj.level;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ulong num3 = obj.accumulateDamage;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			// This is an unsigned varint, so totals above long.MaxValue are still written intact,
 			// in up to 10 bytes.
 			ProtoWriter.WriteUInt64(num3, dest);
@@ -177,10 +177,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_APPLICATION_AGREE), obj.GetType());
 			}
 			int num = obj.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.uid;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			// Field numbers and wire types here must match the decoder on the other side.
 			// Renumbering a field makes old and new peers drop it into extension data.
@@ -208,7 +208,7 @@ namespace Message.Server
 				{
 					// One header per element (unpacked): [7, 300] is written as two separate
 					// field-4 varints.
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(current2, dest);
 				}
 			}
@@ -252,7 +252,7 @@ namespace Message.Server
 									SubItemToken token = ProtoReader.StartSubItem(source);
 									// Values are read until the packed block's length is used up,
 									// so an empty packed block adds nothing.
-									while(ProtoReader.HasSubValue(WireType.Varint, source))
+									while(ProtoReader.HasSubValue(WireType.Variant, source))
 									{
 										list.Add(source.ReadInt32());
 									}
@@ -335,7 +335,7 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_APPLICATION_INFO), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			string text = obj.name;
 			if(text != null)
@@ -350,10 +350,10 @@ namespace Message.Server
 				ProtoWriter.WriteString(text2, dest);
 			}
 			int num2 = obj.power;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			int num3 = obj.level;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 			string text3 = obj.applyTime;
 			if(text3 != null)
@@ -456,12 +456,12 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_APPLY_LIST), obj.GetType());
 			}
 			int num = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			// applyCount is sent as its own value and is never compared with the number of entries
 			// in list.
 			int num2 = obj.applyCount;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_APPLICATION_INFO> list = obj.list;
 			if(list != null)
@@ -549,10 +549,10 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_BAR_ITEM), obj.GetType());
 			}
 			int num = obj.itemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.count;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -604,15 +604,15 @@ namespace Message.Server
 				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_BLESS), obj.GetType());
 			}
 			int num = obj.result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 			int num2 = obj.contribution;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 			// All three values are always sent, so a receiver cannot tell an explicit 0 from an
 			// unset field.
 			int num3 = obj.extReward;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}

@@ -8,7 +8,7 @@ namespace Message.Server
 	/// This TypeModel has hand-written read and write methods per message type. Field numbers and
 	/// wire types in each pair must match each other exactly.
 	/// </summary>
-	public sealed class Serializer : ProtoBuf.Meta.TypeModel
+	public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
 		/// This reads field numbers 1 to 4 into a first-clear record and keeps every other number

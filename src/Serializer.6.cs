@@ -20,13 +20,13 @@ namespace Message.Server {
             // Each field header must come before its value. Both fields are always written, even
             // when they hold false or 0, so a decoded message never depends on defaults to fill
             // them in.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(agree, writer);
             // Field 2 uses tag (2 << 3) | 0 = 0x10. WriteInt32 uses plain int32 varint encoding:
             // 300 takes two bytes (AC 02), and any negative uid takes ten bytes because it is
             // sign-extended to 64 bits.
             int sourceUid = message.sourceUid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sourceUid, writer);
             // Unknown fields collected by Read are emitted again after the known ones. Because of
             // this, a message that passes through this code keeps fields from a newer schema.
@@ -95,10 +95,10 @@ namespace Message.Server {
             }
             // Field 1 is written even when it is 0, because no default-value skipping is done.
             int captainUid = message.captainUid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(captainUid, writer);
             bool agree = message.agree;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(agree, writer);
             // Re-emits fields that were preserved from a previous read, after the known fields.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -159,10 +159,10 @@ namespace Message.Server {
             // The local name differs from the property Id, but field number 1 is what defines the
             // wire format.
             int id = message.Id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             int indexNum = message.IndexNum;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(indexNum, writer);
             // Unknown fields from an earlier read follow the known fields.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -220,10 +220,10 @@ namespace Message.Server {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ASSIGN_FAMILY_TITLE), message.GetType());
             }
             int memberUid = message.memberUid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(memberUid, writer);
             int title = message.title;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(title, writer);
             // Preserved unknown fields are written last.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -282,16 +282,16 @@ namespace Message.Server {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_AUTOSKILL), message.GetType());
             }
             int skillID = message.skillID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(skillID, writer);
             int targetID = message.targetID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetID, writer);
             int positionType = message.positionType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(positionType, writer);
             int lastPhase = message.lastPhase;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(lastPhase, writer);
             // Unknown fields kept from decoding come after field 4.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -401,7 +401,7 @@ namespace Message.Server {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BATTLE_ENTER), message.GetType());
             }
             int instanceId = message.instance_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instanceId, writer);
             // Preserved unknown fields follow field 1.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -486,7 +486,7 @@ namespace Message.Server {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BUY_BENEFIT_DUGEON_COUNT), message.GetType());
             }
             int dungeonType = message.dungeonType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dungeonType, writer);
             // Unknown fields are re-emitted after dungeonType.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -536,7 +536,7 @@ namespace Message.Server {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BUY_FAMILY_DUNGEON_COUNT), message.GetType());
             }
             int dungeonType = message.dungeonType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dungeonType, writer);
             // Unknown fields are re-emitted last.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -585,7 +585,7 @@ namespace Message.Server {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BUY_GIFT_SHOP), message.GetType());
             }
             int id = message.Id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             // Unknown fields follow the Id.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
@@ -634,7 +634,7 @@ namespace Message.Server {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BUY_TEAM_DUNGEON_COUNT), message.GetType());
             }
             int dungeonType = message.dungeonType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dungeonType, writer);
             // Preserved unknown fields are appended after field 1.
             ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);

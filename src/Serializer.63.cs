@@ -3,26 +3,8 @@ namespace Message.Server
 	using System;
 	using System.Collections.Generic;
 	using Message.Server.Game.Protocol;
-	using Message.Server.Game.Protocol.CS;
 	using Message.Server.Game.Protocol.CZ;
-	using Message.Server.Game.Protocol.GN;
-	using Message.Server.Game.Protocol.GP;
-	using Message.Server.Game.Protocol.GS;
-	using Message.Server.Game.Protocol.GZ;
-	using Message.Server.Game.Protocol.NG;
-	using Message.Server.Game.Protocol.PB;
-	using Message.Server.Game.Protocol.PG;
-	using Message.Server.Game.Protocol.SC;
-	using Message.Server.Game.Protocol.SD;
-	using Message.Server.Game.Protocol.SDB;
-	using Message.Server.Game.Protocol.SG;
-	using Message.Server.Game.Protocol.SP;
-	using Message.Server.Game.Protocol.SS;
-	using Message.Server.Game.Protocol.SZ;
 	using Message.Server.Game.Protocol.ZC;
-	using Message.Server.Game.Protocol.ZG;
-	using Message.Server.Game.Protocol.ZS;
-	using Message.Server.Game.Protocol.ZZ;
 	using ProtoBuf.Meta;
 	using Type = System.Type;
 

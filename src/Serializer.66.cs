@@ -9,7 +9,7 @@ namespace Message.Server {
   /// its field numbers and wire types. The two sides must agree on both, or decoded values will not
   /// match what was sent.
   /// </summary>
-  public sealed class Serializer : TypeModel {
+  public sealed partial class Serializer : TypeModel {
     /// <summary>
     /// obj may be null, in which case a new message is created. If obj is non-null, fields from the
     /// stream are merged into it.

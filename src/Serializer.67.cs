@@ -86,7 +86,7 @@ namespace Message.Server
         {
             // The header goes out before the value is checked, so an invalid value throws with a
             // header already written and no value after it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)0:
@@ -147,10 +147,10 @@ namespace Message.Server
             // fields. As a varint, 300 takes two bytes (AC 02), while any negative value such as
             // -1 takes ten, because int32 is sign-extended to 64 bits.
             int inviteUid = (obj.inviteUid);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(inviteUid, writer);
             int result = (obj.result);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(result, writer);
             // Unknown fields kept by the reader are written last, after the known ones, so fields
             // this code doesn't model survive a read-write round trip. The cast fails at runtime
@@ -221,19 +221,19 @@ namespace Message.Server
             // uid is written as a 64-bit varint, taking between one and ten bytes. No range check
             // is applied.
             ulong uid = (obj.uid);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(uid, writer);
             int type_id = (obj.type_id);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(type_id, writer);
             int owner_uid = (obj.owner_uid);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(owner_uid, writer);
             int equip_index = (obj.equip_index);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(equip_index, writer);
             int pileNum = (obj.pileNum);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(pileNum, writer);
             Game.Protocol.ZC.PKS_ZC_ITEM_STRENGTHEN strengthen = (obj.Strengthen);
             // A null Strengthen omits field 6 entirely, and the reader then leaves the property
@@ -250,7 +250,7 @@ namespace Message.Server
             }
             // Written even when zero, like the other scalars, and capped at the int32 range.
             int generateTime = (obj.generateTime);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(generateTime, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
@@ -452,15 +452,15 @@ namespace Message.Server
             if ((thisObject = obj).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_CALLREINFORCE))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_CALLREINFORCE), thisObject.GetType());
             ulong newItem_uid = (obj.newItem_uid);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteUInt64(newItem_uid, writer);
             int newItem_type = (obj.newItem_type);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(newItem_type, writer);
             // Only 0 and 1 are valid here. Any other value throws after fields 1 and 2 and this
             // header have already gone to the writer, leaving a partial message.
             Game.Protocol.ZC.PKS_ZC_ITEM_CALLREINFORCE.RESULT resultx = (obj.result);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (resultx)
             {
                 case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_CALLREINFORCE.RESULT)0:
@@ -554,7 +554,7 @@ namespace Message.Server
         {
             // As in the other standalone enum writer, the header precedes the check, so an invalid
             // value leaves a header without a value.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((value))
             {
                 case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_CALLREINFORCE.RESULT)0:
@@ -608,7 +608,7 @@ namespace Message.Server
             // Values outside 0 to 3 throw after field 1 and this header are already written,
             // leaving the writer with a partial message.
             Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT resultx = (obj.result);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (resultx)
             {
                 case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)0:

@@ -14,7 +14,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint , writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant , writer);
             switch((int)value)
             {
             case 0:
@@ -76,7 +76,7 @@ namespace Message.Server
             resultValue = message.result;
             // The result is always written, even when it is 0. Field 1 is therefore present on
             // every serialized evolution reply.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint , writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant , writer);
             switch((int)resultValue)
             {
             case 0:
@@ -120,7 +120,7 @@ namespace Message.Server
                     // Ids are written unpacked, with one header per element. For ids [5, 7] the
                     // bytes are 0x10 0x05 0x10 0x07, where 0x10 is (2 << 3) | 0, field 2 with the
                     // varint wire type.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint , writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant , writer);
                     ProtoWriter.WriteInt32(itemId, writer);
                 }
             }
@@ -128,7 +128,7 @@ namespace Message.Server
             leftGold = message.left_gold;
             // left_gold is written even when it is 0. A negative amount, encoded as int32, takes
             // 10 bytes on the wire because it is sign-extended to 64 bits.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint , writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant , writer);
             ProtoWriter.WriteInt32(leftGold, writer);
             var rewardItem = default(Game.Protocol.ZC.PKS_ZC_CARD);
             rewardItem = message.reward_item;
@@ -237,7 +237,7 @@ namespace Message.Server
                 else
                 {
                     var token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     removedItems.Add(reader.ReadInt32());
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -296,7 +296,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Game.Protocol.ZC.PKS_ZC_ITEM_EVOLUTION.RESULT value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint , writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant , writer);
             switch((int)value)
             {
             case 0:
@@ -387,7 +387,7 @@ namespace Message.Server
             }
             var resultValue = default(Game.Protocol.ZC.PKS_ZC_ITEM_FORGE.RESULT);
             resultValue = message.result;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint , writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant , writer);
             // Only forge results 0 to 3 are valid on the wire. Anything else throws, after the
             // field 2 header has been written.
             switch((int)resultValue)
@@ -475,7 +475,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Game.Protocol.ZC.PKS_ZC_ITEM_FORGE.RESULT value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint , writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant , writer);
             switch((int)value)
             {
             case 0:

@@ -4,7 +4,7 @@ namespace Message.Server {
 	using System;
 	using System.Collections.Generic;
 
-	public sealed class Serializer : pbm.TypeModel {
+	public sealed partial class Serializer : pbm.TypeModel {
 		/// <summary>
 		/// Reads the dungeon purchase request; field 1 is dungeonType as a signed varint, and a
 		/// caller-supplied instance is filled in place rather than replaced.
@@ -92,14 +92,14 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CAMP_HONOR_BATTLE_RANK.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_RANK)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_RANK), PKS_CZ_CAMP_HONOR_BATTLE_RANK.GetType()); }
 			{
 				int local = PKS_CZ_CAMP_HONOR_BATTLE_RANK.page;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				// WriteInt32 on a negative value emits a ten-byte varint, since it is
 				// sign-extended to 64 bits; for example -1 takes ten bytes where 1 takes one.
 				pb::ProtoWriter.WriteInt32(local, writer);
 			}
 			{
 				int local = PKS_CZ_CAMP_HONOR_BATTLE_RANK.camp;
-				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(local, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMP_HONOR_BATTLE_RANK, writer);
@@ -185,7 +185,7 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CAMP_LEADERBOARD.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_LEADERBOARD)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_LEADERBOARD), PKS_CZ_CAMP_LEADERBOARD.GetType()); }
 			{
 				int local = PKS_CZ_CAMP_LEADERBOARD.CampId;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(local, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMP_LEADERBOARD, writer);
@@ -262,7 +262,7 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CAMP_VOTE.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_VOTE)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_VOTE), PKS_CZ_CAMP_VOTE.GetType()); }
 			{
 				int local = PKS_CZ_CAMP_VOTE.PcUid;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(local, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMP_VOTE, writer);
@@ -307,7 +307,7 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CAMP_WORSHIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_WORSHIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_WORSHIP), PKS_CZ_CAMP_WORSHIP.GetType()); }
 			{
 				bool local = PKS_CZ_CAMP_WORSHIP.IsDiamond;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteBoolean(local, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMP_WORSHIP, writer);
@@ -384,7 +384,7 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CARD_DEAL.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_DEAL)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_DEAL), PKS_CZ_CARD_DEAL.GetType()); }
 			{
 				int local = PKS_CZ_CARD_DEAL.InstanceId;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(local, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CARD_DEAL, writer);
@@ -430,13 +430,13 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CARD_EQUIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EQUIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EQUIP), PKS_CZ_CARD_EQUIP.GetType()); }
 			{
 				ulong local = PKS_CZ_CARD_EQUIP.card_uid;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				// Unsigned varints take up to ten bytes; values below 128 take one.
 				pb::ProtoWriter.WriteUInt64(local, writer);
 			}
 			{
 				int local = PKS_CZ_CARD_EQUIP.equip_index;
-				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(local, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CARD_EQUIP, writer);
@@ -490,7 +490,7 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CARD_EVOLUTION.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EVOLUTION)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EVOLUTION), PKS_CZ_CARD_EVOLUTION.GetType()); }
 			{
 				int local = PKS_CZ_CARD_EVOLUTION.card_uid;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteInt32(local, writer);
 			}
 			{
@@ -502,7 +502,7 @@ namespace Message.Server {
 						// Each element gets its own field header, so this writes the unpacked
 						// form; an empty list writes nothing and a null list is skipped the same
 						// way.
-						pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writer);
+						pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
 						pb::ProtoWriter.WriteInt32(local, writer);
 					}
 				}
@@ -553,7 +553,7 @@ namespace Message.Server {
 								// inside is one element, e.g. values 3, 7 and 300 packed as bytes
 								// 03 07 AC 02 inside a block of length 4.
 								pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
-								while (pb::ProtoReader.HasSubValue(pb::WireType.Varint, reader)) {
+								while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, reader)) {
 									list.Add(reader.ReadInt32());
 								}
 								// EndSubItem must run after the inner loop so the reader checks it
@@ -589,7 +589,7 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CARD_UNEQUIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UNEQUIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UNEQUIP), PKS_CZ_CARD_UNEQUIP.GetType()); }
 			{
 				ulong local = PKS_CZ_CARD_UNEQUIP.card_uid;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 				pb::ProtoWriter.WriteUInt64(local, writer);
 			}
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CARD_UNEQUIP, writer);
@@ -635,7 +635,7 @@ namespace Message.Server {
 			if ((object)PKS_CZ_CARD_UPGRADE.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE), PKS_CZ_CARD_UPGRADE.GetType()); }
 			{
 				int local = PKS_CZ_CARD_UPGRADE.card_uid;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writowser);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writowser);
 				pb::ProtoWriter.WriteInt32(local, writowser);
 			}
 			{
@@ -646,7 +646,7 @@ namespace Message.Server {
 						int local = enumerator.Current;
 						// Same unpacked layout as the evolution request: one header per element,
 						// nothing written for an empty or null list.
-						pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, writowser);
+						pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writowser);
 						pb::ProtoWriter.WriteInt32(local, writowser);
 					}
 				}

@@ -141,7 +141,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT enumVal0, ProtoBuf.ProtoWriter writer0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer0);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer0);
             switch (enumVal0)
             {
                 case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)0:
@@ -211,7 +211,7 @@ namespace Message.Server
             if (((object)(object0).GetType()) != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT), (object0).GetType());
             Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT enumVal0 = object0.result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer0);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer0);
             switch (enumVal0)
             {
                 case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)0:
@@ -249,10 +249,10 @@ namespace Message.Server
             // values. Each costs at least two bytes. A negative value costs eleven, since
             // WriteInt32 sign-extends negatives to a ten-byte varint.
             int val0 = object0.isWin;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer0);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer0);
             ProtoBuf.ProtoWriter.WriteInt32(val0, writer0);
             int val1 = object0.challengeType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer0);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer0);
             ProtoBuf.ProtoWriter.WriteInt32(val1, writer0);
             List<int> list0 = object0.Ids;
             // Ids is written unpacked, with one header per element, so [7, 9] costs 0x20 0x07 0x20
@@ -261,7 +261,7 @@ namespace Message.Server
             if (list0 != null)
                 foreach (int val2 in list0)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer0);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer0);
                     ProtoBuf.ProtoWriter.WriteInt32(val2, writer0);
                 }
             List<int> list1 = object0.Nums;
@@ -270,7 +270,7 @@ namespace Message.Server
             if (list1 != null)
                 foreach (int val3 in list1)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer0);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer0);
                     ProtoBuf.ProtoWriter.WriteInt32(val3, writer0);
                 }
             // Unknown fields captured at read time are written back last, after all known fields.
@@ -380,7 +380,7 @@ namespace Message.Server
                         else
                         {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader0);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader0))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader0))
                             {
                                 list2.Add(reader0.ReadInt32());
                             }
@@ -410,7 +410,7 @@ namespace Message.Server
                         else
                         {
                             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader0);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader0))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader0))
                             {
                                 list3.Add(reader0.ReadInt32());
                             }
@@ -441,7 +441,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT enumVal0, ProtoBuf.ProtoWriter writer0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer0);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer0);
             switch (enumVal0)
             {
                 case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)0:

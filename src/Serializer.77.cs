@@ -49,7 +49,7 @@ namespace Message.Server {
         /// numbers are chosen explicitly, so reordering enum members does not change the wire.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT instance, ProtoBuf.ProtoWriter dest) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
@@ -110,7 +110,7 @@ namespace Message.Server {
             }
             // characterUid is always written, even when it is 0. Negative values take the full
             // 10-byte varint that int32 uses.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(instance.characterUid, dest);
             // Unknown fields kept on read go out after the known ones.
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -187,13 +187,13 @@ namespace Message.Server {
             if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_ITEM)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_ITEM), instance.GetType());
             }
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(instance.CardUid, dest);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(instance.CardId, dest);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(instance.CardExp, dest);
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(instance.CardSlot, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -246,7 +246,7 @@ namespace Message.Server {
             if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE), instance.GetType());
             }
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance.Result)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
@@ -262,7 +262,7 @@ namespace Message.Server {
                 global::System.Collections.Generic.List<int> list5_ = instance.CardUids;
                 global::System.Collections.Generic.List<int> list5 = list5_;
                 foreach (var item in list5) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -309,7 +309,7 @@ namespace Message.Server {
                         }
                         else {
                             var tmp = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) list_CardUids.Add(source.ReadInt32());
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) list_CardUids.Add(source.ReadInt32());
                             ProtoBuf.ProtoReader.EndSubItem(tmp, source);
                         }
                         break;
@@ -331,7 +331,7 @@ namespace Message.Server {
         /// message writer above.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT instance, ProtoBuf.ProtoWriter dest) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
@@ -359,7 +359,7 @@ namespace Message.Server {
             if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_STATE)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_STATE), instance.GetType());
             }
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(instance.CardId, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -393,7 +393,7 @@ namespace Message.Server {
             if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP), instance.GetType());
             }
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance.Result)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
@@ -441,7 +441,7 @@ namespace Message.Server {
         /// message writer.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT instance, ProtoBuf.ProtoWriter dest) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;

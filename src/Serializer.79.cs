@@ -10,7 +10,7 @@ namespace Message.Server{
 			int instanceId = value.InstanceId;
 			// Scalars are written even when zero, so field 1 is always present on the wire rather
 			// than omitted as a default.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(instanceId, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(instanceId, writer);
 
 			{
 				var seq = value.list;
@@ -28,7 +28,7 @@ namespace Message.Server{
 			PKS_ZC_NATURELIST.Result result = value.result;
 			// The header goes out before the value is mapped. Members are mapped explicitly, so
 			// wire values 0 and 1 stay fixed even if the enum's underlying numbers change.
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			switch(result){
 				case PKS_ZC_NATURELIST.Result.__START: ProtoWriter.WriteInt32(0, writer); break;
 				case PKS_ZC_NATURELIST.Result.HAS_ALREADY_ASKED_TO_TEAM: ProtoWriter.WriteInt32(1, writer); break;
@@ -102,7 +102,7 @@ namespace Message.Server{
 		/// mapping as the field inside the message.
 		/// </summary>
 		private static void Write(PKS_ZC_NATURELIST.Result value, ProtoWriter writer){
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch(value){
 				case PKS_ZC_NATURELIST.Result.__START: ProtoWriter.WriteInt32(0, writer); break;
 				case PKS_ZC_NATURELIST.Result.HAS_ALREADY_ASKED_TO_TEAM: ProtoWriter.WriteInt32(1, writer); break;
@@ -128,13 +128,13 @@ namespace Message.Server{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);ProtoWriter.WriteString(charName, writer);
 			}
 			int charLevel = value.charLevel;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteInt32(charLevel, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteInt32(charLevel, writer);
 			int teamId = value.teamId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteInt32(teamId, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteInt32(teamId, writer);
 			int teamType = value.teamType;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);ProtoWriter.WriteInt32(teamType, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);ProtoWriter.WriteInt32(teamType, writer);
 			int camp = value.camp;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);ProtoWriter.WriteInt32(camp, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);ProtoWriter.WriteInt32(camp, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static PKS_ZC_NEED_TEAM_HELP Read(PKS_ZC_NEED_TEAM_HELP value, ProtoReader reader){
@@ -181,7 +181,7 @@ namespace Message.Server{
 			// written, even when it is 0.
 			if(value.GetType() != typeof(PKS_ZC_NEW_FAMILY_APPLICANT))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_NEW_FAMILY_APPLICANT), value.GetType());
 			int applyUid = value.applyUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(applyUid, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(applyUid, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static PKS_ZC_NEW_FAMILY_APPLICANT Read(PKS_ZC_NEW_FAMILY_APPLICANT value, ProtoReader reader){
@@ -203,7 +203,7 @@ namespace Message.Server{
 		private static void Write(PKS_ZC_NEW_INSTANCE_ID value, ProtoWriter writer){
 			if(value.GetType() != typeof(PKS_ZC_NEW_INSTANCE_ID))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_NEW_INSTANCE_ID), value.GetType());
 			int instanceId = value.instanceId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(instanceId, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(instanceId, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static PKS_ZC_NEW_INSTANCE_ID Read(PKS_ZC_NEW_INSTANCE_ID value, ProtoReader reader){
@@ -225,7 +225,7 @@ namespace Message.Server{
 		private static void Write(PKS_ZC_NOTIFY_CAMP_BATTLE_START value, ProtoWriter writer){
 			if(value.GetType() != typeof(PKS_ZC_NOTIFY_CAMP_BATTLE_START))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_NOTIFY_CAMP_BATTLE_START), value.GetType());
 			int step = value.step;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(step, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(step, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static PKS_ZC_NOTIFY_CAMP_BATTLE_START Read(PKS_ZC_NOTIFY_CAMP_BATTLE_START value, ProtoReader reader){
@@ -249,11 +249,11 @@ namespace Message.Server{
 			int points = value.points;
 			// All three counters are always written, including zeros and negatives. A negative
 			// int32 varint takes ten bytes on the wire.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(points, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(points, writer);
 			int pointsToMe = value.pointsToMe;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteInt32(pointsToMe, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteInt32(pointsToMe, writer);
 			int senderUid = value.senderUid;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteInt32(senderUid, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteInt32(senderUid, writer);
 			ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static PKS_ZC_NOTIFY_HEART Read(PKS_ZC_NOTIFY_HEART value, ProtoReader reader){
@@ -369,7 +369,7 @@ namespace Message.Server{
 				// The ids are written unpacked, as one header per element. For example, id 5 costs
 				// two bytes: the field 1 varint header, then 5. A reader expecting packed form
 				// must also accept this layout.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ele, writer);
 				}
 				

@@ -19,10 +19,10 @@ namespace Message.Server {
             // (field 1 << 3, varint) followed by 0x05. A negative value is sign-extended to a
             // 10-byte varint.
             int num = a.Day;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             int num2 = a.ReceiveTime;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
             // A null string is omitted entirely, while an empty string is written with length 0.
             // Field 3 with wire type String gives header byte 0x1A.
@@ -104,7 +104,7 @@ namespace Message.Server {
             }
             // Rank is always emitted. Rank = 1 encodes as 08 01.
             int num = a.Rank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             ProtoWriter.AppendExtensionData(a, b);
         }
@@ -222,10 +222,10 @@ namespace Message.Server {
             // Uid and Count are written after the list, but the reader does not depend on this
             // order.
             int num = a.Uid;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             int num2 = a.Count;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
             ProtoWriter.AppendExtensionData(a, b);
         }
@@ -350,7 +350,7 @@ namespace Message.Server {
             }
             // shop_type is always written as field 1 before the items.
             int num = a.shop_type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             List<Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_ITEM> items_list = a.items_list;
             if (items_list != null) {
@@ -431,7 +431,7 @@ namespace Message.Server {
             }
             // shop_type is always written, even when zero.
             int num = a.shop_type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             // Each id gets its own field 2 header (0x10) in the unpacked form. For example, [7, 9]
             // encodes as 10 07 10 09.
@@ -440,7 +440,7 @@ namespace Message.Server {
                 using (List<int>.Enumerator enumerator = item_list.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int current = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                         ProtoWriter.WriteInt32(current, b);
                     }
                 }
@@ -452,14 +452,14 @@ namespace Message.Server {
                 using (List<int>.Enumerator enumerator = isbuy.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int current = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                         ProtoWriter.WriteInt32(current, b);
                     }
                 }
             }
             // RefreshCount is always written as field 4, after both lists.
             int num2 = a.RefreshCount;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
             ProtoWriter.AppendExtensionData(a, b);
         }
@@ -496,7 +496,7 @@ namespace Message.Server {
                             SubItemToken token = ProtoReader.StartSubItem(b);
                             // Reading stops at the end of the packed block's length, not at a
                             // field header.
-                            while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 item_list.Add(b.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, b);
@@ -537,7 +537,7 @@ namespace Message.Server {
                         }
                         if (b.WireType == WireType.String) {
                             SubItemToken local7 = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                            while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                                 isbuy.Add(b.ReadInt32());
                             }
                             ProtoReader.EndSubItem(local7, b);
@@ -572,7 +572,7 @@ namespace Message.Server {
             }
             // InstanceId is always emitted as field 1, varint.
             int num = a.InstanceId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
             ProtoWriter.AppendExtensionData(a, b);
         }

@@ -19,7 +19,7 @@ namespace Message.Server {
       // Int32 fields are always written, even when zero, so a reader sees every counter
       // explicitly. A negative value is sign-extended and takes ten bytes as a varint, while 300
       // takes two (0xAC 0x02).
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(pcUid, writer);
       List<PKS_ZC_PET> pets = message.Pets;
       // A null list writes nothing, and an empty list also writes nothing. A reader cannot tell
@@ -51,19 +51,19 @@ namespace Message.Server {
         ProtoWriter.WriteString(crystalTime, writer);
       }
       int fruitFreeNum = message.FruitFreeNum;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fruitFreeNum, writer);
       int fruitNum = message.FruitNum;
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fruitNum, writer);
       int crystalNum = message.CrystalNum;
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(crystalNum, writer);
       int fruitTenNum = message.FruitTenNum;
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fruitTenNum, writer);
       int crystalTenNum = message.CrystalTenNum;
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(crystalTenNum, writer);
       List<PKS_ZC_MOUNT_PET> mounts = message.Mounts;
       if (mounts != null) {
@@ -212,7 +212,7 @@ namespace Message.Server {
       if (((object)message).GetType() != typeof(PKS_ZC_PET_MOUNTS))
         TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_MOUNTS), ((object)message).GetType());
       PKS_ZC_PET_MOUNTS.RESULT result = message.Result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {
         default: ProtoWriter.ThrowEnumException(writer, (object)result);break;
         // The wire numbers are fixed here as FAIL = 0 and SUCC = 1, independent of the enum's own
@@ -259,13 +259,13 @@ namespace Message.Server {
       if (((object)message).GetType() != typeof(PKS_ZC_PET_MOUNTS_STRENGTHEN))
         TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_MOUNTS_STRENGTHEN), ((object)message).GetType());
       int exp = message.Exp;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(exp, writer);
       int level = message.Level;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(level, writer);
       int starLevel = message.StarLevel;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(starLevel, writer);
       ProtoWriter.AppendExtensionData((IExtensible)message, writer);
     }
@@ -303,7 +303,7 @@ namespace Message.Server {
     /// the same 0/1 mapping as inside the message.
     /// </summary>
     private static void Write(PKS_ZC_PET_MOUNTS.RESULT value, ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
         default: ProtoWriter.ThrowEnumException(writer, (object)value);break;
         case PKS_ZC_PET_MOUNTS.RESULT.FAIL: ProtoWriter.WriteInt32(0,writer);break;
@@ -331,14 +331,14 @@ namespace Message.Server {
       if (((object)message).GetType() != typeof(PKS_ZC_PET_RAISE_STAR))
         TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_RAISE_STAR), ((object)message).GetType());
       PKS_ZC_PET_RAISE_STAR.RESULT result = message.Result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {
         default: ProtoWriter.ThrowEnumException(writer, (object)result);break;
         case PKS_ZC_PET_RAISE_STAR.RESULT.FAIL: ProtoWriter.WriteInt32(0,writer);break;
         case PKS_ZC_PET_RAISE_STAR.RESULT.SUCC: ProtoWriter.WriteInt32(1,writer);break;
       }
       int num = message.Num;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
       ProtoWriter.AppendExtensionData((IExtensible)message, writer);
     }
@@ -379,7 +379,7 @@ namespace Message.Server {
       return message;
     }
     private static void Write(PKS_ZC_PET_RAISE_STAR.RESULT value, ProtoWriter writer) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (value) {
         default: ProtoWriter.ThrowEnumException(writer, (object)value);break;
         case PKS_ZC_PET_RAISE_STAR.RESULT.FAIL: ProtoWriter.WriteInt32(0,writer);break;
@@ -404,17 +404,17 @@ namespace Message.Server {
       if (((object)message).GetType() != typeof(PKS_ZC_PET_REINCARNATION))
         TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_REINCARNATION), ((object)message).GetType());
       PKS_ZC_PET_REINCARNATION.RESULT result = message.Result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {
         default: ProtoWriter.ThrowEnumException(writer, (object)result);break;
         case PKS_ZC_PET_REINCARNATION.RESULT.FAIL: ProtoWriter.WriteInt32(0,writer);break;
         case PKS_ZC_PET_REINCARNATION.RESULT.SUCC: ProtoWriter.WriteInt32(1,writer);break;
       }
       int typeId = message.TypeId;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(typeId, writer);
       int instanceId = message.InstanceId;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(instanceId, writer);
       ProtoWriter.AppendExtensionData((IExtensible)message, writer);
     }

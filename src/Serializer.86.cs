@@ -13,28 +13,28 @@ namespace Message.Server {
 			// for default values. Field numbers 1 to 8 are the wire contract with clients and must
 			// not be renumbered.
 			int val = obj.Stars;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			int val2 = obj.RewardType1;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 			int val3 = obj.RewardValue1;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 			int val4 = obj.RewardType2;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 			int val5 = obj.RewardValue2;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
 			int val6 = obj.RewardType3;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 			int val7 = obj.RewardValue3;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
 			int val8 = obj.Index;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
 			// Unknown fields captured during a read are written back after the known fields, so a
 			// message passed through unchanged keeps data this layout doesn't know.
@@ -117,7 +117,7 @@ namespace Message.Server {
 		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_FAILED obj, ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_FAILED)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_FAILED), obj.GetType());
 			int val = obj.quest_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			// A null failed_code is omitted entirely. An empty string is still written as field 2.
 			string val2 = obj.failed_code;
@@ -385,7 +385,7 @@ namespace Message.Server {
 			// quest_id is always written, including zero, so the field is present even for a
 			// default id.
 			int val = obj.quest_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 		}
@@ -415,10 +415,10 @@ namespace Message.Server {
 			// is_clearall is always written, including false, ahead of quest_id. The reader
 			// accepts the two fields in any order.
 			bool val = obj.is_clearall;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
 			int val2 = obj.quest_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 		}
@@ -457,10 +457,10 @@ namespace Message.Server {
 		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUIT_FAMILY obj, ProtoBuf.ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUIT_FAMILY)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUIT_FAMILY), obj.GetType());
 			int val = obj.result;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			bool val2 = obj.kicked;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 		}

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Message.Server.Game.Protocol;
-using Message.Server.Connect.World.Protocol;
-using Message.Server.Game.Protocol.DB;
 using Message.Server.Game.Protocol.ZC;
 
 namespace Message.Server

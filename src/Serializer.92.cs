@@ -126,7 +126,7 @@ namespace Message.Server
 										// Each element is read with null, so every member is a
 										// fresh instance that is never merged into an existing
 										// one.
-										Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_MEMBER item = Serializer.Read(null, reader);
+										Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_MEMBER item = Serializer.Read(default(Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_MEMBER), reader);
 										ProtoReader.EndSubItem(token, reader);
 										list2.Add(item);
 									}
@@ -703,7 +703,7 @@ namespace Message.Server
 							{
 								List<Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_INFO> list2 = list;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_INFO item = Serializer.Read(null, reader);
+								Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_INFO item = Serializer.Read(default(Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_INFO), reader);
 								ProtoReader.EndSubItem(token, reader);
 								list2.Add(item);
 							}

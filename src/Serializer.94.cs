@@ -419,7 +419,7 @@ namespace Message.Server
                         SubItemToken token = ProtoReader.StartSubItem(protoReader);
                         // Passing null makes the item reader create a new item for every entry
                         // instead of merging into an earlier one.
-                        PKS_ZC_EMAILITEM item = Read(null, protoReader);
+                        PKS_ZC_EMAILITEM item = Read(default(PKS_ZC_EMAILITEM), protoReader);
                         ProtoReader.EndSubItem(token, protoReader);
                         items = updateList;
                         items.Add(item);
@@ -493,7 +493,7 @@ namespace Message.Server
                     {
                         List<PKS_ZC_MOUNT_PET> items;
                         SubItemToken token = ProtoReader.StartSubItem(protoReader);
-                        PKS_ZC_MOUNT_PET pet = Read(null, protoReader);
+                        PKS_ZC_MOUNT_PET pet = Read(default(PKS_ZC_MOUNT_PET), protoReader);
                         ProtoReader.EndSubItem(token, protoReader);
                         items = pets;
                         items.Add(pet);
@@ -568,7 +568,7 @@ namespace Message.Server
                     {
                         List<PKS_ZC_PET> items;
                         SubItemToken token = ProtoReader.StartSubItem(protoReader);
-                        PKS_ZC_PET pet = Read(null, protoReader);
+                        PKS_ZC_PET pet = Read(default(PKS_ZC_PET), protoReader);
                         ProtoReader.EndSubItem(token, protoReader);
                         items = pets;
                         items.Add(pet);
@@ -657,7 +657,7 @@ namespace Message.Server
                     {
                         List<PKS_ZC_QUEST> items;
                         SubItemToken token = ProtoReader.StartSubItem(protoReader);
-                        PKS_ZC_QUEST quest = Read(null, protoReader);
+                        PKS_ZC_QUEST quest = Read(default(PKS_ZC_QUEST), protoReader);
                         ProtoReader.EndSubItem(token, protoReader);
                         items = updateList;
                         items.Add(quest);
@@ -684,7 +684,7 @@ namespace Message.Server
                     {
                         List<PKS_ZC_QUEST> items;
                         SubItemToken token = ProtoReader.StartSubItem(protoReader);
-                        PKS_ZC_QUEST quest = Read(null, protoReader);
+                        PKS_ZC_QUEST quest = Read(default(PKS_ZC_QUEST), protoReader);
                         ProtoReader.EndSubItem(token, protoReader);
                         items = removeList;
                         items.Add(quest);

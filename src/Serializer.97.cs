@@ -78,7 +78,7 @@ namespace Message.Server
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Passing null makes the nested Read build a fresh stage for each
                             // entry rather than merging into a previous one.
-                            PKS_ZC_WONDERLAND_STAGE value = Read(null, source);
+                            PKS_ZC_WONDERLAND_STAGE value = Read(default(PKS_ZC_WONDERLAND_STAGE), source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(value);
                         } while (source.TryReadFieldHeader(fieldNumber));
@@ -198,7 +198,7 @@ namespace Message.Server
                         {
                             List<PKS_ZC_BUFFS> list = collection;
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            PKS_ZC_BUFFS value = Read(null, source);
+                            PKS_ZC_BUFFS value = Read(default(PKS_ZC_BUFFS), source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(value);
                         } while (source.TryReadFieldHeader(fieldNumber));
@@ -266,7 +266,7 @@ namespace Message.Server
                         {
                             List<PKS_ZC_CHARACTER_ATTACK> list = collection;
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            PKS_ZC_CHARACTER_ATTACK value = Read(null, source);
+                            PKS_ZC_CHARACTER_ATTACK value = Read(default(PKS_ZC_CHARACTER_ATTACK), source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(value);
                         } while (source.TryReadFieldHeader(fieldNumber));
@@ -334,7 +334,7 @@ namespace Message.Server
                         {
                             List<PKS_ZC_CHARACTER_SKILL> list = collection;
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            PKS_ZC_CHARACTER_SKILL value = Read(null, source);
+                            PKS_ZC_CHARACTER_SKILL value = Read(default(PKS_ZC_CHARACTER_SKILL), source);
                             ProtoReader.EndSubItem(token, source);
                             list.Add(value);
                         } while (source.TryReadFieldHeader(fieldNumber));

@@ -17,10 +17,10 @@ namespace Message.Server
             // Both integers are written even when zero, so a zero still costs a header byte and a
             // value byte. A negative value takes ten bytes as a varint.
             int characterInstanceId = (obj).character_instance_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(characterInstanceId, writer);
             int emotId = (obj).emot_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(emotId, writer);
             // Unknown fields kept by an earlier Read are written back after the known ones, so a
             // message passed through keeps fields this code does not know.
@@ -149,7 +149,7 @@ namespace Message.Server
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON), (obj).GetType());
             }
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT result = (obj).Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each result maps to a fixed wire number rather than its enum value, so reordering
             // the enum members leaves the wire format unchanged. For example, LEVEL_TOO_LOW always
             // goes out as 5. This table must match the one in Read.
@@ -217,13 +217,13 @@ namespace Message.Server
             }
             // DungeonId, Channel and DungeonUid are always written, zero included.
             int dungeonId = (obj).DungeonId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(dungeonId, writer);
             int channel = (obj).Channel;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(channel, writer);
             int dungeonUid = (obj).DungeonUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(dungeonUid, writer);
             // A null or empty CharacterList writes no field 5 at all.
             global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO> list = (obj).CharacterList;
@@ -239,7 +239,7 @@ namespace Message.Server
                 }
             }
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType dungeonType = (obj).Type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             // This is the same 0 to 4 mapping as in Read and in the standalone DungeonType writer,
             // and all three must change together. An unlisted value throws after the field 6
             // header is written.
@@ -275,7 +275,7 @@ namespace Message.Server
             }
             // memberUid is always written, even when zero.
             int memberUid = (obj).memberUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(memberUid, writer);
             // A null startTime omits field 9. An empty string is still sent, as a zero-length
             // value.
@@ -288,11 +288,11 @@ namespace Message.Server
             // reviveCount is always written, so a reader sees an explicit zero rather than a
             // missing field.
             int reviveCount = (obj).reviveCount;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(reviveCount, writer);
             // The flag goes out as varint 0 or 1 and is always sent, even when false.
             bool canQuickFinish = (obj).canQuickFinish;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(canQuickFinish, writer);
             // Unknown fields from an earlier Read follow the eleven known ones on the wire.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
@@ -506,7 +506,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType obj, global::ProtoBuf.ProtoWriter writer)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Instance:

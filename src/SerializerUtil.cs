@@ -74,13 +74,13 @@ namespace Message.Server
 			// Int32 values are always written, even when zero, so a receiver never sees these
 			// fields as missing; negative values take ten bytes as varints.
 			int num1 = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.teamID;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			int num3 = obj.memberUid;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 			// Extension data is appended after the known fields so that fields kept from an
 			// earlier read are passed on unchanged.
@@ -146,10 +146,10 @@ namespace Message.Server
 			if(obj.GetType()!=typeof(MSG_ZR_LEVEL_SEND_EMAIL))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_LEVEL_SEND_EMAIL), obj.GetType());
 			int num1 = obj.PcUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.EmailId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -203,10 +203,10 @@ namespace Message.Server
 			if(obj.GetType()!=typeof(MSG_ZR_LEVEL_UP))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_LEVEL_UP), obj.GetType());
 			int num1 = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.level;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -262,7 +262,7 @@ namespace Message.Server
 			if(obj.GetType()!=typeof(MSG_ZR_NEED_CLIENT_INFO))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_NEED_CLIENT_INFO), obj.GetType());
 			int num1 = obj.characterUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			string str1 = obj.name;
 			// A null name is omitted from the stream; on read the field then stays at whatever the
@@ -271,29 +271,29 @@ namespace Message.Server
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(str1, writer);}
 			int num2 = obj.level;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			string str2 = obj.jobId;
 			if(str2!=null){
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 			ProtoWriter.WriteString(str2, writer);}
 			int num3 = obj.power;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 			int num4 = obj.dummyBLWeapon;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 			int num5 = obj.dummyHeadTop;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
 			int num6 = obj.dummyHeadMiddle;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 			int num7 = obj.dummyMount;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num7, writer);
 			int num8 = obj.dummyRoot;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num8, writer);
 			List<MSG_ZR_NEED_CLIENT_INFO.Equip> list1 = obj.equipList;
 			// A null equipList writes nothing, so on read it is indistinguishable from an empty
@@ -472,10 +472,10 @@ namespace Message.Server
 			if(obj.GetType()!=typeof(MSG_ZR_NEED_CLIENT_INFO.Equip))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_NEED_CLIENT_INFO.Equip), obj.GetType());
 			int num1 = obj.typeId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.equipIndex;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -530,10 +530,10 @@ namespace Message.Server
 			if(obj.GetType()!=typeof(MSG_ZR_NEED_TEAM_HELP))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_NEED_TEAM_HELP), obj.GetType());
 			int num1 = obj.uid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.step;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -588,13 +588,13 @@ namespace Message.Server
 			if(obj.GetType()!=typeof(MSG_ZR_NEW_TEAM_DUNGEON))
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_NEW_TEAM_DUNGEON), obj.GetType());
 			int num1 = obj.ownerUid;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.mapId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			int num3 = obj.channel;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}

@@ -16,7 +16,7 @@ namespace Message.Server
             int value = imessage.result;
             // Result is written even when it is zero. Example: result 0 costs two bytes, header
             // 0x08 (field 1 << 3 | varint 0) then 0x00.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             // Unknown fields captured on read are written back after the known ones, so a message
             // relayed through this code keeps fields it does not understand.
@@ -59,16 +59,16 @@ namespace Message.Server
         {
             if (imessage.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_CREATE_TEAM)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_CREATE_TEAM), imessage.GetType());
             int value = imessage.result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
             int value2 = imessage.teamID;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
             int value3 = imessage.teamType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
             int value4 = imessage.captainUid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
             System.Collections.Generic.List<Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_MEMBER> list = imessage.memberList;
             if (list != null)
@@ -209,7 +209,7 @@ namespace Message.Server
         {
             if (imessage.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST), imessage.GetType());
             var value = imessage.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Only Fail and Success pass. Any other cast integer throws. The field-1 header has
             // already been emitted by then, so a failing write leaves a partial header in the
             // output.
@@ -229,7 +229,7 @@ namespace Message.Server
                 {
                     // Written unpacked: one field-2 header per element. Example: Ids [7, 9]
                     // becomes 0x10 0x07 0x10 0x09.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);
                 }
             }
@@ -238,7 +238,7 @@ namespace Message.Server
             {
                 foreach (var x in list2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     // Ids and Nums go out as two independent repeated fields. Any pairing of an id
                     // with an amount by index rests only on each list's own order.
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);
@@ -285,7 +285,7 @@ namespace Message.Server
                         if (source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var _pkZCDAILYCOSTIds_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 _pkZCDAILYCOSTIds.Add(source.ReadInt32());
                             }
@@ -313,7 +313,7 @@ namespace Message.Server
                         if (source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var _pkZCDAILYCOSTNums_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 _pkZCDAILYCOSTNums.Add(source.ReadInt32());
                             }
@@ -349,7 +349,7 @@ namespace Message.Server
         {
             if (imessage.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST_DIAMOND)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST_DIAMOND), imessage.GetType());
             var value = imessage.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch((int)value)
             {
                 case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST_DIAMOND.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST_DIAMOND.RESULT.Fail, dest); break;
@@ -362,7 +362,7 @@ namespace Message.Server
             {
                 foreach (var x in list)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);
                 }
             }
@@ -371,7 +371,7 @@ namespace Message.Server
             {
                 foreach (var x in list2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);
                 }
             }
@@ -409,7 +409,7 @@ namespace Message.Server
                         if (source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var _pkZCDAILYCOSTDIAMONDIds_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 _pkZCDAILYCOSTDIAMONDIds.Add(source.ReadInt32());
                             }
@@ -435,7 +435,7 @@ namespace Message.Server
                         if (source.WireType == global::ProtoBuf.WireType.String)
                         {
                             var _pkZCDAILYCOSTDIAMONDNums_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                             {
                                 _pkZCDAILYCOSTDIAMONDNums.Add(source.ReadInt32());
                             }
@@ -469,7 +469,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST_DIAMOND.RESULT value, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch((int)value)
             {
                 case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST_DIAMOND.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST_DIAMOND.RESULT.Fail, dest); break;
@@ -493,7 +493,7 @@ namespace Message.Server
         }
         static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST.RESULT value, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch((int)value)
             {
                 case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_COST.RESULT.Fail, dest); break;
@@ -519,7 +519,7 @@ namespace Message.Server
         {
             if (imessage.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD), imessage.GetType());
             var value = imessage.Result;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch((int)value)
             {
                 // Result must be Fail or Success, otherwise the write throws after the field-1
@@ -535,7 +535,7 @@ namespace Message.Server
                 foreach (var x in list)
                 {
                     // One field-2 header per id; a null or empty Ids list contributes no bytes.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);
                 }
             }
@@ -544,7 +544,7 @@ namespace Message.Server
             {
                 foreach (var x in list2)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, dest);
                 }
             }

@@ -17,7 +17,7 @@ namespace Message.Server
             PKS_ZC_DUNGEON_REWARD.RESULT result = message.Result;
             // Field 1 is always written, so SUCCESS goes out as an explicit 0 rather than being
             // left out.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Wire numbers 0 to 8 are fixed by this switch and must stay in step with the switches
             // in both Read methods. Renumbering a case breaks decoding of data already written.
             // For example, IN_TRADE goes out as header byte 8 ((1 << 3) | 0) followed by value
@@ -62,12 +62,12 @@ namespace Message.Server
             if (rewards != null) foreach (PKS_ZC_REWARD_ITEM reward in rewards) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(reward, writer); Write(reward, writer); ProtoWriter.EndSubItem(token, writer); }
             // StarCount and PrayCount are written even when zero.
             int starCount = message.StarCount;
-            { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(starCount, writer); }
+            { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(starCount, writer); }
             string starState = message.StarState;
             // Only null is skipped. An empty string is still sent as a zero-length field.
             if (starState != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, writer); ProtoWriter.WriteString(starState, writer); }
             int prayCount = message.PrayCount;
-            { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32(prayCount, writer); }
+            { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(prayCount, writer); }
             PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD teamBossReward = message.teamBossReward;
             if (teamBossReward != null) { ProtoWriter.WriteFieldHeader(6, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(teamBossReward, writer); Write(teamBossReward, writer); ProtoWriter.EndSubItem(token, writer); }
             // Unknown fields kept by an earlier Read are written back after the known ones. A
@@ -155,7 +155,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_DUNGEON_REWARD.RESULT value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case PKS_ZC_DUNGEON_REWARD.RESULT.SUCCESS:
@@ -240,7 +240,7 @@ namespace Message.Server
         {
             if (message.GetType() != typeof(PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD)) ThrowUnexpectedSubtype(typeof(PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD), message.GetType());
             int rank = message.rank;
-            { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(rank, writer); }
+            { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(rank, writer); }
             string heroName = message.heroName;
             if (heroName != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(heroName, writer); }
             List<PKS_ZC_REWARD_ITEM> rewards = message.Rewards;
@@ -281,15 +281,15 @@ namespace Message.Server
             // Only StarState is optional.
             if (message.GetType() != typeof(PKS_ZC_DUNGEON_STATE)) ThrowUnexpectedSubtype(typeof(PKS_ZC_DUNGEON_STATE), message.GetType());
             int dungeonUid = message.DungeonUid;
-            { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteInt32(dungeonUid, writer); }
+            { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(dungeonUid, writer); }
             int currentNumber = message.CurrentNumber;
-            { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(currentNumber, writer); }
+            { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(currentNumber, writer); }
             int starCount = message.StarCount;
-            { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteInt32(starCount, writer); }
+            { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(starCount, writer); }
             string starState = message.StarState;
             if (starState != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, writer); ProtoWriter.WriteString(starState, writer); }
             int resetNum = message.ResetNum;
-            { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteInt32(resetNum, writer); }
+            { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteInt32(resetNum, writer); }
             ProtoWriter.AppendExtensionData(message, writer);
         }
         /// <summary>

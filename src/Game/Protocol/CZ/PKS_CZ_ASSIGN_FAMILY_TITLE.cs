@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.CZ
+{
+	[Serializable]
+	public class PKS_CZ_ASSIGN_FAMILY_TITLE : IExtensible
+	{
+		private int _memberUid;
+		[ProtoMember(1, IsRequired = true, Name = "memberUid", DataFormat = DataFormat.TwosComplement)]
+		public int memberUid
+		{
+			get
+			{
+				return this._memberUid;
+			}
+			set
+			{
+				this._memberUid = value;
+			}
+		}
+		private int _title;
+		[ProtoMember(2, IsRequired = true, Name = "title", DataFormat = DataFormat.TwosComplement)]
+		public int title
+		{
+			get
+			{
+				return this._title;
+			}
+			set
+			{
+				this._title = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

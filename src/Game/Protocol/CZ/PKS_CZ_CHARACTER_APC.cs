@@ -1,0 +1,54 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.CZ
+{
+	[Serializable]
+	public class PKS_CZ_CHARACTER_APC : IExtensible
+	{
+		private int _instance_uid;
+		[ProtoMember(1, IsRequired = true, Name = "instance_uid", DataFormat = DataFormat.TwosComplement)]
+		public int instance_uid
+		{
+			get
+			{
+				return this._instance_uid;
+			}
+			set
+			{
+				this._instance_uid = value;
+			}
+		}
+		private bool _isExist;
+		[ProtoMember(2, IsRequired = true, Name = "isExist", DataFormat = DataFormat.Default)]
+		public bool isExist
+		{
+			get
+			{
+				return this._isExist;
+			}
+			set
+			{
+				this._isExist = value;
+			}
+		}
+		private int _owner_instance_id;
+		[ProtoMember(3, IsRequired = true, Name = "owner_instance_id", DataFormat = DataFormat.TwosComplement)]
+		public int owner_instance_id
+		{
+			get
+			{
+				return this._owner_instance_id;
+			}
+			set
+			{
+				this._owner_instance_id = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

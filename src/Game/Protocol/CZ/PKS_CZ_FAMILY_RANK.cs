@@ -1,0 +1,28 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.CZ
+{
+	[Serializable]
+	public class PKS_CZ_FAMILY_RANK : IExtensible
+	{
+		private int _camp;
+		[ProtoMember(1, IsRequired = true, Name = "camp", DataFormat = DataFormat.TwosComplement)]
+		public int camp
+		{
+			get
+			{
+				return this._camp;
+			}
+			set
+			{
+				this._camp = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

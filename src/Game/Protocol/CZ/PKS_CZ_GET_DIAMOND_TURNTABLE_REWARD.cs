@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.CZ
+{
+	[Serializable]
+	public class PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD : IExtensible
+	{
+		private int _Group;
+		[ProtoMember(1, IsRequired = true, Name = "Group", DataFormat = DataFormat.TwosComplement)]
+		public int Group
+		{
+			get
+			{
+				return this._Group;
+			}
+			set
+			{
+				this._Group = value;
+			}
+		}
+		private bool _IsTen;
+		[ProtoMember(2, IsRequired = true, Name = "IsTen", DataFormat = DataFormat.Default)]
+		public bool IsTen
+		{
+			get
+			{
+				return this._IsTen;
+			}
+			set
+			{
+				this._IsTen = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

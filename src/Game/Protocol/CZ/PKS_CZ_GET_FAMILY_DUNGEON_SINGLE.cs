@@ -1,0 +1,28 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.CZ
+{
+	[Serializable]
+	public class PKS_CZ_GET_FAMILY_DUNGEON_SINGLE : IExtensible
+	{
+		private int _Stage;
+		[ProtoMember(1, IsRequired = true, Name = "Stage", DataFormat = DataFormat.TwosComplement)]
+		public int Stage
+		{
+			get
+			{
+				return this._Stage;
+			}
+			set
+			{
+				this._Stage = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.CZ
+{
+	[Serializable]
+	public class PKS_CZ_PC_EQUIP_INFO : IExtensible
+	{
+		private int _instance_id;
+		[ProtoMember(1, IsRequired = true, Name = "instance_id", DataFormat = DataFormat.TwosComplement)]
+		public int instance_id
+		{
+			get
+			{
+				return this._instance_id;
+			}
+			set
+			{
+				this._instance_id = value;
+			}
+		}
+		private bool _is_apc;
+		[ProtoMember(2, IsRequired = true, Name = "is_apc", DataFormat = DataFormat.Default)]
+		public bool is_apc
+		{
+			get
+			{
+				return this._is_apc;
+			}
+			set
+			{
+				this._is_apc = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

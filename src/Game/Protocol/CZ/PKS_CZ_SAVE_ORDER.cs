@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.CZ
+{
+	[Serializable]
+	public class PKS_CZ_SAVE_ORDER : IExtensible
+	{
+		private string _OrderId;
+		[ProtoMember(1, IsRequired = false, Name = "OrderId", DataFormat = DataFormat.Default)]
+		public string OrderId
+		{
+			get
+			{
+				return this._OrderId;
+			}
+			set
+			{
+				this._OrderId = value;
+			}
+		}
+		private int _RechargeType;
+		[ProtoMember(2, IsRequired = true, Name = "RechargeType", DataFormat = DataFormat.TwosComplement)]
+		public int RechargeType
+		{
+			get
+			{
+				return this._RechargeType;
+			}
+			set
+			{
+				this._RechargeType = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_ANSWER_ASK_JOIN_TEAM : IExtensible
+	{
+		private string _captainName;
+		[ProtoMember(1, IsRequired = false, Name = "captainName", DataFormat = DataFormat.Default)]
+		public string captainName
+		{
+			get
+			{
+				return this._captainName;
+			}
+			set
+			{
+				this._captainName = value;
+			}
+		}
+		private int _captainLevel;
+		[ProtoMember(2, IsRequired = true, Name = "captainLevel", DataFormat = DataFormat.TwosComplement)]
+		public int captainLevel
+		{
+			get
+			{
+				return this._captainLevel;
+			}
+			set
+			{
+				this._captainLevel = value;
+			}
+		}
+		private bool _agree;
+		[ProtoMember(3, IsRequired = true, Name = "agree", DataFormat = DataFormat.Default)]
+		public bool agree
+		{
+			get
+			{
+				return this._agree;
+			}
+			set
+			{
+				this._agree = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_CAMP_WORSHIP : IExtensible
+	{
+		private PKS_ZC_CAMP_WORSHIP.RESULT _Result;
+		[ProtoMember(1, IsRequired = true, Name = "Result", DataFormat = DataFormat.TwosComplement)]
+		public PKS_ZC_CAMP_WORSHIP.RESULT Result
+		{
+			get
+			{
+				return this._Result;
+			}
+			set
+			{
+				this._Result = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+		[ProtoContract]
+		public enum RESULT
+		{
+			[ProtoEnum(Name = "SUCCESS", Value = 0)]
+			SUCCESS = 0,
+			[ProtoEnum(Name = "NOT_RANKED", Value = 1)]
+			NOT_RANKED = 1,
+			[ProtoEnum(Name = "ALREADY_WORSHIPED", Value = 2)]
+			ALREADY_WORSHIPED = 2
+		}
+	}
+}

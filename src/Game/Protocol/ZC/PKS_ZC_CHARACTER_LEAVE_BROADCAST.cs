@@ -1,0 +1,25 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_CHARACTER_LEAVE_BROADCAST : IExtensible
+	{
+		private readonly List<PKS_ZC_CHARACTER_LEAVE> _list = new List<PKS_ZC_CHARACTER_LEAVE>();
+		[ProtoMember(1, Name = "list", DataFormat = DataFormat.Default)]
+		public List<PKS_ZC_CHARACTER_LEAVE> list
+		{
+			get
+			{
+				return this._list;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_DAILY_COST : IExtensible
+	{
+		private readonly List<int> _Ids = new List<int>();
+		[ProtoMember(2, Name = "Ids", DataFormat = DataFormat.TwosComplement)]
+		public List<int> Ids
+		{
+			get
+			{
+				return this._Ids;
+			}
+		}
+		private readonly List<int> _Nums = new List<int>();
+		[ProtoMember(3, Name = "Nums", DataFormat = DataFormat.TwosComplement)]
+		public List<int> Nums
+		{
+			get
+			{
+				return this._Nums;
+			}
+		}
+		private PKS_ZC_DAILY_COST.RESULT _Result;
+		[ProtoMember(1, IsRequired = true, Name = "Result", DataFormat = DataFormat.TwosComplement)]
+		public PKS_ZC_DAILY_COST.RESULT Result
+		{
+			get
+			{
+				return this._Result;
+			}
+			set
+			{
+				this._Result = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+		[ProtoContract]
+		public enum RESULT
+		{
+			[ProtoEnum(Name = "Fail", Value = 0)]
+			Fail = 0,
+			[ProtoEnum(Name = "Success", Value = 1)]
+			Success = 1
+		}
+	}
+}

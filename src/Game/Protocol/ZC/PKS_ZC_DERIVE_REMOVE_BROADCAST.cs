@@ -1,0 +1,25 @@
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_DERIVE_REMOVE_BROADCAST : IExtensible
+	{
+		private readonly List<PKS_ZC_DERIVE_REMOVE> _list = new List<PKS_ZC_DERIVE_REMOVE>();
+		[ProtoMember(1, Name = "list", DataFormat = DataFormat.Default)]
+		public List<PKS_ZC_DERIVE_REMOVE> list
+		{
+			get
+			{
+				return this._list;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

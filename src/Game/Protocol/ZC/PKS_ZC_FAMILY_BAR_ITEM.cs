@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_FAMILY_BAR_ITEM : IExtensible
+	{
+		private int _itemId;
+		[ProtoMember(1, IsRequired = true, Name = "itemId", DataFormat = DataFormat.TwosComplement)]
+		public int itemId
+		{
+			get
+			{
+				return this._itemId;
+			}
+			set
+			{
+				this._itemId = value;
+			}
+		}
+		private int _count;
+		[ProtoMember(2, IsRequired = true, Name = "count", DataFormat = DataFormat.TwosComplement)]
+		public int count
+		{
+			get
+			{
+				return this._count;
+			}
+			set
+			{
+				this._count = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_FOLLOW_CAPTAIN : IExtensible
+	{
+		private int _result;
+		[ProtoMember(1, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
+		public int result
+		{
+			get
+			{
+				return this._result;
+			}
+			set
+			{
+				this._result = value;
+			}
+		}
+		private int _mapId;
+		[ProtoMember(2, IsRequired = true, Name = "mapId", DataFormat = DataFormat.TwosComplement)]
+		public int mapId
+		{
+			get
+			{
+				return this._mapId;
+			}
+			set
+			{
+				this._mapId = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_INVITE_HUNTER : IExtensible
+	{
+		private PKS_ZC_INVITE_HUNTER.RESULT _Result;
+		[ProtoMember(1, IsRequired = true, Name = "Result", DataFormat = DataFormat.TwosComplement)]
+		public PKS_ZC_INVITE_HUNTER.RESULT Result
+		{
+			get
+			{
+				return this._Result;
+			}
+			set
+			{
+				this._Result = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+		[ProtoContract]
+		public enum RESULT
+		{
+			[ProtoEnum(Name = "LimitReached", Value = 0)]
+			LimitReached = 0,
+			[ProtoEnum(Name = "PlayerNotFound", Value = 1)]
+			PlayerNotFound = 1,
+			[ProtoEnum(Name = "RejectLowLevel", Value = 2)]
+			RejectLowLevel = 2,
+			[ProtoEnum(Name = "Success", Value = 3)]
+			Success = 3
+		}
+	}
+}

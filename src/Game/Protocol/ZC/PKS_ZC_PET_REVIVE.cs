@@ -1,0 +1,49 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_PET_REVIVE : IExtensible
+	{
+		private PKS_ZC_PET_REVIVE.RESULT _Result;
+		[ProtoMember(1, IsRequired = true, Name = "Result", DataFormat = DataFormat.TwosComplement)]
+		public PKS_ZC_PET_REVIVE.RESULT Result
+		{
+			get
+			{
+				return this._Result;
+			}
+			set
+			{
+				this._Result = value;
+			}
+		}
+		private ulong _PetUid;
+		[ProtoMember(2, IsRequired = true, Name = "PetUid", DataFormat = DataFormat.TwosComplement)]
+		public ulong PetUid
+		{
+			get
+			{
+				return this._PetUid;
+			}
+			set
+			{
+				this._PetUid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+		[ProtoContract]
+		public enum RESULT
+		{
+			[ProtoEnum(Name = "SUCCESS", Value = 0)]
+			SUCCESS = 0,
+			[ProtoEnum(Name = "FAIL", Value = 1)]
+			FAIL = 1
+		}
+	}
+}

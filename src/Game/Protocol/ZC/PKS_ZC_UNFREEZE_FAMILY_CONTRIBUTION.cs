@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Game.Protocol.ZC
+{
+	[Serializable]
+	public class PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION : IExtensible
+	{
+		private int _result;
+		[ProtoMember(1, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
+		public int result
+		{
+			get
+			{
+				return this._result;
+			}
+			set
+			{
+				this._result = value;
+			}
+		}
+		private int _contribution;
+		[ProtoMember(2, IsRequired = true, Name = "contribution", DataFormat = DataFormat.TwosComplement)]
+		public int contribution
+		{
+			get
+			{
+				return this._contribution;
+			}
+			set
+			{
+				this._contribution = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

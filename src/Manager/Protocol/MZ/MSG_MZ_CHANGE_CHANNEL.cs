@@ -1,0 +1,48 @@
+using ProtoBuf;
+
+namespace Message.Server.Manager.Protocol.MZ
+{
+    [global::ProtoBuf.ProtoContract()]
+    public partial class MSG_MZ_CHANGE_CHANNEL : global::ProtoBuf.IExtensible
+    {
+      private int _characterUid;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"characterUid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int characterUid
+      {
+        get { return _characterUid; }
+        set { _characterUid = value; }
+      }
+      private MSG_MZ_CHANGE_CHANNEL.RESULT _result = MSG_MZ_CHANGE_CHANNEL.RESULT.OK_TO_FIELD_SERVER;
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public MSG_MZ_CHANGE_CHANNEL.RESULT result
+      {
+        get { return _result; }
+        set { _result = value; }
+      }
+      private int _mapId;
+      [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"mapId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int mapId
+      {
+        get { return _mapId; }
+        set { _mapId = value; }
+      }
+      private int _channel;
+      [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int channel
+      {
+        get { return _channel; }
+        set { _channel = value; }
+      }
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      [global::ProtoBuf.ProtoContract()]
+      public enum RESULT
+      {
+        [global::ProtoBuf.ProtoEnum(Name=@"OK_TO_FIELD_SERVER", Value=1)]
+        OK_TO_FIELD_SERVER = 1,
+        [global::ProtoBuf.ProtoEnum(Name=@"OK_TO_ZONE_SERVER", Value=2)]
+        OK_TO_ZONE_SERVER = 2
+      }
+    }
+}

@@ -1,0 +1,26 @@
+using ProtoBuf;
+
+namespace Message.Server.Manager.Protocol.MZ
+{
+    [global::ProtoBuf.ProtoContract()]
+    public partial class MSG_ZM_CLOSE_MAP : global::ProtoBuf.IExtensible
+    {
+      private int _mapId;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"mapId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int mapId
+      {
+        get { return _mapId; }
+        set { _mapId = value; }
+      }
+      private int _channel;
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int channel
+      {
+        get { return _channel; }
+        set { _channel = value; }
+      }
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,28 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_JjcAskTop10RankInfo : IExtensible
+	{
+		private int _PcUid;
+		[ProtoMember(1, IsRequired = true, Name = "PcUid", DataFormat = DataFormat.TwosComplement)]
+		public int PcUid
+		{
+			get
+			{
+				return this._PcUid;
+			}
+			set
+			{
+				this._PcUid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,67 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_RZ_ANSWER_INVITE_JOIN_TEAM : IExtensible
+	{
+		private int _captainUid;
+		[ProtoMember(1, IsRequired = true, Name = "captainUid", DataFormat = DataFormat.TwosComplement)]
+		public int captainUid
+		{
+			get
+			{
+				return this._captainUid;
+			}
+			set
+			{
+				this._captainUid = value;
+			}
+		}
+		private int _inviterLevel;
+		[ProtoMember(2, IsRequired = true, Name = "inviterLevel", DataFormat = DataFormat.TwosComplement)]
+		public int inviterLevel
+		{
+			get
+			{
+				return this._inviterLevel;
+			}
+			set
+			{
+				this._inviterLevel = value;
+			}
+		}
+		private string _inviterName;
+		[ProtoMember(3, IsRequired = false, Name = "inviterName", DataFormat = DataFormat.Default)]
+		public string inviterName
+		{
+			get
+			{
+				return this._inviterName;
+			}
+			set
+			{
+				this._inviterName = value;
+			}
+		}
+		private bool _agree;
+		[ProtoMember(4, IsRequired = true, Name = "agree", DataFormat = DataFormat.Default)]
+		public bool agree
+		{
+			get
+			{
+				return this._agree;
+			}
+			set
+			{
+				this._agree = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

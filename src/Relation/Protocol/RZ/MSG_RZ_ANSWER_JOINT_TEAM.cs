@@ -1,0 +1,54 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_RZ_ANSWER_JOINT_TEAM : IExtensible
+	{
+		private int _result;
+		[ProtoMember(1, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
+		public int result
+		{
+			get
+			{
+				return this._result;
+			}
+			set
+			{
+				this._result = value;
+			}
+		}
+		private string _applyName;
+		[ProtoMember(2, IsRequired = false, Name = "applyName", DataFormat = DataFormat.Default)]
+		public string applyName
+		{
+			get
+			{
+				return this._applyName;
+			}
+			set
+			{
+				this._applyName = value;
+			}
+		}
+		private int _captainUid;
+		[ProtoMember(3, IsRequired = true, Name = "captainUid", DataFormat = DataFormat.TwosComplement)]
+		public int captainUid
+		{
+			get
+			{
+				return this._captainUid;
+			}
+			set
+			{
+				this._captainUid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

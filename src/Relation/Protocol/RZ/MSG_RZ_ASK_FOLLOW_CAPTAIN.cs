@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_RZ_ASK_FOLLOW_CAPTAIN : IExtensible
+	{
+		private int _memberUid;
+		[ProtoMember(1, IsRequired = true, Name = "memberUid", DataFormat = DataFormat.TwosComplement)]
+		public int memberUid
+		{
+			get
+			{
+				return this._memberUid;
+			}
+			set
+			{
+				this._memberUid = value;
+			}
+		}
+		private int _captainUid;
+		[ProtoMember(2, IsRequired = true, Name = "captainUid", DataFormat = DataFormat.TwosComplement)]
+		public int captainUid
+		{
+			get
+			{
+				return this._captainUid;
+			}
+			set
+			{
+				this._captainUid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_RZ_DELETE_SINGLE_EMAI : IExtensible
+	{
+		private int _Uid;
+		[ProtoMember(1, IsRequired = true, Name = "Uid", DataFormat = DataFormat.TwosComplement)]
+		public int Uid
+		{
+			get
+			{
+				return this._Uid;
+			}
+			set
+			{
+				this._Uid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,67 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_RZ_FAMILY_CONTENT_EDIT : IExtensible
+	{
+		private int _uid;
+		[ProtoMember(1, IsRequired = true, Name = "uid", DataFormat = DataFormat.TwosComplement)]
+		public int uid
+		{
+			get
+			{
+				return this._uid;
+			}
+			set
+			{
+				this._uid = value;
+			}
+		}
+		private int _result;
+		[ProtoMember(2, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
+		public int result
+		{
+			get
+			{
+				return this._result;
+			}
+			set
+			{
+				this._result = value;
+			}
+		}
+		private int _type;
+		[ProtoMember(3, IsRequired = true, Name = "type", DataFormat = DataFormat.TwosComplement)]
+		public int type
+		{
+			get
+			{
+				return this._type;
+			}
+			set
+			{
+				this._type = value;
+			}
+		}
+		private string _content;
+		[ProtoMember(4, IsRequired = false, Name = "content", DataFormat = DataFormat.Default)]
+		public string content
+		{
+			get
+			{
+				return this._content;
+			}
+			set
+			{
+				this._content = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

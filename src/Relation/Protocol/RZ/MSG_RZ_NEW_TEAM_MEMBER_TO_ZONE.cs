@@ -1,0 +1,28 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_RZ_NEW_TEAM_MEMBER_TO_ZONE : IExtensible
+	{
+		private MSG_RZ_TEAM_MEMBER _member;
+		[ProtoMember(1, IsRequired = false, Name = "member", DataFormat = DataFormat.Default)]
+		public MSG_RZ_TEAM_MEMBER member
+		{
+			get
+			{
+				return this._member;
+			}
+			set
+			{
+				this._member = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

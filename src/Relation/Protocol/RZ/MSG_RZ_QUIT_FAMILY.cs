@@ -1,0 +1,54 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_RZ_QUIT_FAMILY : IExtensible
+	{
+		private bool _kicked;
+		[ProtoMember(3, IsRequired = true, Name = "kicked", DataFormat = DataFormat.Default)]
+		public bool kicked
+		{
+			get
+			{
+				return this._kicked;
+			}
+			set
+			{
+				this._kicked = value;
+			}
+		}
+		private int _result;
+		[ProtoMember(2, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
+		public int result
+		{
+			get
+			{
+				return this._result;
+			}
+			set
+			{
+				this._result = value;
+			}
+		}
+		private int _uid;
+		[ProtoMember(1, IsRequired = true, Name = "uid", DataFormat = DataFormat.TwosComplement)]
+		public int uid
+		{
+			get
+			{
+				return this._uid;
+			}
+			set
+			{
+				this._uid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_ZR_CREATE_FAMILY : IExtensible
+	{
+		private int _uid;
+		[ProtoMember(1, IsRequired = true, Name = "uid", DataFormat = DataFormat.TwosComplement)]
+		public int uid
+		{
+			get
+			{
+				return this._uid;
+			}
+			set
+			{
+				this._uid = value;
+			}
+		}
+		private string _name;
+		[ProtoMember(2, IsRequired = false, Name = "name", DataFormat = DataFormat.Default)]
+		public string name
+		{
+			get
+			{
+				return this._name;
+			}
+			set
+			{
+				this._name = value;
+			}
+		}
+		private string _declaration;
+		[ProtoMember(3, IsRequired = false, Name = "declaration", DataFormat = DataFormat.Default)]
+		public string declaration
+		{
+			get
+			{
+				return this._declaration;
+			}
+			set
+			{
+				this._declaration = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_ZR_INVITE_JOIN_TEAM : IExtensible
+	{
+		private int _captainUid;
+		[ProtoMember(1, IsRequired = true, Name = "captainUid", DataFormat = DataFormat.TwosComplement)]
+		public int captainUid
+		{
+			get
+			{
+				return this._captainUid;
+			}
+			set
+			{
+				this._captainUid = value;
+			}
+		}
+		private int _inviteUid;
+		[ProtoMember(2, IsRequired = true, Name = "inviteUid", DataFormat = DataFormat.TwosComplement)]
+		public int inviteUid
+		{
+			get
+			{
+				return this._inviteUid;
+			}
+			set
+			{
+				this._inviteUid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_ZR_PLAYER_DETAIL_INFO : IExtensible
+	{
+		private int _applyUid;
+		[ProtoMember(1, IsRequired = true, Name = "applyUid", DataFormat = DataFormat.TwosComplement)]
+		public int applyUid
+		{
+			get
+			{
+				return this._applyUid;
+			}
+			set
+			{
+				this._applyUid = value;
+			}
+		}
+		private int _uid;
+		[ProtoMember(2, IsRequired = true, Name = "uid", DataFormat = DataFormat.TwosComplement)]
+		public int uid
+		{
+			get
+			{
+				return this._uid;
+			}
+			set
+			{
+				this._uid = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using ProtoBuf;
+using System;
+
+namespace Message.Server.Relation.Protocol.RZ
+{
+	[Serializable]
+	public class MSG_ZR_QUIT_TEAM_ROBOT : IExtensible
+	{
+		private int _uid;
+		[ProtoMember(1, IsRequired = true, Name = "uid", DataFormat = DataFormat.TwosComplement)]
+		public int uid
+		{
+			get
+			{
+				return this._uid;
+			}
+			set
+			{
+				this._uid = value;
+			}
+		}
+		private int _teamID;
+		[ProtoMember(2, IsRequired = true, Name = "teamID", DataFormat = DataFormat.TwosComplement)]
+		public int teamID
+		{
+			get
+			{
+				return this._teamID;
+			}
+			set
+			{
+				this._teamID = value;
+			}
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}
