@@ -119,5 +119,26 @@ namespace Message.Server.Tests
 			}
 			Assert.True(failures.Count == 0, string.Join("\n", failures));
 		}
+
+		[Fact]
+		public void EveryEnumKeyReadsBackEachMemberAlone()
+		{
+			Serializer model = new Serializer();
+			List<string> failures = new List<string>();
+			foreach (KeyValuePair<Type, int> entry in Keys.OrderBy(e => e.Value).Where(e => e.Key.IsEnum))
+				foreach (object member in Enum.GetValues(entry.Key))
+				{
+					try
+					{
+						object back = RoundTrip(model, member);
+						if (!Equals(member, back)) failures.Add($"key {entry.Value} {entry.Key.FullName}: wrote {member}, read {back}");
+					}
+					catch (Exception e)
+					{
+						failures.Add($"key {entry.Value} {entry.Key.FullName}.{member}: {e.Message.Split('\n')[0]}");
+					}
+				}
+			Assert.True(failures.Count == 0, string.Join("\n", failures));
+		}
 	}
 }
