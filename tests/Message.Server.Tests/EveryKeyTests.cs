@@ -121,6 +121,32 @@ namespace Message.Server.Tests
 		}
 
 		[Fact]
+		public void EveryClassKeyKeepsAnUnknownField()
+		{
+			Serializer model = new Serializer();
+			byte[] unknown = { 0xA0, 0x1F, 42 };
+			List<string> failures = new List<string>();
+			foreach (KeyValuePair<Type, int> entry in Keys.OrderBy(e => e.Value).Where(e => e.Key.IsClass))
+			{
+				try
+				{
+					MemoryStream input = new MemoryStream();
+					model.Serialize(input, Activator.CreateInstance(entry.Key));
+					input.Write(unknown, 0, unknown.Length);
+					input.Position = 0;
+					MemoryStream output = new MemoryStream();
+					model.Serialize(output, model.Deserialize(input, null, entry.Key));
+					if (!output.ToArray().SequenceEqual(input.ToArray())) failures.Add($"key {entry.Value} {entry.Key.FullName}: unknown field lost");
+				}
+				catch (Exception e)
+				{
+					failures.Add($"key {entry.Value} {entry.Key.FullName}: {e.Message.Split('\n')[0]}");
+				}
+			}
+			Assert.True(failures.Count == 0, string.Join("\n", failures));
+		}
+
+		[Fact]
 		public void EveryEnumKeyReadsBackEachMemberAlone()
 		{
 			Serializer model = new Serializer();
