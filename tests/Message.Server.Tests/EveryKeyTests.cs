@@ -136,7 +136,7 @@ namespace Message.Server.Tests
 					input.Position = 0;
 					MemoryStream output = new MemoryStream();
 					model.Serialize(output, model.Deserialize(input, null, entry.Key));
-					if (!output.ToArray().SequenceEqual(input.ToArray())) failures.Add($"key {entry.Value} {entry.Key.FullName}: unknown field lost");
+					if (!output.ToArray().SequenceEqual(input.ToArray())) failures.Add($"key {entry.Value} {entry.Key.FullName}: read then write gave other bytes");
 				}
 				catch (Exception e)
 				{
