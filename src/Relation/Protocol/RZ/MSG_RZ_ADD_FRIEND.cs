@@ -32,7 +32,7 @@ namespace Message.Server.Relation.Protocol.RZ
 				this._friendUid = value;
 			}
 		}
-		private MSG_RZ_ADD_FRIEND.Result _result;
+		private MSG_RZ_ADD_FRIEND.Result _result = MSG_RZ_ADD_FRIEND.Result.FRIEND_ADD_RTER_FULL;
 		[ProtoMember(3, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
 		public MSG_RZ_ADD_FRIEND.Result result
 		{
@@ -66,14 +66,14 @@ namespace Message.Server.Relation.Protocol.RZ
 		[ProtoContract]
 		public enum Result
 		{
-			[ProtoEnum(Name = "FRIEND_ADD_FULL", Value = 0)]
-			FRIEND_ADD_FULL = 0,
+			[ProtoEnum(Name = "FRIEND_ADD_RTER_FULL", Value = -3)]
+			FRIEND_ADD_RTER_FULL = -3,
+			[ProtoEnum(Name = "FRIEND_ADD_FULL", Value = -2)]
+			FRIEND_ADD_FULL = -2,
+			[ProtoEnum(Name = "FRIEND_CHAT_NOT_OPEN", Value = -1)]
+			FRIEND_CHAT_NOT_OPEN = -1,
 			[ProtoEnum(Name = "FRIEND_OFFLINE", Value = 1)]
-			FRIEND_OFFLINE = 1,
-			[ProtoEnum(Name = "FRIEND_ADD_RTER_FULL", Value = 2)]
-			FRIEND_ADD_RTER_FULL = 2,
-			[ProtoEnum(Name = "FRIEND_CHAT_NOT_OPEN", Value = 3)]
-			FRIEND_CHAT_NOT_OPEN = 3
+			FRIEND_OFFLINE = 1
 		}
 	}
 }
