@@ -616,10 +616,10 @@ namespace Message.Server
                 // In this enum SUCCESS is 0, while in CHECK_VERSION.RESULT SUCCESS is 1. Each
                 // mapping is separate and must match its own reader.
                 case PKS_BC_CREATE_CHARACTER.Result.SUCCESS: ProtoWriter.WriteInt32(0, writer); break;
-                case PKS_BC_CREATE_CHARACTER.Result.CHARACTER_EXIST: ProtoWriter.WriteInt32(1, writer); break;
-                case PKS_BC_CREATE_CHARACTER.Result.SELECTED_CHARACTER_EXIST: ProtoWriter.WriteInt32(2, writer); break;
-                case PKS_BC_CREATE_CHARACTER.Result.NAME_EXIST: ProtoWriter.WriteInt32(3, writer); break;
-                // Codes beyond NAME_EXIST (3) throw, so a new result value needs a case here
+                case PKS_BC_CREATE_CHARACTER.Result.TOO_MANY_CHARACTER: ProtoWriter.WriteInt32(1, writer); break;
+                case PKS_BC_CREATE_CHARACTER.Result.LIMIT_SAME_NICK: ProtoWriter.WriteInt32(2, writer); break;
+                case PKS_BC_CREATE_CHARACTER.Result.ILLEGAL_FACE_USED: ProtoWriter.WriteInt32(3, writer); break;
+                // Codes beyond ILLEGAL_FACE_USED (3) throw, so a new result value needs a case here
                 // before it can be sent.
                 default: ProtoWriter.ThrowEnumException(writer, value1); break;
             }

@@ -42,18 +42,12 @@ namespace Message.Server.Barrack.Protocol.Client
 		{
 			[ProtoEnum(Name = "SUCCESS", Value = 0)]
 			SUCCESS = 0,
-			[ProtoEnum(Name = "CHARACTER_EXIST", Value = 1)]
-			CHARACTER_EXIST = 1,
 			[ProtoEnum(Name = "TOO_MANY_CHARACTER", Value = 1)]
 			TOO_MANY_CHARACTER = 1,
 			[ProtoEnum(Name = "LIMIT_SAME_NICK", Value = 2)]
 			LIMIT_SAME_NICK = 2,
-			[ProtoEnum(Name = "SELECTED_CHARACTER_EXIST", Value = 2)]
-			SELECTED_CHARACTER_EXIST = 2,
 			[ProtoEnum(Name = "ILLEGAL_FACE_USED", Value = 3)]
-			ILLEGAL_FACE_USED = 3,
-			[ProtoEnum(Name = "NAME_EXIST", Value = 3)]
-			NAME_EXIST = 3
+			ILLEGAL_FACE_USED = 3
 		}
 	}
 }

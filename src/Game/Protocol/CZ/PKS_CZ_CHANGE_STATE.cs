@@ -27,22 +27,22 @@ namespace Message.Server.Game.Protocol.CZ
 		[ProtoContract]
 		public enum CharacterState
 		{
-			[ProtoEnum(Name = "ATTACK", Value = 0)]
-			ATTACK = 0,
-			[ProtoEnum(Name = "CASTING", Value = 1)]
-			CASTING = 1,
-			[ProtoEnum(Name = "DELAY", Value = 2)]
-			DELAY = 2,
-			[ProtoEnum(Name = "DIE", Value = 3)]
-			DIE = 3,
-			[ProtoEnum(Name = "FALL", Value = 4)]
-			FALL = 4,
-			[ProtoEnum(Name = "IDLE", Value = 5)]
-			IDLE = 5,
-			[ProtoEnum(Name = "RUN", Value = 6)]
-			RUN = 6,
-			[ProtoEnum(Name = "STAY", Value = 7)]
-			STAY = 7
+			[ProtoEnum(Name = "IDLE", Value = 0)]
+			IDLE = 0,
+			[ProtoEnum(Name = "RUN", Value = 1)]
+			RUN = 1,
+			[ProtoEnum(Name = "ATTACK", Value = 2)]
+			ATTACK = 2,
+			[ProtoEnum(Name = "CASTING", Value = 3)]
+			CASTING = 3,
+			[ProtoEnum(Name = "DELAY", Value = 4)]
+			DELAY = 4,
+			[ProtoEnum(Name = "STAY", Value = 5)]
+			STAY = 5,
+			[ProtoEnum(Name = "FALL", Value = 6)]
+			FALL = 6,
+			[ProtoEnum(Name = "DIE", Value = 7)]
+			DIE = 7
 		}
 	}
 }

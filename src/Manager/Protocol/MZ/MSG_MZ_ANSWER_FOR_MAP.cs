@@ -55,14 +55,14 @@ namespace Message.Server.Manager.Protocol.MZ
         set { _ip = value; }
       }
       private int _port;
-      [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"port", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"port", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int port
       {
         get { return _port; }
         set { _port = value; }
       }
       private int _token;
-      [global::ProtoBuf.ProtoMember(9, IsRequired = true, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int token
       {
         get { return _token; }

@@ -27,7 +27,7 @@ namespace Message.Server.Manager.Protocol.MZ
         set { _oringinSubId = value; }
       }
       private int _token;
-      [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int token
       {
         get { return _token; }
