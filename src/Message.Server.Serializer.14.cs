@@ -16,20 +16,20 @@ namespace Message.Server
             switch (num)
             {
                 case 0:
-                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_GlobalCHAT.SendType.Team;
-                    break;
-                case 1:
                     result = Message.Server.Game.Protocol.ZC.PKS_ZC_GlobalCHAT.SendType.World;
                     break;
+                case 1:
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_GlobalCHAT.SendType.Guild;
+                    break;
                 case 2:
-                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_GlobalCHAT.SendType.Group;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_GlobalCHAT.SendType.Whisper;
                     break;
                 case 3:
                     result = Message.Server.Game.Protocol.ZC.PKS_ZC_GlobalCHAT.SendType.System;
                     break;
                 default:
                     // An unmapped number such as 4 ends the read with an exception, so an unknown
-                    // channel is never silently read as Team.
+                    // channel is never silently read as World.
                     source.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_GlobalCHAT.SendType), num);
                     break;
             }

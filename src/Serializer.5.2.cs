@@ -12,13 +12,13 @@ namespace Message.Server
 			if (((object)instance).GetType() != typeof(PKS_ZC_GET_TURNTABLE_REWARD)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_TURNTABLE_REWARD), ((object)instance).GetType());
 			PKS_ZC_GET_TURNTABLE_REWARD.RESULT result = instance.Result;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			// Wire codes are OK=0 and FAIL=1. Other values throw.
+			// Wire codes are Success=0 and Item1=1. Other values throw.
 			switch (result)
 			{
-			case PKS_ZC_GET_TURNTABLE_REWARD.RESULT.OK:
+			case PKS_ZC_GET_TURNTABLE_REWARD.RESULT.Success:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case PKS_ZC_GET_TURNTABLE_REWARD.RESULT.FAIL:
+			case PKS_ZC_GET_TURNTABLE_REWARD.RESULT.Item1:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:

@@ -550,10 +550,10 @@ namespace Message.Server
 				default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
-				case PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE.RESULT.SUCCESS:
+				case PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE.RESULT.OK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
 				break;
-				case PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE.RESULT.FAILED:
+				case PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE.RESULT.FAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
 				break;
 			}

@@ -453,21 +453,21 @@ namespace Message.Server
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch(x)
             {
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.RESULT_UNRAVEL_SUCCESS:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(((Int32)0), writer);
                 break;
                 // The dismantle result uses wire numbers 0 to 4. These numbers are the contract
                 // with the client regardless of the member names.
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.RESULT_UNRAVEL_TYPEID_NOT_EXIT:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(((Int32)1), writer);
                 break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.RESULT_UNRAVEL_EMPTY:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.CANNT_USE:
                 ProtoBuf.ProtoWriter.WriteInt32(((Int32)2), writer);
                 break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.RESULT_UNRAVEL_NO_MONEY:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NOT_ENOUGH_GOLD:
                 ProtoBuf.ProtoWriter.WriteInt32(((Int32)3), writer);
                 break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.RESULT_UNRAVEL_NOT_OPEN:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NO_SPACE:
                 ProtoBuf.ProtoWriter.WriteInt32(((Int32)4), writer);
                 break;
                 default:

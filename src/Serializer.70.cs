@@ -544,8 +544,8 @@ namespace Message.Server
 
 			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT arg0 = obj.Result;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			// The use results extend the upgrade numbering with 6 NO_SPACE and 7
-			// THIS_IS_INHERENT_SKILL_BOOK. Any other value throws.
+			// The use results are 0 SUCCESS to 7 FAILITEMNOTFOUND, as in the standalone RESULT
+			// writer. Any other value throws.
 			switch (arg0)
 			{
 				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.SUCCESS:
@@ -554,22 +554,22 @@ namespace Message.Server
 				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.FAIL:
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NO_EQUIP:
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.SUCCESSGETITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NO_SPIRIT:
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.FAILNOTENUGHINVENSPACE:
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
-				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NOT_ENOUGH_GOLD:
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.FAILNOTENUGHEXP:
 					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
-				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.LEVEL_LIMIT:
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.FAILNOTENUGHENERGY:
 					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
-				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.NO_SPACE:
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.FAILNOTUSEITEM:
 					ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
-				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.THIS_IS_INHERENT_SKILL_BOOK:
+				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.FAILITEMNOTFOUND:
 					ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
 				default:

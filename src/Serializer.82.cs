@@ -407,8 +407,8 @@ namespace Message.Server {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {
         default: ProtoWriter.ThrowEnumException(writer, (object)result);break;
-        case PKS_ZC_PET_REINCARNATION.RESULT.FAIL: ProtoWriter.WriteInt32(0,writer);break;
-        case PKS_ZC_PET_REINCARNATION.RESULT.SUCC: ProtoWriter.WriteInt32(1,writer);break;
+        case PKS_ZC_PET_REINCARNATION.RESULT.SUCCESS: ProtoWriter.WriteInt32(0,writer);break;
+        case PKS_ZC_PET_REINCARNATION.RESULT.FAIL: ProtoWriter.WriteInt32(1,writer);break;
       }
       int typeId = message.TypeId;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);

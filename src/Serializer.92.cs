@@ -755,23 +755,23 @@ namespace Message.Server
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.FilterType filterType = type;
 			// Wire numbers are fixed here rather than taken from the enum's underlying values:
-			// FILTER_ON is 0, FILTER_OFF is 1 and DATE_TYPE is 2. Renumbering or reordering the
+			// DAY is 0, WEEK is 1 and DAY_OF_WEEK is 2. Renumbering or reordering the
 			// enum members does not change the wire, but adding a member needs a new branch here.
-			bool flag2 = filterType == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.FilterType.FILTER_ON;
+			bool flag2 = filterType == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.FilterType.DAY;
 			if (flag2)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
 			else
 			{
-				bool flag3 = filterType == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.FilterType.FILTER_OFF;
+				bool flag3 = filterType == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.FilterType.WEEK;
 				if (flag3)
 				{
 					ProtoWriter.WriteInt32(1, writer);
 				}
 				else
 				{
-					bool flag4 = filterType == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.FilterType.DATE_TYPE;
+					bool flag4 = filterType == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.FilterType.DAY_OF_WEEK;
 					if (flag4)
 					{
 						ProtoWriter.WriteInt32(2, writer);
@@ -787,15 +787,15 @@ namespace Message.Server
 			Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.RESULT result = value.Result;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.RESULT result2 = result;
-			// SUCCESS goes out as 0 and FAIL as 1. Any other RESULT value throws.
-			bool flag5 = result2 == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.RESULT.SUCCESS;
+			// OK goes out as 0 and ERROR as 1. Any other RESULT value throws.
+			bool flag5 = result2 == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.RESULT.OK;
 			if (flag5)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
 			else
 			{
-				bool flag6 = result2 == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.RESULT.FAIL;
+				bool flag6 = result2 == Message.Server.Game.Protocol.ZC.PKS_ZC_TIME_FILTER.RESULT.ERROR;
 				if (flag6)
 				{
 					ProtoWriter.WriteInt32(1, writer);

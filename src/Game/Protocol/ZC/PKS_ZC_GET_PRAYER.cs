@@ -27,16 +27,16 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
-			[ProtoEnum(Name = "WC_ISEMPTY", Value = 0)]
-			WC_ISEMPTY = 0,
-			[ProtoEnum(Name = "WC_LVLIMIT", Value = 1)]
-			WC_LVLIMIT = 1,
-			[ProtoEnum(Name = "WC_NOAID", Value = 2)]
-			WC_NOAID = 2,
-			[ProtoEnum(Name = "WC_RECV", Value = 3)]
-			WC_RECV = 3,
-			[ProtoEnum(Name = "WC_TODAY", Value = 4)]
-			WC_TODAY = 4
+			[ProtoEnum(Name = "WC_RECV", Value = 0)]
+			WC_RECV = 0,
+			[ProtoEnum(Name = "WC_TODAY", Value = 1)]
+			WC_TODAY = 1,
+			[ProtoEnum(Name = "WC_LVLIMIT", Value = 2)]
+			WC_LVLIMIT = 2,
+			[ProtoEnum(Name = "WC_ISEMPTY", Value = 3)]
+			WC_ISEMPTY = 3,
+			[ProtoEnum(Name = "WC_NOAID", Value = 4)]
+			WC_NOAID = 4
 		}
 	}
 }

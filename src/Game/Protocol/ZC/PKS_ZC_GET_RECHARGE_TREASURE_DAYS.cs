@@ -46,10 +46,10 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
-			[ProtoEnum(Name = "FAILED", Value = 0)]
-			FAILED = 0,
-			[ProtoEnum(Name = "SUCCESS", Value = 1)]
-			SUCCESS = 1
+			[ProtoEnum(Name = "SUCCESS", Value = 0)]
+			SUCCESS = 0,
+			[ProtoEnum(Name = "FAILED", Value = 1)]
+			FAILED = 1
 		}
 	}
 }

@@ -49,11 +49,7 @@ namespace Message.Server.Game.Protocol.ZC
 			[ProtoEnum(Name = "OK", Value = 0)]
 			OK = 0,
 			[ProtoEnum(Name = "FAIL", Value = 1)]
-			FAIL = 1,
-			[ProtoEnum(Name = "FAILED", Value = 2)]
-			FAILED = 2,
-			[ProtoEnum(Name = "SUCCESS", Value = 3)]
-			SUCCESS = 3
+			FAIL = 1
 		}
 	}
 }

@@ -66,14 +66,10 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
-			[ProtoEnum(Name = "OK", Value = 0)]
-			OK = 0,
-			[ProtoEnum(Name = "FAIL", Value = 1)]
-			FAIL = 1,
-			[ProtoEnum(Name = "Item1", Value = 2)]
-			Item1 = 2,
-			[ProtoEnum(Name = "Success", Value = 3)]
-			Success = 3
+			[ProtoEnum(Name = "Success", Value = 0)]
+			Success = 0,
+			[ProtoEnum(Name = "Item1", Value = 1)]
+			Item1 = 1
 		}
 	}
 }

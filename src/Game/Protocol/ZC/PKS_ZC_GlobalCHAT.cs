@@ -101,18 +101,14 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum SendType
 		{
-			[ProtoEnum(Name = "Team", Value = 0)]
-			Team = 0,
+			[ProtoEnum(Name = "World", Value = 0)]
+			World = 0,
 			[ProtoEnum(Name = "Guild", Value = 1)]
 			Guild = 1,
-			[ProtoEnum(Name = "Group", Value = 2)]
-			Group = 2,
 			[ProtoEnum(Name = "Whisper", Value = 2)]
 			Whisper = 2,
 			[ProtoEnum(Name = "System", Value = 3)]
-			System = 3,
-			[ProtoEnum(Name = "World", Value = 6)]
-			World = 6
+			System = 3
 		}
 	}
 }

@@ -27,14 +27,14 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
-			[ProtoEnum(Name = "LimitReached", Value = 0)]
-			LimitReached = 0,
-			[ProtoEnum(Name = "PlayerNotFound", Value = 1)]
-			PlayerNotFound = 1,
-			[ProtoEnum(Name = "RejectLowLevel", Value = 2)]
-			RejectLowLevel = 2,
-			[ProtoEnum(Name = "Success", Value = 3)]
-			Success = 3
+			[ProtoEnum(Name = "Success", Value = 0)]
+			Success = 0,
+			[ProtoEnum(Name = "RejectLowLevel", Value = 1)]
+			RejectLowLevel = 1,
+			[ProtoEnum(Name = "LimitReached", Value = 2)]
+			LimitReached = 2,
+			[ProtoEnum(Name = "PlayerNotFound", Value = 3)]
+			PlayerNotFound = 3
 		}
 	}
 }

@@ -62,17 +62,7 @@ namespace Message.Server.Game.Protocol.ZC
 			[ProtoEnum(Name = "NOT_ENOUGH_GOLD", Value = 3)]
 			NOT_ENOUGH_GOLD = 3,
 			[ProtoEnum(Name = "NO_SPACE", Value = 4)]
-			NO_SPACE = 4,
-			[ProtoEnum(Name = "RESULT_UNRAVEL_EMPTY", Value = 5)]
-			RESULT_UNRAVEL_EMPTY = 5,
-			[ProtoEnum(Name = "RESULT_UNRAVEL_NO_MONEY", Value = 6)]
-			RESULT_UNRAVEL_NO_MONEY = 6,
-			[ProtoEnum(Name = "RESULT_UNRAVEL_NOT_OPEN", Value = 7)]
-			RESULT_UNRAVEL_NOT_OPEN = 7,
-			[ProtoEnum(Name = "RESULT_UNRAVEL_SUCCESS", Value = 8)]
-			RESULT_UNRAVEL_SUCCESS = 8,
-			[ProtoEnum(Name = "RESULT_UNRAVEL_TYPEID_NOT_EXIT", Value = 9)]
-			RESULT_UNRAVEL_TYPEID_NOT_EXIT = 9
+			NO_SPACE = 4
 		}
 	}
 }

@@ -63,30 +63,18 @@ namespace Message.Server.Game.Protocol.ZC
 			SUCCESS = 0,
 			[ProtoEnum(Name = "FAIL", Value = 1)]
 			FAIL = 1,
-			[ProtoEnum(Name = "NO_EQUIP", Value = 2)]
-			NO_EQUIP = 2,
 			[ProtoEnum(Name = "SUCCESSGETITEM", Value = 2)]
 			SUCCESSGETITEM = 2,
 			[ProtoEnum(Name = "FAILNOTENUGHINVENSPACE", Value = 3)]
 			FAILNOTENUGHINVENSPACE = 3,
-			[ProtoEnum(Name = "NO_SPIRIT", Value = 3)]
-			NO_SPIRIT = 3,
 			[ProtoEnum(Name = "FAILNOTENUGHEXP", Value = 4)]
 			FAILNOTENUGHEXP = 4,
-			[ProtoEnum(Name = "NOT_ENOUGH_GOLD", Value = 4)]
-			NOT_ENOUGH_GOLD = 4,
 			[ProtoEnum(Name = "FAILNOTENUGHENERGY", Value = 5)]
 			FAILNOTENUGHENERGY = 5,
-			[ProtoEnum(Name = "LEVEL_LIMIT", Value = 5)]
-			LEVEL_LIMIT = 5,
 			[ProtoEnum(Name = "FAILNOTUSEITEM", Value = 6)]
 			FAILNOTUSEITEM = 6,
-			[ProtoEnum(Name = "NO_SPACE", Value = 6)]
-			NO_SPACE = 6,
 			[ProtoEnum(Name = "FAILITEMNOTFOUND", Value = 7)]
-			FAILITEMNOTFOUND = 7,
-			[ProtoEnum(Name = "THIS_IS_INHERENT_SKILL_BOOK", Value = 7)]
-			THIS_IS_INHERENT_SKILL_BOOK = 7
+			FAILITEMNOTFOUND = 7
 		}
 	}
 }

@@ -53,12 +53,10 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
-			[ProtoEnum(Name = "FAIL", Value = 0)]
-			FAIL = 0,
 			[ProtoEnum(Name = "SUCCESS", Value = 0)]
 			SUCCESS = 0,
-			[ProtoEnum(Name = "SUCC", Value = 1)]
-			SUCC = 1
+			[ProtoEnum(Name = "FAIL", Value = 1)]
+			FAIL = 1
 		}
 	}
 }

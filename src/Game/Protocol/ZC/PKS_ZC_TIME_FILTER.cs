@@ -71,13 +71,7 @@ namespace Message.Server.Game.Protocol.ZC
 			[ProtoEnum(Name = "WEEK", Value = 1)]
 			WEEK = 1,
 			[ProtoEnum(Name = "DAY_OF_WEEK", Value = 2)]
-			DAY_OF_WEEK = 2,
-			[ProtoEnum(Name = "DATE_TYPE", Value = 3)]
-			DATE_TYPE = 3,
-			[ProtoEnum(Name = "FILTER_OFF", Value = 4)]
-			FILTER_OFF = 4,
-			[ProtoEnum(Name = "FILTER_ON", Value = 5)]
-			FILTER_ON = 5
+			DAY_OF_WEEK = 2
 		}
 		[ProtoContract]
 		public enum RESULT
@@ -85,11 +79,7 @@ namespace Message.Server.Game.Protocol.ZC
 			[ProtoEnum(Name = "OK", Value = 0)]
 			OK = 0,
 			[ProtoEnum(Name = "ERROR", Value = 1)]
-			ERROR = 1,
-			[ProtoEnum(Name = "FAIL", Value = 2)]
-			FAIL = 2,
-			[ProtoEnum(Name = "SUCCESS", Value = 3)]
-			SUCCESS = 3
+			ERROR = 1
 		}
 	}
 }
