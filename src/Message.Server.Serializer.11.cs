@@ -8,9 +8,9 @@ namespace Message.Server
 	public sealed partial class Serializer : TypeModel
 	{
 		/// <summary>
-		/// Maps an area reward result from its wire value: 1 is OK, -1 is NA_GOVGIVE and -2 is
-		/// FAIL. Any other value goes to ThrowEnumException, so an unknown code never comes back as
-		/// the default result.
+		/// Maps an area reward result from its wire value: 1 is SUESS, -1 is FAIL_LOCATION and -2
+		/// is FAIL_INVALID. Any other value goes to ThrowEnumException, so an unknown code never
+		/// comes back as the default result.
 		/// </summary>
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT a, ProtoReader b)
 		{
@@ -28,17 +28,17 @@ namespace Message.Server
 					}
 					else
 					{
-						result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT.FAIL;
+						result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT.FAIL_INVALID;
 					}
 				}
 				else
 				{
-					result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT.NA_GOVGIVE;
+					result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT.FAIL_LOCATION;
 				}
 			}
 			else
 			{
-				result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT.OK;
+				result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT.SUESS;
 			}
 			return result;
 		}

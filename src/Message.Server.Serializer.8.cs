@@ -10,9 +10,9 @@ namespace Message.Server
     public sealed partial class Serializer : TypeModel
     {
         /// <summary>
-        /// Wire numbers 0 to 3 map in order to SUCCESS, ERROR_MAX_COUNT, ERROR_NEED_ABILITY_POINT
-        /// and ERROR_NEED_BASE_LEVEL. The obj argument is not used. The value is read with no field
-        /// header, so the caller must already have consumed it.
+        /// Wire numbers 0 to 3 map in order to NONE, SUCCESS, ALREADY and LIMIT_POINT. The obj
+        /// argument is not used. The value is read with no field header, so the caller must
+        /// already have consumed it.
         /// </summary>
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT obj, ProtoReader source)
         {
@@ -23,16 +23,16 @@ namespace Message.Server
             switch (num)
             {
                 case 0:
-                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.SUCCESS;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.NONE;
                     break;
                 case 1:
-                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.ERROR_MAX_COUNT;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.SUCCESS;
                     break;
                 case 2:
-                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.ERROR_NEED_ABILITY_POINT;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.ALREADY;
                     break;
                 case 3:
-                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.ERROR_NEED_BASE_LEVEL;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.LIMIT_POINT;
                     break;
                 default:
                     // Unknown wire numbers throw instead of being kept as raw integers. A peer
@@ -554,16 +554,16 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD), value.GetType());
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT resultValue = value.Result;
-            // Result is always written under header 0x08. SUCCESS is wire 0 and ERROR is wire 1,
+            // Result is always written under header 0x08. 成功 is wire 0 and 已经领取 is wire 1,
             // and any other value throws after the header.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT result = resultValue;
             switch (result)
             {
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT.SUCCESS:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT.成功:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT.ERROR:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ACCUMULATE_DIAMOND_REWARD.RESULT.已经领取:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:

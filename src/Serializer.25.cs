@@ -427,21 +427,21 @@ namespace Message.Server
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (output)
             {
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.SUCCESS:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.NONE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.ERROR_HAVE_NO_MATERIAL:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.SUCCESS:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.ERROR_THE_ITEM_DOES_NOT_EXIST:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.ALREADY:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.ERROR_DURING_WORK:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.LIMIT_POINT:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
-                    // Same rule as for PKS_ZC_AbilityBook: only SUCCESS and the three ERROR values
-                    // serialize. The header for field 1 is already written when this throws.
+                    // Only NONE, SUCCESS, ALREADY and LIMIT_POINT serialize. The header for field
+                    // 1 is already written when this throws.
                     ProtoWriter.ThrowEnumException(writer, output);
                     break;
             }

@@ -545,28 +545,25 @@ namespace Message.Server {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.MAX:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                // In this message NO_MONEY is 2 and NO_ITEM is 3. That is the reverse of
-                // PKS_ZC_ADD_DEALNUM, so result codes cannot be copied from one mapping to the
-                // other.
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NO_MONEY:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.DIAMOND_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NO_ITEM:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.LEVEL_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NO_SALE:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NOT_MATCH_DIFFICULT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NO_BUY_ITEM:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.TIME_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NO_BUY:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.SYSTEM_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NO_BUY_WOND:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_C_NUMBER.RESULT.NOT_IMPLEMENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 default:

@@ -24,7 +24,7 @@ namespace Message.Server
             switch (num)
             {
                 case 0: x = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT.SUCCESS; break;
-                case 1: x = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT.FAIL_SCORE; break;
+                case 1: x = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT.ERROR; break;
                 // ThrowEnumException throws, so an unknown value never reaches the return below.
                 default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT), num); break;
             }

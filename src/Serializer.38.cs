@@ -634,19 +634,19 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteInt32(card_type_id, writer);
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT result = value.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            // Result has its own wire mapping: SUCCESS 0, LESS_LEVEL 1, LESS_ABILITY 2. Any other
-            // value throws after the field 6 header has been written.
+            // Result has its own wire mapping: OK 0, INVALID 1, CANT_EQUIP 2. Any other value
+            // throws after the field 6 header has been written.
             switch(result)
             {
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT.SUCCESS: {
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT.OK: {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT.LESS_LEVEL: {
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT.INVALID: {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT.LESS_ABILITY: {
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP.RESULT.CANT_EQUIP: {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             }

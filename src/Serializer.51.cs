@@ -14,11 +14,11 @@ namespace Message.Server
         int value = source.ReadInt32();
         switch (value)
         {
-            case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Temp; break;
-            case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Normal; break;
-            case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.GuildMaster; break;
-            case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.AgeOfMassNormalZone; break;
-            case 4: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.AgeOfMassSiegeZone; break;
+            case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Instance; break;
+            case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Field; break;
+            case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Holedungeon; break;
+            case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Duel; break;
+            case 4: result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Guild; break;
             // Values outside 0 to 4 throw instead of being cast, so a DungeonType read here is
             // always a defined member.
             default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType), value); break;

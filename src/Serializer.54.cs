@@ -590,10 +590,10 @@ namespace Message.Server {
             PKS_ZC_EQUIP_STAR.RESULT result = a.Result; //1
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
             switch (result) {
-                case PKS_ZC_EQUIP_STAR.RESULT.OK:
+                case PKS_ZC_EQUIP_STAR.RESULT.SUCCESS:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case PKS_ZC_EQUIP_STAR.RESULT.FAIL:
+                case PKS_ZC_EQUIP_STAR.RESULT.FAILURE:
                     ProtoWriter.WriteInt32(1, b);
                     break;
                 default:

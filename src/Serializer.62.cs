@@ -621,14 +621,14 @@ namespace Message.Server
 			}
 			PKS_ZC_GET_ACQUISITION_TASK.RESULT result = obj.Result;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			// The enum is mapped to fixed wire values, SUCCESS to 0 and FAIL to 1, so renumbering
+			// The enum is mapped to fixed wire values, FAILED to 0 and SUCCESS to 1, so renumbering
 			// the C# enum does not change what is sent.
 			switch (result)
 			{
-			case PKS_ZC_GET_ACQUISITION_TASK.RESULT.SUCCESS:
+			case PKS_ZC_GET_ACQUISITION_TASK.RESULT.FAILED:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case PKS_ZC_GET_ACQUISITION_TASK.RESULT.FAIL:
+			case PKS_ZC_GET_ACQUISITION_TASK.RESULT.SUCCESS:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
 			// Any other value, such as an int cast to RESULT, throws instead of being sent as a

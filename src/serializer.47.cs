@@ -522,10 +522,10 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch((int)value)
             {
-                // Result must be Fail or Success, otherwise the write throws after the field-1
+                // Result must be SUCC or ERROR, otherwise the write throws after the field-1
                 // header is out.
-                case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.Fail, dest); break;
-                case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.Success: global::ProtoBuf.ProtoWriter.WriteInt32((int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.Success, dest); break;
+                case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.SUCC: global::ProtoBuf.ProtoWriter.WriteInt32((int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.SUCC, dest); break;
+                case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)Message.Server.Game.Protocol.ZC.PKS_ZC_DAILY_REWARD.RESULT.ERROR, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value); break;
             }
 

@@ -46,12 +46,8 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
-			[ProtoEnum(Name = "SUCCESS", Value = 0)]
-			SUCCESS = 0,
 			[ProtoEnum(Name = "成功", Value = 0)]
 			成功 = 0,
-			[ProtoEnum(Name = "ERROR", Value = 1)]
-			ERROR = 1,
 			[ProtoEnum(Name = "已经领取", Value = 1)]
 			已经领取 = 1
 		}

@@ -57,30 +57,16 @@ namespace Message.Server.Game.Protocol.ZC
 			SUCCESS = 0,
 			[ProtoEnum(Name = "FAIL", Value = 1)]
 			FAIL = 1,
-			[ProtoEnum(Name = "MAX", Value = 1)]
-			MAX = 1,
 			[ProtoEnum(Name = "DIAMOND_NOT_ENOUGH", Value = 2)]
 			DIAMOND_NOT_ENOUGH = 2,
-			[ProtoEnum(Name = "NO_MONEY", Value = 2)]
-			NO_MONEY = 2,
 			[ProtoEnum(Name = "LEVEL_ERROR", Value = 3)]
 			LEVEL_ERROR = 3,
-			[ProtoEnum(Name = "NO_ITEM", Value = 3)]
-			NO_ITEM = 3,
-			[ProtoEnum(Name = "NO_SALE", Value = 4)]
-			NO_SALE = 4,
 			[ProtoEnum(Name = "NOT_MATCH_DIFFICULT", Value = 4)]
 			NOT_MATCH_DIFFICULT = 4,
-			[ProtoEnum(Name = "NO_BUY_ITEM", Value = 5)]
-			NO_BUY_ITEM = 5,
 			[ProtoEnum(Name = "TIME_LIMIT", Value = 5)]
 			TIME_LIMIT = 5,
-			[ProtoEnum(Name = "NO_BUY", Value = 6)]
-			NO_BUY = 6,
 			[ProtoEnum(Name = "SYSTEM_LIMIT", Value = 6)]
 			SYSTEM_LIMIT = 6,
-			[ProtoEnum(Name = "NO_BUY_WOND", Value = 7)]
-			NO_BUY_WOND = 7,
 			[ProtoEnum(Name = "NOT_IMPLEMENT", Value = 7)]
 			NOT_IMPLEMENT = 7
 		}

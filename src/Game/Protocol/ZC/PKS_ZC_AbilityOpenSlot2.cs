@@ -81,18 +81,12 @@ namespace Message.Server.Game.Protocol.ZC
 		{
 			[ProtoEnum(Name = "NONE", Value = 0)]
 			NONE = 0,
-			[ProtoEnum(Name = "ERROR_HAVE_NO_MATERIAL", Value = 1)]
-			ERROR_HAVE_NO_MATERIAL = 1,
+			[ProtoEnum(Name = "SUCCESS", Value = 1)]
+			SUCCESS = 1,
 			[ProtoEnum(Name = "ALREADY", Value = 2)]
 			ALREADY = 2,
-			[ProtoEnum(Name = "ERROR_THE_ITEM_DOES_NOT_EXIST", Value = 2)]
-			ERROR_THE_ITEM_DOES_NOT_EXIST = 2,
-			[ProtoEnum(Name = "ERROR_DURING_WORK", Value = 3)]
-			ERROR_DURING_WORK = 3,
 			[ProtoEnum(Name = "LIMIT_POINT", Value = 3)]
-			LIMIT_POINT = 3,
-			[ProtoEnum(Name = "SUCCESS", Value = 6)]
-			SUCCESS = 6
+			LIMIT_POINT = 3
 		}
 	}
 }

@@ -19,9 +19,9 @@ namespace Message.Server.Game.Protocol.ZC
 				this._positionid = value;
 			}
 		}
-		private PKS_ZC_AbilityType _A1;
+		private PKS_ZC_AbiltyAttribute _A1;
 		[ProtoMember(3, IsRequired = false, Name = "A1", DataFormat = DataFormat.Default)]
-		public PKS_ZC_AbilityType A1
+		public PKS_ZC_AbiltyAttribute A1
 		{
 			get
 			{
@@ -32,9 +32,9 @@ namespace Message.Server.Game.Protocol.ZC
 				this._A1 = value;
 			}
 		}
-		private PKS_ZC_AbilityType _A2;
+		private PKS_ZC_AbiltyAttribute _A2;
 		[ProtoMember(4, IsRequired = false, Name = "A2", DataFormat = DataFormat.Default)]
-		public PKS_ZC_AbilityType A2
+		public PKS_ZC_AbiltyAttribute A2
 		{
 			get
 			{
@@ -45,9 +45,9 @@ namespace Message.Server.Game.Protocol.ZC
 				this._A2 = value;
 			}
 		}
-		private PKS_ZC_AbilityType _A3;
+		private PKS_ZC_AbiltyAttribute _A3;
 		[ProtoMember(5, IsRequired = false, Name = "A3", DataFormat = DataFormat.Default)]
-		public PKS_ZC_AbilityType A3
+		public PKS_ZC_AbiltyAttribute A3
 		{
 			get
 			{

@@ -19,9 +19,9 @@ namespace Message.Server.Game.Protocol.ZC
 				this._positionid = value;
 			}
 		}
-		private PKS_ZC_AbilityType _A1;
+		private PKS_ZC_AbiltyAttribute _A1;
 		[ProtoMember(3, IsRequired = false, Name = "A1", DataFormat = DataFormat.Default)]
-		public PKS_ZC_AbilityType A1
+		public PKS_ZC_AbiltyAttribute A1
 		{
 			get
 			{
@@ -32,9 +32,9 @@ namespace Message.Server.Game.Protocol.ZC
 				this._A1 = value;
 			}
 		}
-		private PKS_ZC_AbilityType _A2;
+		private PKS_ZC_AbiltyAttribute _A2;
 		[ProtoMember(4, IsRequired = false, Name = "A2", DataFormat = DataFormat.Default)]
-		public PKS_ZC_AbilityType A2
+		public PKS_ZC_AbiltyAttribute A2
 		{
 			get
 			{
@@ -45,9 +45,9 @@ namespace Message.Server.Game.Protocol.ZC
 				this._A2 = value;
 			}
 		}
-		private PKS_ZC_AbilityType _A3;
+		private PKS_ZC_AbiltyAttribute _A3;
 		[ProtoMember(5, IsRequired = false, Name = "A3", DataFormat = DataFormat.Default)]
-		public PKS_ZC_AbilityType A3
+		public PKS_ZC_AbiltyAttribute A3
 		{
 			get
 			{
@@ -81,18 +81,12 @@ namespace Message.Server.Game.Protocol.ZC
 		{
 			[ProtoEnum(Name = "NONE", Value = 0)]
 			NONE = 0,
-			[ProtoEnum(Name = "ERROR_MAX_COUNT", Value = 1)]
-			ERROR_MAX_COUNT = 1,
+			[ProtoEnum(Name = "SUCCESS", Value = 1)]
+			SUCCESS = 1,
 			[ProtoEnum(Name = "ALREADY", Value = 2)]
 			ALREADY = 2,
-			[ProtoEnum(Name = "ERROR_NEED_ABILITY_POINT", Value = 2)]
-			ERROR_NEED_ABILITY_POINT = 2,
-			[ProtoEnum(Name = "ERROR_NEED_BASE_LEVEL", Value = 3)]
-			ERROR_NEED_BASE_LEVEL = 3,
 			[ProtoEnum(Name = "LIMIT_POINT", Value = 3)]
-			LIMIT_POINT = 3,
-			[ProtoEnum(Name = "SUCCESS", Value = 6)]
-			SUCCESS = 6
+			LIMIT_POINT = 3
 		}
 	}
 }

@@ -56,9 +56,7 @@ namespace Message.Server.Game.Protocol.ZC
 			[ProtoEnum(Name = "SUCCESS", Value = 0)]
 			SUCCESS = 0,
 			[ProtoEnum(Name = "ERROR", Value = 1)]
-			ERROR = 1,
-			[ProtoEnum(Name = "FAIL_SCORE", Value = 1)]
-			FAIL_SCORE = 1
+			ERROR = 1
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace Message.Server.Game.Protocol.ZC
 				this._dungeonType = value;
 			}
 		}
-		private PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT _result;
+		private PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT _result = PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT.FAIL_FULL_COUNT;
 		[ProtoMember(2, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
 		public PKS_ZC_BUY_BENEFIT_DUGEON_COUNT.RESULT result
 		{
@@ -40,6 +40,12 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
+			[ProtoEnum(Name = "FAIL_FULL_COUNT", Value = -2)]
+			FAIL_FULL_COUNT = -2,
+			[ProtoEnum(Name = "FAIL_EXTEND_SLOT", Value = -1)]
+			FAIL_EXTEND_SLOT = -1,
+			[ProtoEnum(Name = "SUCCESS", Value = 1)]
+			SUCCESS = 1
 		}
 	}
 }

@@ -120,16 +120,10 @@ namespace Message.Server.Game.Protocol.ZC
 		{
 			[ProtoEnum(Name = "OK", Value = 0)]
 			OK = 0,
-			[ProtoEnum(Name = "SUCCESS", Value = 0)]
-			SUCCESS = 0,
 			[ProtoEnum(Name = "INVALID", Value = 1)]
 			INVALID = 1,
-			[ProtoEnum(Name = "LESS_LEVEL", Value = 1)]
-			LESS_LEVEL = 1,
 			[ProtoEnum(Name = "CANT_EQUIP", Value = 2)]
-			CANT_EQUIP = 2,
-			[ProtoEnum(Name = "LESS_ABILITY", Value = 2)]
-			LESS_ABILITY = 2
+			CANT_EQUIP = 2
 		}
 	}
 }

@@ -49,11 +49,7 @@ namespace Message.Server.Game.Protocol.ZC
 			[ProtoEnum(Name = "SUCC", Value = 0)]
 			SUCC = 0,
 			[ProtoEnum(Name = "ERROR", Value = 1)]
-			ERROR = 1,
-			[ProtoEnum(Name = "Fail", Value = 2)]
-			Fail = 2,
-			[ProtoEnum(Name = "Success", Value = 3)]
-			Success = 3
+			ERROR = 1
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace Message.Server.Game.Protocol.ZC
 	[Serializable]
 	public class PKS_ZC_DUNGEON_AREA_REWARD : IExtensible
 	{
-		private PKS_ZC_DUNGEON_AREA_REWARD.RESULT _result;
+		private PKS_ZC_DUNGEON_AREA_REWARD.RESULT _result = PKS_ZC_DUNGEON_AREA_REWARD.RESULT.FAIL_INVALID;
 		[ProtoMember(1, IsRequired = true, Name = "result", DataFormat = DataFormat.TwosComplement)]
 		public PKS_ZC_DUNGEON_AREA_REWARD.RESULT result
 		{
@@ -70,14 +70,8 @@ namespace Message.Server.Game.Protocol.ZC
 			FAIL_INVALID = -2,
 			[ProtoEnum(Name = "FAIL_LOCATION", Value = -1)]
 			FAIL_LOCATION = -1,
-			[ProtoEnum(Name = "FAIL", Value = 0)]
-			FAIL = 0,
 			[ProtoEnum(Name = "SUESS", Value = 1)]
-			SUESS = 1,
-			[ProtoEnum(Name = "NA_GOVGIVE", Value = 2)]
-			NA_GOVGIVE = 2,
-			[ProtoEnum(Name = "OK", Value = 3)]
-			OK = 3
+			SUESS = 1
 		}
 	}
 }

@@ -154,102 +154,92 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum DungeonType
 		{
-			[ProtoEnum(Name = "Temp", Value = 0)]
-			Temp = 0,
-			[ProtoEnum(Name = "Normal", Value = 1)]
-			Normal = 1,
-			[ProtoEnum(Name = "GuildMaster", Value = 2)]
-			GuildMaster = 2,
-			[ProtoEnum(Name = "AgeOfMassNormalZone", Value = 3)]
-			AgeOfMassNormalZone = 3,
-			[ProtoEnum(Name = "AgeOfMassSiegeZone", Value = 4)]
-			AgeOfMassSiegeZone = 4,
-			[ProtoEnum(Name = "Field", Value = 5)]
-			Field = 5,
-			[ProtoEnum(Name = "Holedungeon", Value = 6)]
-			Holedungeon = 6,
-			[ProtoEnum(Name = "Instance", Value = 7)]
-			Instance = 7,
-			[ProtoEnum(Name = "Matchmaking_Duel", Value = 8)]
-			Matchmaking_Duel = 8,
-			[ProtoEnum(Name = "Matchmaking_Guild", Value = 9)]
-			Matchmaking_Guild = 9
+			[ProtoEnum(Name = "Instance", Value = 0)]
+			Instance = 0,
+			[ProtoEnum(Name = "Field", Value = 1)]
+			Field = 1,
+			[ProtoEnum(Name = "Holedungeon", Value = 2)]
+			Holedungeon = 2,
+			[ProtoEnum(Name = "Matchmaking_Duel", Value = 3)]
+			Matchmaking_Duel = 3,
+			[ProtoEnum(Name = "Matchmaking_Guild", Value = 4)]
+			Matchmaking_Guild = 4
 		}
 		[ProtoContract]
 		public enum RESULT
 		{
 			[ProtoEnum(Name = "Fail", Value = 0)]
 			Fail = 0,
+			[ProtoEnum(Name = "SUCCESS", Value = 0)]
+			SUCCESS = 0,
 			[ProtoEnum(Name = "Sucess", Value = 1)]
 			Sucess = 1,
+			[ProtoEnum(Name = "CHANNEL_IS_FULL", Value = 1)]
+			CHANNEL_IS_FULL = 1,
 			[ProtoEnum(Name = "NotLevel", Value = 2)]
 			NotLevel = 2,
+			[ProtoEnum(Name = "NOT_IN_ZONE", Value = 2)]
+			NOT_IN_ZONE = 2,
 			[ProtoEnum(Name = "NotMinPlayerCount", Value = 3)]
 			NotMinPlayerCount = 3,
+			[ProtoEnum(Name = "CHANNEL_DOES_NOT_EXIST", Value = 3)]
+			CHANNEL_DOES_NOT_EXIST = 3,
 			[ProtoEnum(Name = "NotReady", Value = 4)]
 			NotReady = 4,
+			[ProtoEnum(Name = "INVALID_DUNGEON_ID", Value = 4)]
+			INVALID_DUNGEON_ID = 4,
 			[ProtoEnum(Name = "AlreadyInto", Value = 5)]
 			AlreadyInto = 5,
+			[ProtoEnum(Name = "LEVEL_TOO_LOW", Value = 5)]
+			LEVEL_TOO_LOW = 5,
 			[ProtoEnum(Name = "NotPower", Value = 6)]
 			NotPower = 6,
+			[ProtoEnum(Name = "LEVEL_TOO_HIGH", Value = 6)]
+			LEVEL_TOO_HIGH = 6,
 			[ProtoEnum(Name = "NotEnterNow", Value = 7)]
 			NotEnterNow = 7,
+			[ProtoEnum(Name = "GEAR_SCORE_TOO_LOW", Value = 7)]
+			GEAR_SCORE_TOO_LOW = 7,
 			[ProtoEnum(Name = "NotTeamLeader", Value = 8)]
 			NotTeamLeader = 8,
+			[ProtoEnum(Name = "GEAR_SCORE_TOO_HIGH", Value = 8)]
+			GEAR_SCORE_TOO_HIGH = 8,
 			[ProtoEnum(Name = "NotEntreeItem", Value = 9)]
 			NotEntreeItem = 9,
+			[ProtoEnum(Name = "INVALID_STAGE", Value = 9)]
+			INVALID_STAGE = 9,
 			[ProtoEnum(Name = "NotEntreeNow", Value = 10)]
 			NotEntreeNow = 10,
+			[ProtoEnum(Name = "PREREQUISITE_QUEST_NOT_FINISHED", Value = 10)]
+			PREREQUISITE_QUEST_NOT_FINISHED = 10,
 			[ProtoEnum(Name = "NotExistRooms", Value = 11)]
 			NotExistRooms = 11,
+			[ProtoEnum(Name = "EXPIRED", Value = 11)]
+			EXPIRED = 11,
 			[ProtoEnum(Name = "FullRooms", Value = 12)]
 			FullRooms = 12,
+			[ProtoEnum(Name = "INVALID_TIME", Value = 12)]
+			INVALID_TIME = 12,
 			[ProtoEnum(Name = "NotAgeOfMassQualify", Value = 13)]
 			NotAgeOfMassQualify = 13,
+			[ProtoEnum(Name = "WEEKLY_LIMIT_REACHED", Value = 13)]
+			WEEKLY_LIMIT_REACHED = 13,
 			[ProtoEnum(Name = "NotTeam", Value = 14)]
 			NotTeam = 14,
+			[ProtoEnum(Name = "DAILY_LIMIT_REACHED", Value = 14)]
+			DAILY_LIMIT_REACHED = 14,
 			[ProtoEnum(Name = "NotFamily", Value = 15)]
 			NotFamily = 15,
+			[ProtoEnum(Name = "MAX_PLAYER_COUNT_REACHED", Value = 15)]
+			MAX_PLAYER_COUNT_REACHED = 15,
 			[ProtoEnum(Name = "SameFamily", Value = 16)]
 			SameFamily = 16,
+			[ProtoEnum(Name = "NOT_IN_PARTY", Value = 16)]
+			NOT_IN_PARTY = 16,
 			[ProtoEnum(Name = "ResourceWarFailNotOccupyZone", Value = 17)]
 			ResourceWarFailNotOccupyZone = 17,
-			[ProtoEnum(Name = "CHANNEL_DOES_NOT_EXIST", Value = 18)]
-			CHANNEL_DOES_NOT_EXIST = 18,
-			[ProtoEnum(Name = "CHANNEL_IS_FULL", Value = 19)]
-			CHANNEL_IS_FULL = 19,
-			[ProtoEnum(Name = "CONDITION_DO_NOT_MATCH", Value = 20)]
-			CONDITION_DO_NOT_MATCH = 20,
-			[ProtoEnum(Name = "DAILY_LIMIT_REACHED", Value = 21)]
-			DAILY_LIMIT_REACHED = 21,
-			[ProtoEnum(Name = "EXPIRED", Value = 22)]
-			EXPIRED = 22,
-			[ProtoEnum(Name = "GEAR_SCORE_TOO_HIGH", Value = 23)]
-			GEAR_SCORE_TOO_HIGH = 23,
-			[ProtoEnum(Name = "GEAR_SCORE_TOO_LOW", Value = 24)]
-			GEAR_SCORE_TOO_LOW = 24,
-			[ProtoEnum(Name = "INVALID_DUNGEON_ID", Value = 25)]
-			INVALID_DUNGEON_ID = 25,
-			[ProtoEnum(Name = "INVALID_STAGE", Value = 26)]
-			INVALID_STAGE = 26,
-			[ProtoEnum(Name = "INVALID_TIME", Value = 27)]
-			INVALID_TIME = 27,
-			[ProtoEnum(Name = "LEVEL_TOO_HIGH", Value = 28)]
-			LEVEL_TOO_HIGH = 28,
-			[ProtoEnum(Name = "LEVEL_TOO_LOW", Value = 29)]
-			LEVEL_TOO_LOW = 29,
-			[ProtoEnum(Name = "MAX_PLAYER_COUNT_REACHED", Value = 30)]
-			MAX_PLAYER_COUNT_REACHED = 30,
-			[ProtoEnum(Name = "NOT_IN_PARTY", Value = 31)]
-			NOT_IN_PARTY = 31,
-			[ProtoEnum(Name = "NOT_IN_ZONE", Value = 32)]
-			NOT_IN_ZONE = 32,
-			[ProtoEnum(Name = "PREREQUISITE_QUEST_NOT_FINISHED", Value = 33)]
-			PREREQUISITE_QUEST_NOT_FINISHED = 33,
-			[ProtoEnum(Name = "SUCCESS", Value = 34)]
-			SUCCESS = 34,
-			[ProtoEnum(Name = "WEEKLY_LIMIT_REACHED", Value = 35)]
-			WEEKLY_LIMIT_REACHED = 35
+			[ProtoEnum(Name = "CONDITION_DO_NOT_MATCH", Value = 17)]
+			CONDITION_DO_NOT_MATCH = 17
 		}
 	}
 }

@@ -53,12 +53,8 @@ namespace Message.Server.Game.Protocol.ZC
 		[ProtoContract]
 		public enum RESULT
 		{
-			[ProtoEnum(Name = "OK", Value = 0)]
-			OK = 0,
 			[ProtoEnum(Name = "SUCCESS", Value = 0)]
 			SUCCESS = 0,
-			[ProtoEnum(Name = "FAIL", Value = 1)]
-			FAIL = 1,
 			[ProtoEnum(Name = "FAILURE", Value = 1)]
 			FAILURE = 1
 		}

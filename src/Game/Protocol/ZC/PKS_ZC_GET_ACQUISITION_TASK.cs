@@ -29,10 +29,8 @@ namespace Message.Server.Game.Protocol.ZC
 		{
 			[ProtoEnum(Name = "FAILED", Value = 0)]
 			FAILED = 0,
-			[ProtoEnum(Name = "FAIL", Value = 1)]
-			FAIL = 1,
-			[ProtoEnum(Name = "SUCCESS", Value = 2)]
-			SUCCESS = 2
+			[ProtoEnum(Name = "SUCCESS", Value = 1)]
+			SUCCESS = 1
 		}
 	}
 }
