@@ -7,514 +7,514 @@ namespace Message.Server
 
     public sealed partial class Serializer : TypeModel {
 
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK a, ProtoWriter b) {
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK value, ProtoWriter dest) {
             // Only the exact declared type may be written; a subclass would carry members this
             // fixed layout cannot encode, so any derived instance fails here rather than being
             // silently truncated.
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK), ((object)a).GetType());
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK), ((object)value).GetType());
             // Int32 values go out as plain varints, so a negative uid, page or camp costs ten
             // bytes on the wire, while zero still takes one byte because every field is written
             // unconditionally.
-            int num = a.uid;
+            int num = value.uid;
             // Field numbers 1 to 3 are the wire contract with the reader below; renumbering one
             // side alone makes the other side file the value as unknown data instead of a field.
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            int num2 = a.page;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num2, b);
-            int num3 = a.camp;
-            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num3, b);
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            int num2 = value.page;
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num2, dest);
+            int num3 = value.camp;
+            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num3, dest);
             // Unknown fields captured on read are written back after the known ones, so a message
             // that passed through this process keeps data added by a newer peer.
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// The passed instance is filled in place when given; when null, an instance is created
         /// lazily on the first field, so fields merge onto existing values rather than replacing
         /// the object.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK value, ProtoReader source) {
             int num;
             // A header of zero or less ends the message, so the loop reads fields in whatever
             // order they arrive, and a repeated field number simply overwrites the earlier value.
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK;
-                            a = mSG_ZR_CAMP_HONOR_BATTLE_RANK = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
+                            value = mSG_ZR_CAMP_HONOR_BATTLE_RANK = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
                             // The new instance is registered with the reader before any field is
                             // assigned, so references to it met later in the stream resolve to
                             // this same object.
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK, b);
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK, source);
                         }
-                        a.uid = b.ReadInt32();
+                        value.uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK2;
-                            a = mSG_ZR_CAMP_HONOR_BATTLE_RANK2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK2, b);
+                            value = mSG_ZR_CAMP_HONOR_BATTLE_RANK2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK2, source);
                         }
-                        a.page = b.ReadInt32();
+                        value.page = source.ReadInt32();
                         continue;
                     case 3:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK3;
-                            a = mSG_ZR_CAMP_HONOR_BATTLE_RANK3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK3, b);
+                            value = mSG_ZR_CAMP_HONOR_BATTLE_RANK3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK3, source);
                         }
-                        a.camp = b.ReadInt32();
+                        value.camp = source.ReadInt32();
                         continue;
                 }
                 // Any field number not matched above lands here; its raw bytes are kept on the
                 // message instead of being dropped or raising an error.
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK4;
-                    a = mSG_ZR_CAMP_HONOR_BATTLE_RANK4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK4, b);
+                    value = mSG_ZR_CAMP_HONOR_BATTLE_RANK4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK4, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
             // An empty message still yields a fresh instance with default values, so callers never
             // get null back from a stream with no fields.
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK5;
-                a = mSG_ZR_CAMP_HONOR_BATTLE_RANK5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK5, b);
+                value = mSG_ZR_CAMP_HONOR_BATTLE_RANK5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK5, source);
             }
-            return a;
+            return value;
         }
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD a, ProtoWriter b) {
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD value, ProtoWriter dest) {
             // Same exact-type rule as the rank message; a derived type is rejected before anything
             // is written.
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD), ((object)a).GetType());
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD), ((object)value).GetType());
             // This message carries a single field, so its encoded size is one header byte plus the
             // varint of uid, for example two bytes in all for a uid of 5.
-            int num = a.uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+            int num = value.uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// Reads a single uid; a stream with no fields returns an instance whose uid keeps its
         /// default.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD;
-                            a = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD, b);
+                            value = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD, source);
                         }
-                        a.uid = b.ReadInt32();
+                        value.uid = source.ReadInt32();
                         continue;
                 }
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2;
-                    a = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2, b);
+                    value = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3;
-                a = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3, b);
+                value = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3, source);
             }
-            return a;
+            return value;
         }
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD a, ProtoWriter b) {
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD value, ProtoWriter dest) {
             // Same exact-type rule; a derived instance is rejected before any bytes are written.
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD), ((object)a).GetType());
-            int num = a.uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD), ((object)value).GetType());
+            int num = value.uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// Shares the layout of the receive-reward message: only field 1, read as a varint int32.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_REWARD;
-                            a = mSG_ZR_CAMP_HONOR_BATTLE_REWARD = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD, b);
+                            value = mSG_ZR_CAMP_HONOR_BATTLE_REWARD = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD, source);
                         }
-                        a.uid = b.ReadInt32();
+                        value.uid = source.ReadInt32();
                         continue;
                 }
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_REWARD2;
-                    a = mSG_ZR_CAMP_HONOR_BATTLE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD2, b);
+                    value = mSG_ZR_CAMP_HONOR_BATTLE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD2, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_REWARD3;
-                a = mSG_ZR_CAMP_HONOR_BATTLE_REWARD3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD3, b);
+                value = mSG_ZR_CAMP_HONOR_BATTLE_REWARD3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD3, source);
             }
-            return a;
+            return value;
         }
         /// <summary>
         /// Field names here are Uid and CampId rather than lower case; the wire numbers 1 and 2 are
         /// what the reader matches, not the member names.
         /// </summary>
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR a, ProtoWriter b) {
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR), ((object)a).GetType());
-            int num = a.Uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            int num2 = a.CampId;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num2, b);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR value, ProtoWriter dest) {
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR), ((object)value).GetType());
+            int num = value.Uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            int num2 = value.CampId;
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num2, dest);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// Fields 1 and 2 map to Uid and CampId; any other number is kept as unknown data.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR;
-                            a = mSG_ZR_CAMP_RUNFOR = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR, b);
+                            value = mSG_ZR_CAMP_RUNFOR = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR, source);
                         }
-                        a.Uid = b.ReadInt32();
+                        value.Uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR2;
-                            a = mSG_ZR_CAMP_RUNFOR2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR2, b);
+                            value = mSG_ZR_CAMP_RUNFOR2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR2, source);
                         }
-                        a.CampId = b.ReadInt32();
+                        value.CampId = source.ReadInt32();
                         continue;
                 }
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR3;
-                    a = mSG_ZR_CAMP_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR3, b);
+                    value = mSG_ZR_CAMP_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR3, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR4;
-                a = mSG_ZR_CAMP_RUNFOR4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR4, b);
+                value = mSG_ZR_CAMP_RUNFOR4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR4, source);
             }
-            return a;
+            return value;
         }
         /// <summary>
         /// Same layout as the faction candidacy message, field 1 for Uid and field 2 for CampId, so
         /// the two can only be told apart by the message type the caller picks.
         /// </summary>
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE a, ProtoWriter b) {
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE), ((object)a).GetType());
-            int num = a.Uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            int num2 = a.CampId;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num2, b);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE value, ProtoWriter dest) {
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE), ((object)value).GetType());
+            int num = value.Uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            int num2 = value.CampId;
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num2, dest);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// Reads the same two fields as the candidacy message, in any order, the last occurrence
         /// winning.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE;
-                            a = mSG_ZR_CAMP_VOTE = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE, b);
+                            value = mSG_ZR_CAMP_VOTE = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE, source);
                         }
-                        a.Uid = b.ReadInt32();
+                        value.Uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE2;
-                            a = mSG_ZR_CAMP_VOTE2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE2, b);
+                            value = mSG_ZR_CAMP_VOTE2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE2, source);
                         }
-                        a.CampId = b.ReadInt32();
+                        value.CampId = source.ReadInt32();
                         continue;
                 }
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE3;
-                    a = mSG_ZR_CAMP_VOTE3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE3, b);
+                    value = mSG_ZR_CAMP_VOTE3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE3, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE4;
-                a = mSG_ZR_CAMP_VOTE4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE4, b);
+                value = mSG_ZR_CAMP_VOTE4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE4, source);
             }
-            return a;
+            return value;
         }
         /// <summary>
         /// Four int32 fields are written in order 1 to 4; readers do not depend on this order, but
         /// keeping it ascending matches the usual protobuf layout.
         /// </summary>
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER a, ProtoWriter b) {
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER), ((object)a).GetType());
-            int num = a.uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            int num2 = a.vsUid;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num2, b);
-            int num3 = a.challengeType;
-            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num3, b);
-            int num4 = a.vsRank;
-            pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num4, b);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER value, ProtoWriter dest) {
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER), ((object)value).GetType());
+            int num = value.uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            int num2 = value.vsUid;
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num2, dest);
+            int num3 = value.challengeType;
+            pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num3, dest);
+            int num4 = value.vsRank;
+            pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num4, dest);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// Each of the four fields is optional on the wire; a missing one leaves the member at
         /// whatever value the passed instance already held.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER;
-                            a = mSG_ZR_CHALLENGE_PLAYER = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER, b);
+                            value = mSG_ZR_CHALLENGE_PLAYER = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER, source);
                         }
-                        a.uid = b.ReadInt32();
+                        value.uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER2;
-                            a = mSG_ZR_CHALLENGE_PLAYER2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER2, b);
+                            value = mSG_ZR_CHALLENGE_PLAYER2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER2, source);
                         }
-                        a.vsUid = b.ReadInt32();
+                        value.vsUid = source.ReadInt32();
                         continue;
                     case 3:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER3;
-                            a = mSG_ZR_CHALLENGE_PLAYER3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER3, b);
+                            value = mSG_ZR_CHALLENGE_PLAYER3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER3, source);
                         }
-                        a.challengeType = b.ReadInt32();
+                        value.challengeType = source.ReadInt32();
                         continue;
                     case 4:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER4;
-                            a = mSG_ZR_CHALLENGE_PLAYER4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER4, b);
+                            value = mSG_ZR_CHALLENGE_PLAYER4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER4, source);
                         }
-                        a.vsRank = b.ReadInt32();
+                        value.vsRank = source.ReadInt32();
                         continue;
                 }
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER5;
-                    a = mSG_ZR_CHALLENGE_PLAYER5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER5, b);
+                    value = mSG_ZR_CHALLENGE_PLAYER5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER5, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER6;
-                a = mSG_ZR_CHALLENGE_PLAYER6 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER6, b);
+                value = mSG_ZR_CHALLENGE_PLAYER6 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER6, source);
             }
-            return a;
+            return value;
         }
         /// <summary>
         /// Same two-field layout as the faction candidacy and vote messages.
         /// </summary>
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR a, ProtoWriter b) {
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR), ((object)a).GetType());
-            int num = a.Uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            int num2 = a.CampId;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num2, b);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR value, ProtoWriter dest) {
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR), ((object)value).GetType());
+            int num = value.Uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            int num2 = value.CampId;
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num2, dest);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// Reads Uid and CampId from fields 1 and 2; other fields are preserved as unknown data.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR;
-                            a = mSG_ZR_CHALLENGE_RUNFOR = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR, b);
+                            value = mSG_ZR_CHALLENGE_RUNFOR = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR, source);
                         }
-                        a.Uid = b.ReadInt32();
+                        value.Uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR2;
-                            a = mSG_ZR_CHALLENGE_RUNFOR2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR2, b);
+                            value = mSG_ZR_CHALLENGE_RUNFOR2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR2, source);
                         }
-                        a.CampId = b.ReadInt32();
+                        value.CampId = source.ReadInt32();
                         continue;
                 }
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR3;
-                    a = mSG_ZR_CHALLENGE_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR3, b);
+                    value = mSG_ZR_CHALLENGE_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR3, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR4;
-                a = mSG_ZR_CHALLENGE_RUNFOR4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR4, b);
+                value = mSG_ZR_CHALLENGE_RUNFOR4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR4, source);
             }
-            return a;
+            return value;
         }
         /// <summary>
         /// The uid is always written, but the name is written only when non-null, so a null name is
         /// simply absent from the stream.
         /// </summary>
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY a, ProtoWriter b) {
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY), ((object)a).GetType());
-            int num = a.uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
-            string text = a.newName;
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY value, ProtoWriter dest) {
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY), ((object)value).GetType());
+            int num = value.uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
+            string text = value.newName;
             // A null string is skipped, while an empty string is still written as a zero-length
             // field, so the reader can tell empty apart from missing.
             if (text != null) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, b);
-                pb::ProtoWriter.WriteString(text, b);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
+                pb::ProtoWriter.WriteString(text, dest);
             }
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
         /// <summary>
         /// A missing field 2 leaves newName untouched on the target, so merging onto an existing
         /// instance keeps its old name.
         /// </summary>
-        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY a, ProtoReader b) {
+        private static global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY Read(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY;
-                            a = mSG_ZR_CHANGE_NAME_NAOTIFY = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY, b);
+                            value = mSG_ZR_CHANGE_NAME_NAOTIFY = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY, source);
                         }
-                        a.uid = b.ReadInt32();
+                        value.uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)a) == null) {
+                        if (((object)value) == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY2;
-                            a = mSG_ZR_CHANGE_NAME_NAOTIFY2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY2, b);
+                            value = mSG_ZR_CHANGE_NAME_NAOTIFY2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
+                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY2, source);
                         }
                         // The instance is held in a local before the string is read; the
                         // assignment then goes through that local.
-                        global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY3 = a;
-                        string text = b.ReadString();
+                        global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY3 = value;
+                        string text = source.ReadString();
                         // newName is assigned only when the reader returns non-null, so a prior
                         // value survives in that case.
                         if (text != null)
                             mSG_ZR_CHANGE_NAME_NAOTIFY3.newName = text;
                         continue;
                 }
-                if (((object)a) == null) {
+                if (((object)value) == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY4;
-                    a = mSG_ZR_CHANGE_NAME_NAOTIFY4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY4, b);
+                    value = mSG_ZR_CHANGE_NAME_NAOTIFY4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
+                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY4, source);
                 }
-                b.AppendExtensionData((pb::IExtensible)a);
+                source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)a) == null) {
+            if (((object)value) == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY5;
-                a = mSG_ZR_CHANGE_NAME_NAOTIFY5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY5, b);
+                value = mSG_ZR_CHANGE_NAME_NAOTIFY5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
+                pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY5, source);
             }
-            return a;
+            return value;
         }
         /// <summary>
         /// Channel and param are always written, while the two strings and the nested speaker block
         /// are written only when present.
         /// </summary>
-        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT a, ProtoWriter b) {
-            if (((object)((object)a).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT), ((object)a).GetType());
-            int num = a.uid;
-            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num, b);
+        private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT value, ProtoWriter dest) {
+            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT), ((object)value).GetType());
+            int num = value.uid;
+            pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num, dest);
             // For example, a channel of 2 encodes as the header byte 0x10 followed by 0x02.
-            int num2 = a.chatChannel;
-            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num2, b);
+            int num2 = value.chatChannel;
+            pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num2, dest);
             // A null string leaves field 3 out entirely; an empty one is written with length zero.
-            string text = a.hardFace;
+            string text = value.hardFace;
             if (text != null) {
-                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, b);
-                pb::ProtoWriter.WriteString(text, b);
+                pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
+                pb::ProtoWriter.WriteString(text, dest);
             }
-            string text2 = a.content;
+            string text2 = value.content;
             if (text2 != null) {
-                pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, b);
-                pb::ProtoWriter.WriteString(text2, b);
+                pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, dest);
+                pb::ProtoWriter.WriteString(text2, dest);
             }
-            int num3 = a.param;
-            pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, b);
-            pb::ProtoWriter.WriteInt32(num3, b);
+            int num3 = value.param;
+            pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
+            pb::ProtoWriter.WriteInt32(num3, dest);
             // The nested speaker info is written as a length-delimited sub-message; StartSubItem
             // and EndSubItem must bracket the inner write exactly so the length prefix matches the
             // bytes written.
-            global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT.SpeakerInfo speakerInfo = a.speakerInfo;
+            global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT.SpeakerInfo speakerInfo = value.speakerInfo;
             // When speakerInfo is null, field 6 is omitted and a reader leaves its own value as it
             // was.
             if (((object)speakerInfo) != null) {
-                pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.String, b);
-                pb::SubItemToken val = pb::ProtoWriter.StartSubItem((object)speakerInfo, b);
+                pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.String, dest);
+                pb::SubItemToken val = pb::ProtoWriter.StartSubItem((object)speakerInfo, dest);
                 // The inner write applies the same exact-type check to SpeakerInfo, so a subclass
                 // there also throws partway through the outer message.
-                Write(speakerInfo, b);
-                pb::ProtoWriter.EndSubItem(val, b);
+                Write(speakerInfo, dest);
+                pb::ProtoWriter.EndSubItem(val, dest);
             }
             // Unknown fields are appended last, after the nested block has closed, so they belong
             // to the outer chat message and not to the speaker info.
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)a, b);
+            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
         }
 	}
 }

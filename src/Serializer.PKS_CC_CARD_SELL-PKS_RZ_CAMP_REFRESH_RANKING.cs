@@ -8,89 +8,89 @@ namespace Message.Server {
   using global::ProtoBuf;
   using global::ProtoBuf.Meta;
   public sealed partial class Serializer : TypeModel {
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL A_0, global::ProtoBuf.ProtoWriter A_1) {
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL value, global::ProtoBuf.ProtoWriter dest) {
       // The check is for the exact type, so a subclass is rejected before anything is written.
       // This method only knows this type's fields, and anything a derived type adds would be
       // silently lost.
-      if (((global::System.Object)((global::System.Object)A_0)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL), ((global::System.Object)((global::System.Object)A_0)).GetType());
+      if (((global::System.Object)((global::System.Object)value)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL), ((global::System.Object)((global::System.Object)value)).GetType());
 
       {
-        global::System.Int32 LOC_0 = A_0.card_uid;
+        global::System.Int32 LOC_0 = value.card_uid;
         // The header comes first and holds the field number and wire type. For card_uid = 300, the
         // header is 0x08 (1 << 3 | 0) and the value is 0xAC 0x02. A negative int32 takes ten bytes
         // as a varint.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_0, A_1);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_0, dest);
       }
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_2 = A_0.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, A_1);
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_2 = value.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The enum is mapped to fixed wire numbers, not cast. A member added to RESULT without a
         // case here reaches the default and throws instead of writing an unreadable value.
         switch (LOC_2) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
             break;
           }
           default: {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(A_1, LOC_2);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, LOC_2);
             break;
           }
         }
       }
       // A null list writes nothing, and so does an empty one. Either way the reader sees no field
       // 3.
-      if (((global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>)A_0.update_card_list) != null) {
-        foreach ( global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM LOC_3 in ((global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>)A_0.update_card_list)) {
+      if (((global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>)value.update_card_list) != null) {
+        foreach ( global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM LOC_3 in ((global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>)value.update_card_list)) {
           // Each element carries its own field 3 header. The list is written unpacked, as repeated
           // length-delimited entries.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, A_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
           // The token returned here must be passed to EndSubItem. That closes the element's length
           // prefix, and a mismatched pair corrupts the rest of the stream.
-          global::ProtoBuf.SubItemToken LOC_4 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_3, A_1);
-          global::Message.Server.Serializer.Write(LOC_3, A_1);
-          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_4, A_1);
+          global::ProtoBuf.SubItemToken LOC_4 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_3, dest);
+          global::Message.Server.Serializer.Write(LOC_3, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_4, dest);
         }
       }
       {
         // left_gold and sellnum are written even when zero. A reader that treats a missing field
         // as zero decodes the same value.
-        global::System.Int32 LOC_5 = A_0.left_gold;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, A_1);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, A_1);
+        global::System.Int32 LOC_5 = value.left_gold;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, dest);
       }
       {
-        global::System.Int32 LOC_6 = A_0.sellnum;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, A_1);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_6, A_1);
+        global::System.Int32 LOC_6 = value.sellnum;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_6, dest);
       }
       // Unknown fields kept by Read are appended after the known ones. Field order on the wire
       // does not matter to the reader loop.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(A_0, A_1);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
-    /// A_0 may be null or an existing instance. Fields found on the wire are merged into it. The
+    /// value may be null or an existing instance. Fields found on the wire are merged into it. The
     /// message is created on the first field, or at the end if the input is empty.
     /// </summary>
-    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL A_0, global::ProtoBuf.ProtoReader A_1) {
+    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL value, global::ProtoBuf.ProtoReader source) {
       // One local holds the decoded result across iterations. It is assigned only after a known
       // code has been matched.
       global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_LASTMSG = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT);
       // ReadFieldHeader returns 0 at the end of the message or of the current sub-item. That ends
       // the loop, so fields may arrive in any order and any number of times.
-      for (global::System.Int32 LOC_1; ((LOC_1 = A_1.ReadFieldHeader())) > 0; ) {
+      for (global::System.Int32 LOC_1; ((LOC_1 = source.ReadFieldHeader())) > 0; ) {
         {
           global::System.Int32 LOC_15;
           switch (LOC_1) {
@@ -98,24 +98,24 @@ namespace Message.Server {
               {
                 // A new instance is registered with NoteObject right after creation, so reference
                 // tracking in the reader sees the object before its fields are filled.
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_2 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_2 = value;
                 if (((global::System.Object)LOC_2) == null) {
                   LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
                 }
-                LOC_2.card_uid =(global::System.Int32) A_1.ReadInt32();
-                A_0 = LOC_2;
+                LOC_2.card_uid =(global::System.Int32) source.ReadInt32();
+                value = LOC_2;
               }
               break;
             }
             case 2: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_3 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_3 = value;
                 if (((global::System.Object)LOC_3) == null) {
                   LOC_3 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_3, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_3, source);
                 }
-                LOC_15 = A_1.ReadInt32();
+                LOC_15 = source.ReadInt32();
 
                 // These wire numbers must match the writer's switch exactly. For example,
                 // ALREADY_LOCK is written as 3 and read back from 3. Renumbering one side alone
@@ -127,78 +127,78 @@ namespace Message.Server {
                   case 3: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK;                  break;
                   // An unknown result code throws. The message is not filled with a default, so a
                   // newer peer's code fails here instead of being read as SUCCESS.
-                  default: A_1.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) LOC_15); break;
+                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) LOC_15); break;
                 }
                 LOC_3.result = LOC_LASTMSG;
-                A_0 = LOC_3;
+                value = LOC_3;
               }
               break;
             }
             case 3: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_16 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_16 = value;
                 if (((global::System.Object)LOC_16) == null) {
                   LOC_16 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_16, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_16, source);
                 }
                 global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> LOC_17 = LOC_16.update_card_list;
                 if (LOC_17 == null)                  LOC_17 =  (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>) (new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>());
                 // The current field number is saved so the loop below can keep consuming
                 // consecutive field 3 entries without going back through the outer switch.
-                LOC_15 = (Int32) A_1.FieldNumber;
+                LOC_15 = (Int32) source.FieldNumber;
                 do {
                   {
                     global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> LOC_18 = LOC_17;
                     // Each element is length-prefixed. Start and EndSubItem must pair so the
                     // reader stops exactly at the element's end and the next header is read in the
                     // right place.
-                    global::ProtoBuf.SubItemToken LOC_19 = global::ProtoBuf.ProtoReader.StartSubItem(A_1);
+                    global::ProtoBuf.SubItemToken LOC_19 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // A null seed is passed, so every element becomes a new object and never
                     // merges into an earlier one.
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM LOC_20 = global::Message.Server.Serializer.Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), A_1);
-                    global::ProtoBuf.ProtoReader.EndSubItem(LOC_19, A_1);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM LOC_20 = global::Message.Server.Serializer.Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(LOC_19, source);
                     LOC_18.Add(LOC_20);
                   }
-                } while (A_1.TryReadFieldHeader(LOC_15));
-                A_0 = LOC_16;
+                } while (source.TryReadFieldHeader(LOC_15));
+                value = LOC_16;
               }
               break;
             }
             case 4: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_21 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_21 = value;
                 if (((global::System.Object)LOC_21) == null) {
                   LOC_21 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_21, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_21, source);
                 }
                 // A repeated field 4 overwrites the earlier value. The last occurrence wins.
-                LOC_21.left_gold =(global::System.Int32) A_1.ReadInt32();
-                A_0 = LOC_21;
+                LOC_21.left_gold =(global::System.Int32) source.ReadInt32();
+                value = LOC_21;
               }
               break;
             }
             case 5: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_22 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_22 = value;
                 if (((global::System.Object)LOC_22) == null) {
                   LOC_22 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_22, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_22, source);
                 }
-                LOC_22.sellnum =(global::System.Int32) A_1.ReadInt32();
-                A_0 = LOC_22;
+                LOC_22.sellnum =(global::System.Int32) source.ReadInt32();
+                value = LOC_22;
               }
               break;
             }
             default: {
-              global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_14 = A_0;
+              global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_14 = value;
               if (((global::System.Object)LOC_14) == null) {
                 LOC_14 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                global::ProtoBuf.ProtoReader.NoteObject(LOC_14, A_1);
+                global::ProtoBuf.ProtoReader.NoteObject(LOC_14, source);
               }
               // A field number this type does not know is kept as extension data. The writer then
               // re-emits it, so relaying a message from a newer peer keeps that field.
-              A_1.AppendExtensionData(LOC_14);
-              A_0 = LOC_14;
+              source.AppendExtensionData(LOC_14);
+              value = LOC_14;
               break;
             }
           }
@@ -206,49 +206,49 @@ namespace Message.Server {
       }
       // An empty input has no field headers, so this branch still returns an instance with every
       // field at its default rather than null.
-      if (((global::System.Object)A_0) == null) {
+      if (((global::System.Object)value) == null) {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_23 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-        global::ProtoBuf.ProtoReader.NoteObject(LOC_23, A_1);
-        A_0 = LOC_23;
+        global::ProtoBuf.ProtoReader.NoteObject(LOC_23, source);
+        value = LOC_23;
       }
-      return A_0;
+      return value;
     }
     /// <summary>
     /// This writes a bare result as field 1. It uses the same numbering as the result inside
     /// PKS_CC_CARD_SELL, so the two stay interchangeable.
     /// </summary>
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT A_0, global::ProtoBuf.ProtoWriter A_1) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
-      switch (A_0) {
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT value, global::ProtoBuf.ProtoWriter dest) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (value) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
           break;
         }
         default: {
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(A_1, A_0);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
           break;
         }
       }
     }
     /// <summary>
-    /// The incoming value A_0 is not used. The result comes only from the wire, and an unknown code
+    /// The incoming value is not used. The result comes only from the wire, and an unknown code
     /// throws rather than returning the default.
     /// </summary>
-    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT A_0, global::ProtoBuf.ProtoReader A_1) {
+    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT value, global::ProtoBuf.ProtoReader source) {
       global::System.Int32 LOC_0;
-      LOC_0 = A_1.ReadInt32();
+      LOC_0 = source.ReadInt32();
 
       {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_2 = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT);
@@ -257,7 +257,7 @@ namespace Message.Server {
           case 1: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST;             break;
           case 2: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD;             break;
           case 3: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK;             break;
-          default: A_1.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) LOC_0); break;
+          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) LOC_0); break;
         }
         // This line is reached only when a known code was matched, because the default branch
         // throws.
@@ -268,100 +268,100 @@ namespace Message.Server {
     /// The check rejects subclasses here as well, so fields a derived type adds are never dropped
     /// without notice.
     /// </summary>
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB A_0, global::ProtoBuf.ProtoWriter A_1) {
-      if (((global::System.Object)((global::System.Object)A_0)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB), ((global::System.Object)((global::System.Object)A_0)).GetType());
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB value, global::ProtoBuf.ProtoWriter dest) {
+      if (((global::System.Object)((global::System.Object)value)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB), ((global::System.Object)((global::System.Object)value)).GetType());
 
       {
-        global::System.String LOC_0 = A_0.job;
+        global::System.String LOC_0 = value.job;
         // A null job is left out, but an empty string is written as a zero-length field. A reader
         // can therefore tell an empty job apart from none.
         if (((global::System.String)LOC_0) != null) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, A_1);
-          global::ProtoBuf.ProtoWriter.WriteString(LOC_0, A_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+          global::ProtoBuf.ProtoWriter.WriteString(LOC_0, dest);
         }
       }
       {
         // sex is always written as a varint. Only the int range matters here, and no value check
         // is made.
-        global::System.Int32 LOC_2 = A_0.sex;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, A_1);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_2, A_1);
+        global::System.Int32 LOC_2 = value.sex;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_2, dest);
       }
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_4 = A_0.result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, A_1);
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_4 = value.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // ResultType is numbered 0 to 3 on the wire. Unknown is an ordinary member written as 3,
         // not a fallback; a value outside the four cases throws.
         switch (LOC_4) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
             break;
           }
           default: {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(A_1, LOC_4);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, LOC_4);
             break;
           }
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(A_0, A_1);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
-    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB A_0, global::ProtoBuf.ProtoReader A_1) {
+    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB value, global::ProtoBuf.ProtoReader source) {
       global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_LASTMSG = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType);
       // The loop reads until the end of the message. Any number of fields may be repeated, and a
       // later value replaces an earlier one.
-      for (global::System.Int32 LOC_1; ((LOC_1 = A_1.ReadFieldHeader())) > 0; ) {
+      for (global::System.Int32 LOC_1; ((LOC_1 = source.ReadFieldHeader())) > 0; ) {
         {
           global::System.Int32 LOC_8;
           switch (LOC_1) {
             case 1: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_2 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_2 = value;
                 if (((global::System.Object)LOC_2) == null) {
                   LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
                 }
                 {
-                  global::System.String LOC_4 = A_1.ReadString();
+                  global::System.String LOC_4 = source.ReadString();
                   // A non-null string replaces job. A zero-length string on the wire sets job to
                   // empty.
                   if (((global::System.String)LOC_4) != null)                    LOC_2.job = LOC_4;
                 }
-                A_0 = LOC_2;
+                value = LOC_2;
               }
               break;
             }
             case 2: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_6 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_6 = value;
                 if (((global::System.Object)LOC_6) == null) {
                   LOC_6 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_6, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_6, source);
                 }
-                LOC_6.sex =(global::System.Int32) A_1.ReadInt32();
-                A_0 = LOC_6;
+                LOC_6.sex =(global::System.Int32) source.ReadInt32();
+                value = LOC_6;
               }
               break;
             }
             case 3: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_9 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_9 = value;
                 if (((global::System.Object)LOC_9) == null) {
                   LOC_9 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_9, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_9, source);
                 }
-                LOC_8 = A_1.ReadInt32();
+                LOC_8 = source.ReadInt32();
                 switch (LOC_8) {
                   case 0: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success;                  break;
                   case 1: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob;                  break;
@@ -369,70 +369,70 @@ namespace Message.Server {
                   case 3: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown;                  break;
                   // A code outside 0 to 3 throws here, so a ResultType number the code does not
                   // know never reaches result.
-                  default: A_1.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) LOC_8); break;
+                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) LOC_8); break;
                 }
                 LOC_9.result = LOC_LASTMSG;
-                A_0 = LOC_9;
+                value = LOC_9;
               }
               break;
             }
             default: {
-              global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_7 = A_0;
+              global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_7 = value;
               if (((global::System.Object)LOC_7) == null) {
                 LOC_7 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                global::ProtoBuf.ProtoReader.NoteObject(LOC_7, A_1);
+                global::ProtoBuf.ProtoReader.NoteObject(LOC_7, source);
               }
               // An unrecognised field is kept, so writing this message back out preserves it.
-              A_1.AppendExtensionData(LOC_7);
-              A_0 = LOC_7;
+              source.AppendExtensionData(LOC_7);
+              value = LOC_7;
               break;
             }
           }
         }
       }
       // A message with no fields still produces an instance.
-      if (((global::System.Object)A_0) == null) {
+      if (((global::System.Object)value) == null) {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_10 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-        global::ProtoBuf.ProtoReader.NoteObject(LOC_10, A_1);
-        A_0 = LOC_10;
+        global::ProtoBuf.ProtoReader.NoteObject(LOC_10, source);
+        value = LOC_10;
       }
-      return A_0;
+      return value;
     }
     /// <summary>
     /// This writes a standalone ResultType as field 1, using the same wire numbers as the result
     /// field above.
     /// </summary>
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType A_0, global::ProtoBuf.ProtoWriter A_1) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
-      switch (A_0) {
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType value, global::ProtoBuf.ProtoWriter dest) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (value) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
           break;
         }
         default: {
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(A_1, A_0);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
           break;
         }
       }
     }
     /// <summary>
-    /// A_0 is not used. The value comes from the wire alone.
+    /// value is not used. The value comes from the wire alone.
     /// </summary>
-    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType A_0, global::ProtoBuf.ProtoReader A_1) {
+    private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType value, global::ProtoBuf.ProtoReader source) {
       global::System.Int32 LOC_0;
-      LOC_0 = A_1.ReadInt32();
+      LOC_0 = source.ReadInt32();
 
       {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_2 = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType);
@@ -441,7 +441,7 @@ namespace Message.Server {
           case 1: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob;             break;
           case 2: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob;             break;
           case 3: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown;             break;
-          default: A_1.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) LOC_0); break;
+          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) LOC_0); break;
         }
         return LOC_2;
       }
@@ -449,152 +449,152 @@ namespace Message.Server {
     /// <summary>
     /// This rejects subclasses before writing, so no derived fields are silently lost.
     /// </summary>
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING A_0, global::ProtoBuf.ProtoWriter A_1) {
-      if (((global::System.Object)((global::System.Object)A_0)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING), ((global::System.Object)((global::System.Object)A_0)).GetType());
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING value, global::ProtoBuf.ProtoWriter dest) {
+      if (((global::System.Object)((global::System.Object)value)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING), ((global::System.Object)((global::System.Object)value)).GetType());
 
       {
         // A null Ranking is omitted entirely. The reader then keeps whatever Ranking its target
         // already had.
-        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_0 = A_0.Ranking;
+        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_0 = value.Ranking;
         if (((global::System.Object)LOC_0) != null) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, A_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           // The sub-message is length-prefixed between StartSubItem and EndSubItem, and the two
           // calls must pair.
-          global::ProtoBuf.SubItemToken LOC_1 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_0, A_1);
-          global::Message.Server.Serializer.Write(LOC_0, A_1);
-          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_1, A_1);
+          global::ProtoBuf.SubItemToken LOC_1 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_0, dest);
+          global::Message.Server.Serializer.Write(LOC_0, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_1, dest);
         }
       }
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_2 = A_0.Info;
+        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_2 = value.Info;
         if (((global::System.Object)LOC_2) != null) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, A_1);
-          global::ProtoBuf.SubItemToken LOC_3 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_2, A_1);
-          global::Message.Server.Serializer.Write(LOC_2, A_1);
-          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_3, A_1);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+          global::ProtoBuf.SubItemToken LOC_3 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_2, dest);
+          global::Message.Server.Serializer.Write(LOC_2, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_3, dest);
         }
       }
       {
         // Uid and CampId are always written, including zero values.
-        global::System.Int32 LOC_4 = A_0.Uid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, A_1);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_4, A_1);
+        global::System.Int32 LOC_4 = value.Uid;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_4, dest);
       }
       {
-        global::System.Int32 LOC_5 = A_0.CampId;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, A_1);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, A_1);
+        global::System.Int32 LOC_5 = value.CampId;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, dest);
       }
       {
         // InvalidType is written explicitly as 0, even though 0 is also the reader's default.
-        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_7 = A_0.Type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, A_1);
+        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_7 = value.Type;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         switch (LOC_7) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, A_1);
+            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
             break;
           }
           default: {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(A_1, LOC_7);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, LOC_7);
             break;
           }
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(A_0, A_1);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
-    private static global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING Read(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING A_0, global::ProtoBuf.ProtoReader A_1) {
+    private static global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING Read(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING value, global::ProtoBuf.ProtoReader source) {
       global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_LASTMSG = default(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType);
-      for (global::System.Int32 LOC_1; ((LOC_1 = A_1.ReadFieldHeader())) > 0; ) {
+      for (global::System.Int32 LOC_1; ((LOC_1 = source.ReadFieldHeader())) > 0; ) {
         {
           global::System.Int32 LOC_14;
           switch (LOC_1) {
             case 1: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_2 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_2 = value;
                 if (((global::System.Object)LOC_2) == null) {
                   LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
                 }
                 {
                   // The existing Ranking is passed as the seed. A repeated field 1 merges into the
                   // same object instead of replacing it.
                   global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_3 = LOC_2.Ranking;
-                  global::ProtoBuf.SubItemToken LOC_4 = global::ProtoBuf.ProtoReader.StartSubItem(A_1);
-                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_5 = global::Message.Server.Serializer.Read(LOC_3, A_1);
-                  global::ProtoBuf.ProtoReader.EndSubItem(LOC_4, A_1);
+                  global::ProtoBuf.SubItemToken LOC_4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_5 = global::Message.Server.Serializer.Read(LOC_3, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(LOC_4, source);
                   // Ranking is assigned only when the read yields an object, so an existing value
                   // is never cleared by this field.
                   if (((global::System.Object)LOC_5) != null)                    LOC_2.Ranking = LOC_5;
                 }
-                A_0 = LOC_2;
+                value = LOC_2;
               }
               break;
             }
             case 2: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_6 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_6 = value;
                 if (((global::System.Object)LOC_6) == null) {
                   LOC_6 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_6, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_6, source);
                 }
                 {
                   // Info is merged the same way as Ranking. Repeated occurrences combine into one
                   // object.
                   global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_7 = LOC_6.Info;
-                  global::ProtoBuf.SubItemToken LOC_8 = global::ProtoBuf.ProtoReader.StartSubItem(A_1);
-                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_9 = global::Message.Server.Serializer.Read(LOC_7, A_1);
-                  global::ProtoBuf.ProtoReader.EndSubItem(LOC_8, A_1);
+                  global::ProtoBuf.SubItemToken LOC_8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_9 = global::Message.Server.Serializer.Read(LOC_7, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(LOC_8, source);
                   if (((global::System.Object)LOC_9) != null)                    LOC_6.Info = LOC_9;
                 }
-                A_0 = LOC_6;
+                value = LOC_6;
               }
               break;
             }
             case 3: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_10 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_10 = value;
                 if (((global::System.Object)LOC_10) == null) {
                   LOC_10 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_10, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_10, source);
                 }
-                LOC_10.Uid =(global::System.Int32) A_1.ReadInt32();
-                A_0 = LOC_10;
+                LOC_10.Uid =(global::System.Int32) source.ReadInt32();
+                value = LOC_10;
               }
               break;
             }
             case 4: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_11 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_11 = value;
                 if (((global::System.Object)LOC_11) == null) {
                   LOC_11 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_11, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_11, source);
                 }
-                LOC_11.CampId =(global::System.Int32) A_1.ReadInt32();
-                A_0 = LOC_11;
+                LOC_11.CampId =(global::System.Int32) source.ReadInt32();
+                value = LOC_11;
               }
               break;
             }
             case 5: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_12 = A_0;
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_12 = value;
                 if (((global::System.Object)LOC_12) == null) {
                   LOC_12 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_12, A_1);
+                  global::ProtoBuf.ProtoReader.NoteObject(LOC_12, source);
                 }
                 // The refresh type is decoded through the same 0 to 3 table the writer uses.
-                LOC_14 = A_1.ReadInt32();
+                LOC_14 = source.ReadInt32();
 
                 switch (LOC_14) {
                   case 0: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType;                  break;
@@ -602,69 +602,69 @@ namespace Message.Server {
                   case 2: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin;                  break;
                   case 3: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint;                  break;
                   // An unknown refresh code throws, and Type is left unassigned.
-                  default: A_1.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) LOC_14); break;
+                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) LOC_14); break;
                 }
                 LOC_12.Type = LOC_LASTMSG;
-                A_0 = LOC_12;
+                value = LOC_12;
               }
               break;
             }
             default: {
-              global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_13 = A_0;
+              global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_13 = value;
               if (((global::System.Object)LOC_13) == null) {
                 LOC_13 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                global::ProtoBuf.ProtoReader.NoteObject(LOC_13, A_1);
+                global::ProtoBuf.ProtoReader.NoteObject(LOC_13, source);
               }
               // Unknown fields are kept for round-tripping.
-              A_1.AppendExtensionData(LOC_13);
-              A_0 = LOC_13;
+              source.AppendExtensionData(LOC_13);
+              value = LOC_13;
               break;
             }
           }
         }
       }
       // An empty input still yields an instance.
-      if (((global::System.Object)A_0) == null) {
+      if (((global::System.Object)value) == null) {
         global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_15 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-        global::ProtoBuf.ProtoReader.NoteObject(LOC_15, A_1);
-        A_0 = LOC_15;
+        global::ProtoBuf.ProtoReader.NoteObject(LOC_15, source);
+        value = LOC_15;
       }
-      return A_0;
+      return value;
     }
     /// <summary>
     /// This writes a bare RefreshType as field 1, numbered the same as Type inside the message.
     /// </summary>
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType A_0, global::ProtoBuf.ProtoWriter A_1) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, A_1);
-      switch (A_0) {
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType value, global::ProtoBuf.ProtoWriter dest) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (value) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, A_1);
+          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
           break;
         }
         default: {
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(A_1, A_0);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
           break;
         }
       }
     }
     /// <summary>
-    /// A_0 is ignored. Codes outside 0 to 3 throw.
+    /// value is ignored. Codes outside 0 to 3 throw.
     /// </summary>
-    private static global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType Read(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType A_0, global::ProtoBuf.ProtoReader A_1) {
+    private static global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType Read(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType value, global::ProtoBuf.ProtoReader source) {
       global::System.Int32 LOC_0;
-      LOC_0 = A_1.ReadInt32();
+      LOC_0 = source.ReadInt32();
 
       {
         global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_2 = default(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType);
@@ -673,7 +673,7 @@ namespace Message.Server {
           case 1: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd;             break;
           case 2: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin;             break;
           case 3: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint;             break;
-          default: A_1.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) LOC_0); break;
+          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) LOC_0); break;
         }
         return LOC_2;
       }

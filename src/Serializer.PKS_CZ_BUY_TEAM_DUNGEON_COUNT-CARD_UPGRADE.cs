@@ -629,14 +629,14 @@ namespace Message.Server {
 		
 		/// <summary>
 		/// Writes card_uid as field 1 and the recipe list as repeated field 2, with all output
-		/// going through writowser.
+		/// going through dest.
 		/// </summary>
-		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE PKS_CZ_CARD_UPGRADE, pb::ProtoWriter writowser) {
+		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE PKS_CZ_CARD_UPGRADE, pb::ProtoWriter dest) {
 			if ((object)PKS_CZ_CARD_UPGRADE.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE), PKS_CZ_CARD_UPGRADE.GetType()); }
 			{
 				int local = PKS_CZ_CARD_UPGRADE.card_uid;
-				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writowser);
-				pb::ProtoWriter.WriteInt32(local, writowser);
+				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
+				pb::ProtoWriter.WriteInt32(local, dest);
 			}
 			{
 				List<int> list = PKS_CZ_CARD_UPGRADE.recipe_card_list;
@@ -646,12 +646,12 @@ namespace Message.Server {
 						int local = enumerator.Current;
 						// Same unpacked layout as the evolution request: one header per element,
 						// nothing written for an empty or null list.
-						pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writowser);
-						pb::ProtoWriter.WriteInt32(local, writowser);
+						pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
+						pb::ProtoWriter.WriteInt32(local, dest);
 					}
 				}
 			}
-			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CARD_UPGRADE, writowser);
+			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CARD_UPGRADE, dest);
 		}
 	}
 }

@@ -14,21 +14,21 @@ namespace Message.Server
     {
         #pragma warning disable CS1591, CS0612, CS3021, IDE1006
         /// <summary>
-        /// The incoming x is ignored; the result comes only from the varint on the wire. Only 0 and
+        /// The incoming value is ignored; the result comes only from the varint on the wire. Only 0 and
         /// 1 are accepted, and any other number throws. A new RESULT member therefore needs its own
         /// case here, or messages carrying it will fail to decode.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT x, ProtoReader source)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT value, ProtoReader source)
         {
             int num = source.ReadInt32();
             switch (num)
             {
-                case 0: x = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT.SUCCESS; break;
-                case 1: x = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT.ERROR; break;
+                case 0: value = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT.SUCCESS; break;
+                case 1: value = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT.ERROR; break;
                 // ThrowEnumException throws, so an unknown value never reaches the return below.
                 default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BATTLE_ENTER.RESULT), num); break;
             }
-            return x;
+            return value;
         }
         /// <summary>
         /// Writes bossId as field 1, then any preserved unknown fields. Example: bossId 300 is

@@ -8,12 +8,12 @@ namespace Message.Server
     public sealed partial class Serializer : TypeModel
     {
         /// <summary>
-        /// Reads one summon record from the current message body and merges it into field, or into
-        /// a new object if field is null. The object is created only when the first field header
+        /// Reads one summon record from the current message body and merges it into instance, or into
+        /// a new object if instance is null. The object is created only when the first field header
         /// arrives, and every field is optional. Fields may come in any order, and for a scalar
         /// field that repeats, the last value wins.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO field, ProtoReader reader)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO instance, ProtoReader reader)
 		{
 			int num;
 			// A header of zero or less means the end of this body, whether that is a sub-item
@@ -26,57 +26,57 @@ namespace Message.Server
 				switch (num)
 				{
 				case 1:
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
 						// NoteObject registers the new instance with the reader, so reference
 						// tracking sees it before any nested reads run. Keep it between
 						// construction and the first nested read.
 						ProtoReader.NoteObject(obj, reader);
-						field = obj;
+						instance = obj;
 					}
-					field.instance_id = reader.ReadInt32();
+					instance.instance_id = reader.ReadInt32();
 					break;
 				case 2:
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
 						ProtoReader.NoteObject(obj2, reader);
-						field = obj2;
+						instance = obj2;
 					}
-					field.type_id = reader.ReadInt32();
+					instance.type_id = reader.ReadInt32();
 					break;
 				case 3:
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
 						ProtoReader.NoteObject(obj3, reader);
-						field = obj3;
+						instance = obj3;
 					}
-					field.hp = reader.ReadInt32();
+					instance.hp = reader.ReadInt32();
 					break;
                 // Field number 6 has no case here, so a tag 6 falls to default and is kept as
                 // extension data rather than dropped.
                 case 4:
-                    if (field == null)
+                    if (instance == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj4 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
                         ProtoReader.NoteObject(obj4, reader);
-                        field = obj4;
+                        instance = obj4;
                     }
-                    field.hp_max = reader.ReadInt32();
+                    instance.hp_max = reader.ReadInt32();
                     break;
                 case 5:
-                    if (field == null)
+                    if (instance == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj5 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
                         ProtoReader.NoteObject(obj5, reader);
-                        field = obj5;
+                        instance = obj5;
                     }
                     // The existing pos is passed in so that a nested read merges into it instead
                     // of replacing it. This is how repeated or split pos entries combine.
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj6 = field;
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_VEC2 obj7 = field.pos;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj6 = instance;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_VEC2 obj7 = instance.pos;
                     value = ProtoReader.StartSubItem(reader);
 					global::Message.Server.Game.Protocol.ZC.PKS_ZC_VEC2 obj8 = global::Message.Server.Serializer.Read(obj7, reader);
 					ProtoReader.EndSubItem(value, reader);
@@ -88,13 +88,13 @@ namespace Message.Server
 					}
 					break;
                 case 7:
-                    if (field == null)
+                    if (instance == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj11 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
                         ProtoReader.NoteObject(obj11, reader);
-                        field = obj11;
+                        instance = obj11;
                     }
-                    list = field.buff_list;
+                    list = instance.buff_list;
                     if (list == null)
                     {
                         list = new List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF>();
@@ -116,65 +116,65 @@ namespace Message.Server
                     while (reader.TryReadFieldHeader(num2));
                     break;
                 case 8:
-                    if (field == null)
+                    if (instance == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj13 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
                         ProtoReader.NoteObject(obj13, reader);
-                        field = obj13;
+                        instance = obj13;
                     }
                     // life and elapsed_life are read as doubles, so the sender must use the fixed
                     // 64-bit wire type for fields 8 and 10.
-                    field.life = reader.ReadDouble();
+                    instance.life = reader.ReadDouble();
                     break;
                 case 9:
-                    if (field == null)
+                    if (instance == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj15 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
                         ProtoReader.NoteObject(obj15, reader);
-                        field = obj15;
+                        instance = obj15;
                     }
-                    field.owner_instance_id = reader.ReadInt32();
+                    instance.owner_instance_id = reader.ReadInt32();
                     break;
                 case 10:
-                    if (field == null)
+                    if (instance == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj17 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
                         ProtoReader.NoteObject(obj17, reader);
-                        field = obj17;
+                        instance = obj17;
                     }
-                    field.elapsed_life = reader.ReadDouble();
+                    instance.elapsed_life = reader.ReadDouble();
                     break;
                 case 11:
-                    if (field == null)
+                    if (instance == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj19 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
                         ProtoReader.NoteObject(obj19, reader);
-                        field = obj19;
+                        instance = obj19;
                     }
-                    field.level = reader.ReadInt32();
+                    instance.level = reader.ReadInt32();
                     break;
 				// Unknown tags are stored with the object rather than skipped. This lets a newer
 				// sender's fields survive a read-then-write round trip.
 				default:
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj20 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
 						ProtoReader.NoteObject(obj20, reader);
-						field = obj20;
+						instance = obj20;
 					}
-					reader.AppendExtensionData(field);
+					reader.AppendExtensionData(instance);
 					break;
 				}
 			}
 			// Empty input still gives a new default instance, never null. Callers can therefore
 			// rely on a non-null result.
-			if (field == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj21 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO();
 				ProtoReader.NoteObject(obj21, reader);
-				field = obj21;
+				instance = obj21;
 			}
-			return field;
+			return instance;
 		}
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace Message.Server
         /// Reads a list of summon records. Consecutive field 1 entries are read in one pass, and
         /// any other tag is kept as extension data.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList field, ProtoReader reader)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList instance, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -223,13 +223,13 @@ namespace Message.Server
 				int num2;
 				if (num == 1)
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList();
 						ProtoReader.NoteObject(obj, reader);
-						field = obj;
+						instance = obj;
 					}
-					list = field.derive_list;
+					list = instance.derive_list;
 					if (list == null)
 					{
 						list = new List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO>();
@@ -247,22 +247,22 @@ namespace Message.Server
 				}
 				else
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList obj2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList();
 						ProtoReader.NoteObject(obj2, reader);
-						field = obj2;
+						instance = obj2;
 					}
-					reader.AppendExtensionData(field);
+					reader.AppendExtensionData(instance);
 				}
 			}
-			if (field == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList obj3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFOList();
 				ProtoReader.NoteObject(obj3, reader);
-				field = obj3;
+				instance = obj3;
 			}
-			return field;
+			return instance;
 		}
 
         /// <summary>
@@ -285,39 +285,39 @@ namespace Message.Server
         /// Reads a removal notice. An absent field 1 leaves instance_id at whatever the object
         /// held, or at its default for a new object.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE field, ProtoReader reader)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE value, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (field == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE();
 						ProtoReader.NoteObject(obj, reader);
-						field = obj;
+						value = obj;
 					}
-					reader.AppendExtensionData(field);
+					reader.AppendExtensionData(value);
 				}
 				else
 				{
-					if (field == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE obj2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE();
 						ProtoReader.NoteObject(obj2, reader);
-						field = obj2;
+						value = obj2;
 					}
-					field.instance_id = reader.ReadInt32();
+					value.instance_id = reader.ReadInt32();
 				}
 			}
-			if (field == null)
+			if (value == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE obj3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE();
 				ProtoReader.NoteObject(obj3, reader);
-				field = obj3;
+				value = obj3;
 			}
-			return field;
+			return value;
 		}
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace Message.Server
         /// Reads a batch of removal notices. Runs of field 1 are gathered by the inner loop, and
         /// every other tag is preserved.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST field, ProtoReader reader)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST instance, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -360,13 +360,13 @@ namespace Message.Server
 				int num2;
 				if (num == 1)
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST();
 						ProtoReader.NoteObject(obj, reader);
-						field = obj;
+						instance = obj;
 					}
-					list = field.list;
+					list = instance.list;
 					if (list == null)
 					{
 						list = new List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE>();
@@ -384,22 +384,22 @@ namespace Message.Server
 				}
 				else
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST obj2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST();
 						ProtoReader.NoteObject(obj2, reader);
-						field = obj2;
+						instance = obj2;
 					}
-					reader.AppendExtensionData(field);
+					reader.AppendExtensionData(instance);
 				}
 			}
-			if (field == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST obj3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_REMOVE_BROADCAST();
 				ProtoReader.NoteObject(obj3, reader);
-				field = obj3;
+				instance = obj3;
 			}
-			return field;
+			return instance;
 		}
 
         /// <summary>
@@ -431,21 +431,21 @@ namespace Message.Server
         /// Reads a summon record with its isBorn flag. An existing info is passed down so that the
         /// nested read updates it in place.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO field, ProtoReader reader)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO instance, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num == 1)
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO();
 						ProtoReader.NoteObject(obj, reader);
-						field = obj;
+						instance = obj;
 					}
-					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO obj2 = field;
-					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj3 = field.info;
+					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO obj2 = instance;
+					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_INFO obj3 = instance.info;
 					// The sub-item token must be closed with EndSubItem before the next header is
 					// read. Otherwise the reader stays inside the nested length.
 					SubItemToken value = ProtoReader.StartSubItem(reader);
@@ -458,32 +458,32 @@ namespace Message.Server
 				}
 				else if (num != 2)
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO obj5 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO();
 						ProtoReader.NoteObject(obj5, reader);
-						field = obj5;
+						instance = obj5;
 					}
-					reader.AppendExtensionData(field);
+					reader.AppendExtensionData(instance);
 				}
 				else
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO obj6 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO();
 						ProtoReader.NoteObject(obj6, reader);
-						field = obj6;
+						instance = obj6;
 					}
-					field.isBorn = reader.ReadBoolean();
+					instance.isBorn = reader.ReadBoolean();
 				}
 			}
-			if (field == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO obj7 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO();
 				ProtoReader.NoteObject(obj7, reader);
-				field = obj7;
+				instance = obj7;
 			}
-			return field;
+			return instance;
 		}
 
         /// <summary>
@@ -515,7 +515,7 @@ namespace Message.Server
         /// <summary>
         /// Reads a batch of summon records that have isBorn flags. Each entry is a new instance.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST field, ProtoReader reader)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST instance, ProtoReader reader)
 		{
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
@@ -525,13 +525,13 @@ namespace Message.Server
 				int num2;
 				if (num == 1)
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST();
 						ProtoReader.NoteObject(obj, reader);
-						field = obj;
+						instance = obj;
 					}
-					list = field.list;
+					list = instance.list;
 					if (list == null)
 					{
 						list = new List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO>();
@@ -549,22 +549,22 @@ namespace Message.Server
 				}
 				else
 				{
-					if (field == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST obj2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST();
 						ProtoReader.NoteObject(obj2, reader);
-						field = obj2;
+						instance = obj2;
 					}
-					reader.AppendExtensionData(field);
+					reader.AppendExtensionData(instance);
 				}
 			}
-			if (field == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST obj3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DERIVE_SIMPLE_INFO_BROADCAST();
 				ProtoReader.NoteObject(obj3, reader);
-				field = obj3;
+				instance = obj3;
 			}
-			return field;
+			return instance;
 		}
 
         /// <summary>
@@ -615,7 +615,7 @@ namespace Message.Server
         /// Reads a dungeon area reward result. The wire codes must match the writer's mapping
         /// exactly.
         /// </summary>
-        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD field, ProtoReader reader)
+        private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD value, ProtoReader reader)
 		{
 			// result is declared outside the loop and starts at the enum default. A message
 			// without field 1 leaves obj.result untouched, and the default is never stored.
@@ -627,13 +627,13 @@ namespace Message.Server
 				{
 				case 1:
 				{
-					if (field == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD();
 						ProtoReader.NoteObject(obj, reader);
-						field = obj;
+						value = obj;
 					}
-					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj2 = field;
+					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj2 = value;
 					// Only 1, -1 and -2 are accepted. Any other code, including 0, throws, so the
 					// message is rejected rather than given a guessed result.
 					int num2 = reader.ReadInt32();
@@ -657,50 +657,50 @@ namespace Message.Server
 					break;
 				}
 				case 2:
-					if (field == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD();
 						ProtoReader.NoteObject(obj3, reader);
-						field = obj3;
+						value = obj3;
 					}
-					field.step = reader.ReadInt32();
+					value.step = reader.ReadInt32();
 					break;
 				case 3:
-					if (field == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj4 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD();
 						ProtoReader.NoteObject(obj4, reader);
-						field = obj4;
+						value = obj4;
 					}
-					field.dungeonType = reader.ReadInt32();
+					value.dungeonType = reader.ReadInt32();
 					break;
 				case 4:
-					if (field == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj5 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD();
 						ProtoReader.NoteObject(obj5, reader);
-						field = obj5;
+						value = obj5;
 					}
-					field.areaId = reader.ReadInt32();
+					value.areaId = reader.ReadInt32();
 					break;
 				default:
-					if (field == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj6 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD();
 						ProtoReader.NoteObject(obj6, reader);
-						field = obj6;
+						value = obj6;
 					}
-					reader.AppendExtensionData(field);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
-			if (field == null)
+			if (value == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD obj7 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD();
 				ProtoReader.NoteObject(obj7, reader);
-				field = obj7;
+				value = obj7;
 			}
-			return field;
+			return value;
 		}
 
         /// <summary>

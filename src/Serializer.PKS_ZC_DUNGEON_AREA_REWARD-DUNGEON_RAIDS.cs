@@ -12,19 +12,19 @@ namespace Message.Server
 		/// is FAIL_INVALID. Any other value goes to ThrowEnumException, so an unknown code never
 		/// comes back as the default result.
 		/// </summary>
-		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT a, ProtoReader b)
+		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT value, ProtoReader source)
 		{
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT result = default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT);
 			// Negative codes are legal here. As int32 varints, -1 and -2 each take ten bytes on
 			// the wire.
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 1)
 			{
 				if (num != -1)
 				{
 					if (num != -2)
 					{
-						b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT), num);
+						source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_AREA_REWARD.RESULT), num);
 					}
 					else
 					{
@@ -48,334 +48,334 @@ namespace Message.Server
 		/// &lt;&lt; 3 | varint) rather than one packed block. A null or empty list writes nothing
 		/// for field 1.
 		/// </summary>
-		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST a, ProtoWriter b)
+		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST value, ProtoWriter dest)
 		{
 			// Only the exact type is accepted. A subclass instance throws here, because this
 			// writer only knows this type's fields.
-			if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST))
+			if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST), value.GetType());
 			}
-			List<int> list = a.itemList;
+			List<int> list = value.itemList;
 			if (list != null)
 			{
 				List<int>.Enumerator enumerator = list.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-					ProtoWriter.WriteInt32(current, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
 			// Unknown fields kept from an earlier read are written after the known ones, so they
 			// survive a round trip.
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		/// <summary>
 		/// Reads a lottery list. Item ids may arrive unpacked or packed, and both forms add to the
 		/// same list.
 		/// </summary>
-		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST a, ProtoReader b)
+		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST value, ProtoReader source)
 		{
 			int fieldNumber;
 			// A field number of 0 or less ends the message or sub-item.
-			while ((fieldNumber = b.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				if (fieldNumber != 1)
 				{
 					// The instance is created only when the first field arrives. NoteObject
 					// registers it at once, so reference tracking sees it before its content is
 					// read.
-					if (a == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST item = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST();
-						ProtoReader.NoteObject(item, b);
-						a = item;
+						ProtoReader.NoteObject(item, source);
+						value = item;
 					}
 					// Unknown field numbers are kept as extension data rather than dropped, so
 					// Write can emit them again.
-					b.AppendExtensionData(a);
+					source.AppendExtensionData(value);
 					continue;
 				}
-				if (a == null)
+				if (value == null)
 				{
 					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST item2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST();
-					ProtoReader.NoteObject(item2, b);
-					a = item2;
+					ProtoReader.NoteObject(item2, source);
+					value = item2;
 				}
-				List<int> list = a.itemList;
+				List<int> list = value.itemList;
 				if (list == null)
 				{
 					list = new List<int>();
 				}
 				// Wire type String means packed: header 10 (1 << 3 | 2), then a length, then bare
 				// varints. Any other wire type means each value carries its own header.
-				if (b.WireType != WireType.String)
+				if (source.WireType != WireType.String)
 				{
-					int field = b.FieldNumber;
+					int field = source.FieldNumber;
 					// TryReadFieldHeader consumes the next header only when it has the same field
 					// number, so a run of adjacent repeats is read here. Repeats separated by
 					// other fields come back through the outer loop.
 					do
 					{
-						list.Add(b.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					while (b.TryReadFieldHeader(field));
+					while (source.TryReadFieldHeader(field));
 				}
 				else
 				{
 					// StartSubItem and EndSubItem must pair up. The token limits reading to the
 					// packed block's length.
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					while (ProtoReader.HasSubValue(WireType.Variant, b))
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
-						list.Add(b.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token, b);
+					ProtoReader.EndSubItem(token, source);
 				}
 			}
 			// A message with no fields still yields a new instance, never null.
-			if (a == null)
+			if (value == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST item3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_LIST();
-				ProtoReader.NoteObject(item3, b);
-				a = item3;
+				ProtoReader.NoteObject(item3, source);
+				value = item3;
 			}
-			return a;
+			return value;
 		}
 
 		/// <summary>
 		/// Both fields are written even when zero, so a reader always finds itemId as field 1 and
 		/// step as field 2.
 		/// </summary>
-		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD a, ProtoWriter b)
+		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD value, ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD))
+			if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD), value.GetType());
 			}
-			int itemId = a.itemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(itemId, b);
-			int step = a.step;
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-			ProtoWriter.WriteInt32(step, b);
-			ProtoWriter.AppendExtensionData(a, b);
+			int itemId = value.itemId;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(itemId, dest);
+			int step = value.step;
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(step, dest);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
-		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD a, ProtoReader b)
+		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD value, ProtoReader source)
 		{
 			int fieldNumber;
 			// If a field appears more than once, the last value read wins.
-			while ((fieldNumber = b.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				if (fieldNumber != 1)
 				{
 					if (fieldNumber != 2)
 					{
-						if (a == null)
+						if (value == null)
 						{
 							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD item = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD();
-							ProtoReader.NoteObject(item, b);
-							a = item;
+							ProtoReader.NoteObject(item, source);
+							value = item;
 						}
-						b.AppendExtensionData(a);
+						source.AppendExtensionData(value);
 					}
 					else
 					{
-						if (a == null)
+						if (value == null)
 						{
 							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD item2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD();
-							ProtoReader.NoteObject(item2, b);
-							a = item2;
+							ProtoReader.NoteObject(item2, source);
+							value = item2;
 						}
-						a.step = b.ReadInt32();
+						value.step = source.ReadInt32();
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (value == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD item3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD();
-						ProtoReader.NoteObject(item3, b);
-						a = item3;
+						ProtoReader.NoteObject(item3, source);
+						value = item3;
 					}
-					a.itemId = b.ReadInt32();
+					value.itemId = source.ReadInt32();
 				}
 			}
-			if (a == null)
+			if (value == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD item4 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_LOTTERY_REWARD();
-				ProtoReader.NoteObject(item4, b);
-				a = item4;
+				ProtoReader.NoteObject(item4, source);
+				value = item4;
 			}
-			return a;
+			return value;
 		}
 
 		/// <summary>
 		/// Each reward item goes out as a length-delimited field 2 with header 18 (2 &lt;&lt; 3 |
 		/// 2). The token from StartSubItem must reach EndSubItem after exactly one nested Write.
 		/// </summary>
-		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD a, ProtoWriter b)
+		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD value, ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD))
+			if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD), value.GetType());
 			}
-			int monsterTypeId = a.monsterTypeId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			ProtoWriter.WriteInt32(monsterTypeId, b);
-			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM> list = a.itemList;
+			int monsterTypeId = value.monsterTypeId;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(monsterTypeId, dest);
+			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM> list = value.itemList;
 			if (list != null)
 			{
 				List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM>.Enumerator enumerator = list.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(current, b);
-					Write(current, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+					Write(current, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
-		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD a, ProtoReader b)
+		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD instance, ProtoReader source)
 		{
 			int fieldNumber;
-			while ((fieldNumber = b.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				if (fieldNumber != 1)
 				{
 					if (fieldNumber != 2)
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD item = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD();
-							ProtoReader.NoteObject(item, b);
-							a = item;
+							ProtoReader.NoteObject(item, source);
+							instance = item;
 						}
-						b.AppendExtensionData(a);
+						source.AppendExtensionData(instance);
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD item2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD();
-							ProtoReader.NoteObject(item2, b);
-							a = item2;
+							ProtoReader.NoteObject(item2, source);
+							instance = item2;
 						}
-						List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM> list = a.itemList;
+						List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM> list = instance.itemList;
 						if (list == null)
 						{
 							list = new List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM>();
 						}
-						int field = b.FieldNumber;
+						int field = source.FieldNumber;
 						do
 						{
 							List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM> list2 = list;
-							SubItemToken token = ProtoReader.StartSubItem(b);
+							SubItemToken token = ProtoReader.StartSubItem(source);
 							// Passing null makes the nested Read create a fresh item for every
 							// element.
-							global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM), b);
-							ProtoReader.EndSubItem(token, b);
+							global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM), source);
+							ProtoReader.EndSubItem(token, source);
 							list2.Add(value);
 						}
-						while (b.TryReadFieldHeader(field));
+						while (source.TryReadFieldHeader(field));
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD item3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD();
-						ProtoReader.NoteObject(item3, b);
-						a = item3;
+						ProtoReader.NoteObject(item3, source);
+						instance = item3;
 					}
-					a.monsterTypeId = b.ReadInt32();
+					instance.monsterTypeId = source.ReadInt32();
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD item4 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD();
-				ProtoReader.NoteObject(item4, b);
-				a = item4;
+				ProtoReader.NoteObject(item4, source);
+				instance = item4;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
 		/// Writes the monster reward list, one length-delimited field 1 entry per monster reward.
 		/// </summary>
-		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS a, ProtoWriter b)
+		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS value, ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS))
+			if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS), value.GetType());
 			}
-			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD> list = a.monsterRewardList;
+			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD> list = value.monsterRewardList;
 			if (list != null)
 			{
 				List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD>.Enumerator enumerator = list.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(current, b);
-					Write(current, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+					Write(current, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
-		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS a, ProtoReader b)
+		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS instance, ProtoReader source)
 		{
 			int fieldNumber;
-			while ((fieldNumber = b.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				if (fieldNumber != 1)
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS item = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS();
-						ProtoReader.NoteObject(item, b);
-						a = item;
+						ProtoReader.NoteObject(item, source);
+						instance = item;
 					}
-					b.AppendExtensionData(a);
+					source.AppendExtensionData(instance);
 					continue;
 				}
-				if (a == null)
+				if (instance == null)
 				{
 					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS item2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS();
-					ProtoReader.NoteObject(item2, b);
-					a = item2;
+					ProtoReader.NoteObject(item2, source);
+					instance = item2;
 				}
-				List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD> list = a.monsterRewardList;
+				List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD> list = instance.monsterRewardList;
 				if (list == null)
 				{
 					list = new List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD>();
 				}
-				int field = b.FieldNumber;
+				int field = source.FieldNumber;
 				do
 				{
 					List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD> list2 = list;
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD), b);
-					ProtoReader.EndSubItem(token, b);
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARD), source);
+					ProtoReader.EndSubItem(token, source);
 					list2.Add(value);
 				}
-				while (b.TryReadFieldHeader(field));
+				while (source.TryReadFieldHeader(field));
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS item3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_MONSTER_REWARDS();
-				ProtoReader.NoteObject(item3, b);
-				a = item3;
+				ProtoReader.NoteObject(item3, source);
+				instance = item3;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
@@ -383,121 +383,121 @@ namespace Message.Server
 		/// cast. This table must match the raid Read below and the standalone RESULT Write and
 		/// Read, or results change across a round trip.
 		/// </summary>
-		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS a, ProtoWriter b)
+		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS value, ProtoWriter dest)
 		{
-			if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS))
+			if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS), a.GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS), value.GetType());
 			}
-			global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT result = a.Result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+			global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT result = value.Result;
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (result)
 			{
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.OK:
-				ProtoWriter.WriteInt32(0, b);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NOT_COMPLETE_QUEST:
-				ProtoWriter.WriteInt32(1, b);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NOT_DUNGEON_OPEN:
-				ProtoWriter.WriteInt32(2, b);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NA_COUNT:
-				ProtoWriter.WriteInt32(3, b);
+				ProtoWriter.WriteInt32(3, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NA_VALILD_COUNT:
-				ProtoWriter.WriteInt32(4, b);
+				ProtoWriter.WriteInt32(4, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.REQUIRED_LEVEL:
-				ProtoWriter.WriteInt32(5, b);
+				ProtoWriter.WriteInt32(5, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.REQUIRED_GOLD:
-				ProtoWriter.WriteInt32(6, b);
+				ProtoWriter.WriteInt32(6, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.LOST_MATERIAL:
-				ProtoWriter.WriteInt32(7, b);
+				ProtoWriter.WriteInt32(7, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.LOST_FEE_MATERIAL:
-				ProtoWriter.WriteInt32(8, b);
+				ProtoWriter.WriteInt32(8, dest);
 				break;
 			// An undefined RESULT value throws here, after the field 1 header has already been
 			// written.
 			default:
-				ProtoWriter.ThrowEnumException(b, result);
+				ProtoWriter.ThrowEnumException(dest, result);
 				break;
 			}
 			// Each raid reward follows as a length-delimited field 2 entry with header 18.
-			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD> raids = a.Raids;
+			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD> raids = value.Raids;
 			if (raids != null)
 			{
 				List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD>.Enumerator enumerator = raids.GetEnumerator();
 				while (enumerator.MoveNext())
 				{
 					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD current = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-					SubItemToken token = ProtoWriter.StartSubItem(current, b);
-					Write(current, b);
-					ProtoWriter.EndSubItem(token, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+					Write(current, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
-		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS a, ProtoReader b)
+		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS instance, ProtoReader source)
 		{
 			// Holds the mapped code between branches. Every field 1 occurrence overwrites Result,
 			// so the last one wins.
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT result = default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT);
 			int fieldNumber;
-			while ((fieldNumber = b.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
 				if (fieldNumber != 1)
 				{
 					if (fieldNumber != 2)
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS item = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS();
-							ProtoReader.NoteObject(item, b);
-							a = item;
+							ProtoReader.NoteObject(item, source);
+							instance = item;
 						}
-						b.AppendExtensionData(a);
+						source.AppendExtensionData(instance);
 					}
 					else
 					{
-						if (a == null)
+						if (instance == null)
 						{
 							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS item2 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS();
-							ProtoReader.NoteObject(item2, b);
-							a = item2;
+							ProtoReader.NoteObject(item2, source);
+							instance = item2;
 						}
-						List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD> list = a.Raids;
+						List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD> list = instance.Raids;
 						if (list == null)
 						{
 							list = new List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD>();
 						}
-						int field = b.FieldNumber;
+						int field = source.FieldNumber;
 						do
 						{
 							List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD> list2 = list;
-							SubItemToken token = ProtoReader.StartSubItem(b);
-							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD), b);
-							ProtoReader.EndSubItem(token, b);
+							SubItemToken token = ProtoReader.StartSubItem(source);
+							global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD value = Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_REWARD), source);
+							ProtoReader.EndSubItem(token, source);
 							list2.Add(value);
 						}
-						while (b.TryReadFieldHeader(field));
+						while (source.TryReadFieldHeader(field));
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS item3 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS();
-						ProtoReader.NoteObject(item3, b);
-						a = item3;
+						ProtoReader.NoteObject(item3, source);
+						instance = item3;
 					}
-					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS obj = a;
-					int num = b.ReadInt32();
+					global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS obj = instance;
+					int num = source.ReadInt32();
 					// Example: wire 3 becomes NA_COUNT and 8 becomes LOST_FEE_MATERIAL. A value of
 					// 9 or any negative value throws.
 					if (num != 0)
@@ -518,7 +518,7 @@ namespace Message.Server
 												{
 													if (num != 8)
 													{
-														b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT), num);
+														source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT), num);
 													}
 													else
 													{
@@ -567,53 +567,53 @@ namespace Message.Server
 					obj.Result = result;
 				}
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS item4 = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS();
-				ProtoReader.NoteObject(item4, b);
-				a = item4;
+				ProtoReader.NoteObject(item4, source);
+				instance = item4;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
 		/// Writes a raids result on its own as field 1. Here OK is 0, while the area reward result
 		/// uses 1 for OK, so the two enums cannot share a table.
 		/// </summary>
-		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT a, ProtoWriter b)
+		private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT value, ProtoWriter dest)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-			switch (a)
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			switch (value)
 			{
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.OK:
-				ProtoWriter.WriteInt32(0, b);
+				ProtoWriter.WriteInt32(0, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NOT_COMPLETE_QUEST:
-				ProtoWriter.WriteInt32(1, b);
+				ProtoWriter.WriteInt32(1, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NOT_DUNGEON_OPEN:
-				ProtoWriter.WriteInt32(2, b);
+				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NA_COUNT:
-				ProtoWriter.WriteInt32(3, b);
+				ProtoWriter.WriteInt32(3, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.NA_VALILD_COUNT:
-				ProtoWriter.WriteInt32(4, b);
+				ProtoWriter.WriteInt32(4, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.REQUIRED_LEVEL:
-				ProtoWriter.WriteInt32(5, b);
+				ProtoWriter.WriteInt32(5, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.REQUIRED_GOLD:
-				ProtoWriter.WriteInt32(6, b);
+				ProtoWriter.WriteInt32(6, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.LOST_MATERIAL:
-				ProtoWriter.WriteInt32(7, b);
+				ProtoWriter.WriteInt32(7, dest);
 				break;
 			case global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT.LOST_FEE_MATERIAL:
-				ProtoWriter.WriteInt32(8, b);
+				ProtoWriter.WriteInt32(8, dest);
 				break;
 			default:
-				ProtoWriter.ThrowEnumException(b, a);
+				ProtoWriter.ThrowEnumException(dest, value);
 				break;
 			}
 		}
@@ -622,10 +622,10 @@ namespace Message.Server
 		/// Uses the same 0 to 8 table as the raid Read. Unknown values throw instead of returning
 		/// the default.
 		/// </summary>
-		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT a, ProtoReader b)
+		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT value, ProtoReader source)
 		{
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT result = default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT);
-			int num = b.ReadInt32();
+			int num = source.ReadInt32();
 			if (num != 0)
 			{
 				if (num != 1)
@@ -644,7 +644,7 @@ namespace Message.Server
 										{
 											if (num != 8)
 											{
-												b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT), num);
+												source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_RAIDS.RESULT), num);
 											}
 											else
 											{

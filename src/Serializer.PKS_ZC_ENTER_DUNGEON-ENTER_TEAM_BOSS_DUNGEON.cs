@@ -8,7 +8,7 @@ namespace Message.Server
     /// Reads one int32 varint and maps it to a DungeonType member case by case, with no numeric
     /// cast.
     /// </summary>
-    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType x, global::ProtoBuf.ProtoReader source)
+    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType instance, global::ProtoBuf.ProtoReader source)
     {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType result = default;
         int value = source.ReadInt32();
@@ -26,12 +26,12 @@ namespace Message.Server
         return result;
     }
 
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT value, global::ProtoBuf.ProtoWriter dest)
     {
         // The field header is written before the switch, so an undefined member throws after
         // header 1 is already in the stream.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (x)
+        switch (value)
         {
             // The wire numbers are fixed by the protocol. Member names can change, but a number
             // must not move to another member. FullRooms is 12 here but 4 in the family dungeon
@@ -54,14 +54,14 @@ namespace Message.Server
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotFamily: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.SameFamily: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.ResourceWarFailNotOccupyZone: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
     /// <summary>
     /// Same explicit mapping as the Write above. Both switches must list the same number for each
     /// member, or a round trip changes the reason code.
     /// </summary>
-    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT x, global::ProtoBuf.ProtoReader source)
+    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT instance, global::ProtoBuf.ProtoReader source)
     {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT result = default;
         int value = source.ReadInt32();
@@ -92,21 +92,21 @@ namespace Message.Server
         return result;
     }
 
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR value, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass instance throws here because this serializer
         // has no subtype fields to record which derived type was sent.
-        if(x.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR), x.GetType());
+        if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR), value.GetType());
         // The result is written even when it is 0, since there is no default check. Field 1 as a
         // varint has header byte 0x08, so a result of 3 goes out as 08 03.
-        var key = (int) x.result;
+        var key = (int) value.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         // Unknown fields captured by Read are written back last, so a message passing through this
         // code keeps fields it does not recognise.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
-    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR x, global::ProtoBuf.ProtoReader source)
+    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR value, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message, which ends the loop. A field sent
@@ -118,28 +118,28 @@ namespace Message.Server
                 case 1:
                     // The instance is created only when the first field arrives, and it is
                     // registered with the reader before any field is stored into it.
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    x.result = (int) source.ReadInt32();
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    value.result = (int) source.ReadInt32();
                     break;
                 default:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     // Any field number other than 1 is kept as extension data rather than skipped,
                     // so it survives a later Write.
-                    source.AppendExtensionData(x);
+                    source.AppendExtensionData(value);
                     break;
             }
         }
         // An empty message still yields a new instance, so callers never get null back. Fields
         // absent from the stream keep whatever the constructor gives them.
-        if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-        return x;
+        if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_BAR(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
     }
 
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON value, global::ProtoBuf.ProtoWriter dest)
     {
         // Same exact-type rule as the family bar message.
-        if(x.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON), x.GetType());
-        var key = x.Result;
+        if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON), value.GetType());
+        var key = value.Result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Result is encoded through an explicit mapping, so an undefined value throws here instead
         // of being sent as its raw number.
@@ -152,11 +152,11 @@ namespace Message.Server
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, key); break;
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
-    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON x, global::ProtoBuf.ProtoReader source)
+    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON instance, global::ProtoBuf.ProtoReader source)
     {
-        // Holds the decoded value so that x.Result is assigned only after the number has been
+        // Holds the decoded value so that instance.Result is assigned only after the number has been
         // checked.
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT _Result = default;
         int fieldNumber;
@@ -165,7 +165,7 @@ namespace Message.Server
             switch (fieldNumber)
             {
                 case 1:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
+                    if (instance == null) { instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     int value = source.ReadInt32();
                     switch (value)
                     {
@@ -178,40 +178,40 @@ namespace Message.Server
                     }
                     // When field 1 is absent from the stream, this line never runs and Result
                     // keeps its constructed value.
-                    x.Result = _Result;
+                    instance.Result = _Result;
                     break;
                 default:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    source.AppendExtensionData(x);
+                    if (instance == null) { instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
-        if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-        return x;
+        if (instance == null) { instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
     }
 
     /// <summary>
     /// Standalone form of this enum, written as field 1. Its mapping must stay identical to the one
     /// inside the message Write.
     /// </summary>
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT value, global::ProtoBuf.ProtoWriter dest)
     {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        switch (x)
+        switch (value)
         {
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Sucess: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotQualified: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotEntreeTime: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
             case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
     /// <summary>
     /// Mirrors the field 1 decoding inside the message Read. A number added to one switch must be
     /// added to all four.
     /// </summary>
-    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT x, global::ProtoBuf.ProtoReader source)
+    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT instance, global::ProtoBuf.ProtoReader source)
     {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT result = default;
         int value = source.ReadInt32();
@@ -227,11 +227,11 @@ namespace Message.Server
         return result;
     }
 
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE value, global::ProtoBuf.ProtoWriter dest)
     {
         // Same exact-type rule as the other messages.
-        if(x.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE), x.GetType());
-        var key = (string) x.ip;
+        if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE), value.GetType());
+        var key = (string) value.ip;
         // A null ip omits field 1 entirely, and the reader then leaves ip at its constructed
         // value.
         if (key != null)
@@ -241,15 +241,15 @@ namespace Message.Server
         }
         // port and CAPTCHA are always written, with headers 0x10 and 0x18. As int32 varints, port
         // 7777 takes two bytes (E1 3C), while any negative value takes ten.
-        var key2 = (int) x.port;
+        var key2 = (int) value.port;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key2, dest);
-        var key3 = (int) x.CAPTCHA;
+        var key3 = (int) value.CAPTCHA;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key3, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
-    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE x, global::ProtoBuf.ProtoReader source)
+    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE value, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -259,47 +259,47 @@ namespace Message.Server
             switch (fieldNumber)
             {
                 case 1:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                     var tmp = source.ReadString();
                     // A null from ReadString leaves the current ip untouched rather than
                     // overwriting it.
-                    if (tmp != null) x.ip = tmp;
+                    if (tmp != null) value.ip = tmp;
                     break;
                 case 2:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    x.port = (int) source.ReadInt32();
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    value.port = (int) source.ReadInt32();
                     break;
                 case 3:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    x.CAPTCHA = (int) source.ReadInt32();
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    value.CAPTCHA = (int) source.ReadInt32();
                     break;
                 default:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    source.AppendExtensionData(x);
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
                     break;
             }
         }
-        if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-        return x;
+        if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_OTHER_ZONE(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
     }
 
-    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON x, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON value, global::ProtoBuf.ProtoWriter dest)
     {
         // Same exact-type rule as the other messages.
-        if(x.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON), x.GetType());
+        if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON), value.GetType());
         // result is written and read as a raw int32 with no enum mapping, so any value passes
         // through both ways unchecked.
-        var key = (int) x.result;
+        var key = (int) value.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key, dest);
         // memberUid follows as field 2 with header 0x10. Both fields are always written, even when
         // 0.
-        var key2 = (int) x.memberUid;
+        var key2 = (int) value.memberUid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(key2, dest);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
-    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON x, global::ProtoBuf.ProtoReader source)
+    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON value, global::ProtoBuf.ProtoReader source)
     {
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -308,21 +308,21 @@ namespace Message.Server
             switch (fieldNumber)
             {
                 case 1:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    x.result = (int) source.ReadInt32();
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    value.result = (int) source.ReadInt32();
                     break;
                 case 2:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    x.memberUid = (int) source.ReadInt32();
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    value.memberUid = (int) source.ReadInt32();
                     break;
                 default:
-                    if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-                    source.AppendExtensionData(x);
+                    if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+                    source.AppendExtensionData(value);
                     break;
             }
         }
-        if (x == null) { x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(x, source); }
-        return x;
+        if (value == null) { value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_TEAM_BOSS_DUNGEON(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
+        return value;
     }
   }
 }

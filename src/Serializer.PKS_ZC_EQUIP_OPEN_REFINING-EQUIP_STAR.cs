@@ -10,74 +10,74 @@ namespace Message.Server {
     /// reading on the other side.
     /// </summary>
     public sealed partial class Serializer : TypeModel {
-        private static void Write(PKS_ZC_EQUIP_OPEN_REFINING a, ProtoWriter b) {
+        private static void Write(PKS_ZC_EQUIP_OPEN_REFINING value, ProtoWriter dest) {
             // Only the exact type is accepted. A subclass would reach this writer with members it
             // cannot see, so it is rejected instead of being written in part.
-            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_OPEN_REFINING)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_OPEN_REFINING), a.GetType());
+            if ((object)(value.GetType()) != typeof(PKS_ZC_EQUIP_OPEN_REFINING)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_OPEN_REFINING), value.GetType());
             }
-            PKS_ZC_EQUIP_OPEN_REFINING.RESULT result = a.Result; //1
+            PKS_ZC_EQUIP_OPEN_REFINING.RESULT result = value.Result; //1
             // The header goes out before the result is checked. If the result is neither OK nor
             // FAIL, the exception comes after this header, so the partly written message has to be
             // discarded.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //1
             switch (result) {
                 case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK:
                     // OK is written as 0 and FAIL as 1, whatever the enum's own numeric values
                     // are. Read maps them back with the same table, so both must change together.
                     // For example, Result OK becomes the bytes 08 00.
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, result);
+                    ProtoWriter.ThrowEnumException(dest, result);
                     break;
             }
             // ItemUid is an unsigned varint. For example, 300 becomes 10 AC 02: the header for
             // field 2, then two value bytes.
-            ulong tmp2 = a.ItemUid; //2
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
-            ProtoWriter.WriteUInt64(tmp2, b);
+            ulong tmp2 = value.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); //2
+            ProtoWriter.WriteUInt64(tmp2, dest);
             // Every field is written even when it is zero; no default-skipping happens, so each
             // message carries all its fields. For example, SlotId 3 becomes 18 03.
-            int tmp3 = a.SlotId; //3
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
+            int tmp3 = value.SlotId; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); //3
             // Under the protocol-buffer varint rule, a negative int32 is sign-extended and takes
             // ten bytes.
-            ProtoWriter.WriteInt32(tmp3, b);
-            int tmp4 = a.NatureId; //4
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); //4
-            ProtoWriter.WriteInt32(tmp4, b);
-            int tmp5 = a.NatureNum; //5
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); //5
-            ProtoWriter.WriteInt32(tmp5, b);
+            ProtoWriter.WriteInt32(tmp3, dest);
+            int tmp4 = value.NatureId; //4
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); //4
+            ProtoWriter.WriteInt32(tmp4, dest);
+            int tmp5 = value.NatureNum; //5
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); //5
+            ProtoWriter.WriteInt32(tmp5, dest);
             // Unknown fields kept from an earlier read are emitted last, after fields 1 to 5.
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
         /// a may be null. In that case the instance is created on the first field seen. When an
         /// existing instance is passed, only the members present in the input are overwritten.
         /// </summary>
-        private static PKS_ZC_EQUIP_OPEN_REFINING Read(PKS_ZC_EQUIP_OPEN_REFINING a, ProtoReader b) {
+        private static PKS_ZC_EQUIP_OPEN_REFINING Read(PKS_ZC_EQUIP_OPEN_REFINING instance, ProtoReader source) {
             PKS_ZC_EQUIP_OPEN_REFINING.RESULT result;
             int num;
             // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-message,
             // and that ends the loop.
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
                             // The new instance is registered with the reader before any field is
                             // set on it, so the reader's object tracking sees it from the start.
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        PKS_ZC_EQUIP_OPEN_REFINING tmp2 = a;
-                        int value = b.ReadInt32();
+                        PKS_ZC_EQUIP_OPEN_REFINING tmp2 = instance;
+                        int value = source.ReadInt32();
                         switch (value) {
                             case 0:
                                 result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK;
@@ -86,7 +86,7 @@ namespace Message.Server {
                                 result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL;
                                 break;
                             default:
-                                b.ThrowEnumException(typeof(PKS_ZC_EQUIP_OPEN_REFINING.RESULT), value);
+                                source.ThrowEnumException(typeof(PKS_ZC_EQUIP_OPEN_REFINING.RESULT), value);
                                 // ThrowEnumException raises an error for the unmapped value. This
                                 // assignment exists only because C# requires result to be assigned
                                 // on every path.
@@ -97,80 +97,80 @@ namespace Message.Server {
                         continue;
                     }
                     case 2: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.ItemUid = b.ReadUInt64();
+                        instance.ItemUid = source.ReadUInt64();
                         continue;
                     }
                     case 3: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.SlotId = b.ReadInt32();
+                        instance.SlotId = source.ReadInt32();
                         continue;
                     }
                     case 4: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.NatureId = b.ReadInt32();
+                        instance.NatureId = source.ReadInt32();
                         continue;
                     }
                     case 5: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.NatureNum = b.ReadInt32();
+                        instance.NatureNum = source.ReadInt32();
                         continue;
                     }
                     default: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
                         // Field numbers other than 1 to 5 are kept as extension data. Write
                         // appends them again after the known fields, so a message round-trips with
                         // fields this type does not declare.
-                        b.AppendExtensionData(a);
+                        source.AppendExtensionData(instance);
                         continue;
                     }
                 }
             }
             // An empty message still yields a new instance with every member at its default, never
             // null.
-            if (a == null) {
+            if (instance == null) {
                 PKS_ZC_EQUIP_OPEN_REFINING tmp = new PKS_ZC_EQUIP_OPEN_REFINING();
-                ProtoReader.NoteObject(tmp, b);
-                a = tmp;
+                ProtoReader.NoteObject(tmp, source);
+                instance = tmp;
             }
-            return a;
+            return instance;
         }
 
         /// <summary>
         /// Writes a bare result as field 1 with the same 0/1 mapping as the message writer, so a
         /// standalone value and a message's Result produce identical bytes.
         /// </summary>
-        private static void Write(PKS_ZC_EQUIP_OPEN_REFINING.RESULT a, ProtoWriter b) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (a) {
+        private static void Write(PKS_ZC_EQUIP_OPEN_REFINING.RESULT value, ProtoWriter dest) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch (value) {
                 case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, a);
+                    ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
@@ -178,9 +178,9 @@ namespace Message.Server {
         /// <summary>
         /// The parameter a is not used. The value comes entirely from the reader's current field.
         /// </summary>
-        private static PKS_ZC_EQUIP_OPEN_REFINING.RESULT Read(PKS_ZC_EQUIP_OPEN_REFINING.RESULT a, ProtoReader b) {
+        private static PKS_ZC_EQUIP_OPEN_REFINING.RESULT Read(PKS_ZC_EQUIP_OPEN_REFINING.RESULT instance, ProtoReader source) {
             PKS_ZC_EQUIP_OPEN_REFINING.RESULT result;
-            int value = b.ReadInt32();
+            int value = source.ReadInt32();
             switch (value) {
                 case 0:
                     result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.OK;
@@ -189,7 +189,7 @@ namespace Message.Server {
                     result = PKS_ZC_EQUIP_OPEN_REFINING.RESULT.FAIL;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(PKS_ZC_EQUIP_OPEN_REFINING.RESULT), value);
+                    source.ThrowEnumException(typeof(PKS_ZC_EQUIP_OPEN_REFINING.RESULT), value);
                     result = default(PKS_ZC_EQUIP_OPEN_REFINING.RESULT);
                     break;
             }
@@ -199,49 +199,49 @@ namespace Message.Server {
         /// <summary>
         /// Same layout as the refining reply, but with only fields 1 to 3.
         /// </summary>
-        private static void Write(PKS_ZC_EQUIP_PUNCH a, ProtoWriter b) {
-            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_PUNCH)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_PUNCH), a.GetType());
+        private static void Write(PKS_ZC_EQUIP_PUNCH value, ProtoWriter dest) {
+            if ((object)(value.GetType()) != typeof(PKS_ZC_EQUIP_PUNCH)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_PUNCH), value.GetType());
             }
-            PKS_ZC_EQUIP_PUNCH.RESULT result = a.Result; //1
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            PKS_ZC_EQUIP_PUNCH.RESULT result = value.Result; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //1
             switch (result) {
                 case PKS_ZC_EQUIP_PUNCH.RESULT.OK:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case PKS_ZC_EQUIP_PUNCH.RESULT.FAIL:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, result);
+                    ProtoWriter.ThrowEnumException(dest, result);
                     break;
             }
-            ulong tmp2 = a.ItemUid; //2
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
-            ProtoWriter.WriteUInt64(tmp2, b);
-            int tmp3 = a.SlotId; //3
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
-            ProtoWriter.WriteInt32(tmp3, b);
-            ProtoWriter.AppendExtensionData(a, b);
+            ulong tmp2 = value.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); //2
+            ProtoWriter.WriteUInt64(tmp2, dest);
+            int tmp3 = value.SlotId; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); //3
+            ProtoWriter.WriteInt32(tmp3, dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
         /// Same lazy creation and merge rules as the refining reader. Unknown field numbers above 3
         /// go to extension data.
         /// </summary>
-        private static PKS_ZC_EQUIP_PUNCH Read(PKS_ZC_EQUIP_PUNCH a, ProtoReader b) {
+        private static PKS_ZC_EQUIP_PUNCH Read(PKS_ZC_EQUIP_PUNCH instance, ProtoReader source) {
             PKS_ZC_EQUIP_PUNCH.RESULT result;
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        PKS_ZC_EQUIP_PUNCH tmp2 = a;
-                        int value = b.ReadInt32();
+                        PKS_ZC_EQUIP_PUNCH tmp2 = instance;
+                        int value = source.ReadInt32();
                         switch (value) {
                             case 0:
                                 result = PKS_ZC_EQUIP_PUNCH.RESULT.OK;
@@ -250,7 +250,7 @@ namespace Message.Server {
                                 result = PKS_ZC_EQUIP_PUNCH.RESULT.FAIL;
                                 break;
                             default:
-                                b.ThrowEnumException(typeof(PKS_ZC_EQUIP_PUNCH.RESULT), value);
+                                source.ThrowEnumException(typeof(PKS_ZC_EQUIP_PUNCH.RESULT), value);
                                 result = default(PKS_ZC_EQUIP_PUNCH.RESULT);
                                 break;
                         }
@@ -258,60 +258,60 @@ namespace Message.Server {
                         continue;
                     }
                     case 2: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.ItemUid = b.ReadUInt64();
+                        instance.ItemUid = source.ReadUInt64();
                         continue;
                     }
                     case 3: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.SlotId = b.ReadInt32();
+                        instance.SlotId = source.ReadInt32();
                         continue;
                     }
                     default: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        b.AppendExtensionData(a);
+                        source.AppendExtensionData(instance);
                         continue;
                     }
                 }
             }
-            if (a == null) {
+            if (instance == null) {
                 PKS_ZC_EQUIP_PUNCH tmp = new PKS_ZC_EQUIP_PUNCH();
-                ProtoReader.NoteObject(tmp, b);
-                a = tmp;
+                ProtoReader.NoteObject(tmp, source);
+                instance = tmp;
             }
-            return a;
+            return instance;
         }
 
-        private static void Write(PKS_ZC_EQUIP_PUNCH.RESULT a, ProtoWriter b) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (a) {
+        private static void Write(PKS_ZC_EQUIP_PUNCH.RESULT value, ProtoWriter dest) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch (value) {
                 case PKS_ZC_EQUIP_PUNCH.RESULT.OK:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case PKS_ZC_EQUIP_PUNCH.RESULT.FAIL:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, a);
+                    ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
 
-        private static PKS_ZC_EQUIP_PUNCH.RESULT Read(PKS_ZC_EQUIP_PUNCH.RESULT a, ProtoReader b) {
+        private static PKS_ZC_EQUIP_PUNCH.RESULT Read(PKS_ZC_EQUIP_PUNCH.RESULT instance, ProtoReader source) {
             PKS_ZC_EQUIP_PUNCH.RESULT result;
-            int value = b.ReadInt32();
+            int value = source.ReadInt32();
             switch (value) {
                 case 0:
                     result = PKS_ZC_EQUIP_PUNCH.RESULT.OK;
@@ -320,7 +320,7 @@ namespace Message.Server {
                     result = PKS_ZC_EQUIP_PUNCH.RESULT.FAIL;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(PKS_ZC_EQUIP_PUNCH.RESULT), value);
+                    source.ThrowEnumException(typeof(PKS_ZC_EQUIP_PUNCH.RESULT), value);
                     result = default(PKS_ZC_EQUIP_PUNCH.RESULT);
                     break;
             }
@@ -331,55 +331,55 @@ namespace Message.Server {
         /// Same field layout as the open-refining writer. The reader below must keep field numbers
         /// 1 to 5 in step with it.
         /// </summary>
-        private static void Write(PKS_ZC_EQUIP_RESET_REFINING a, ProtoWriter b) {
-            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_RESET_REFINING)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_RESET_REFINING), a.GetType());
+        private static void Write(PKS_ZC_EQUIP_RESET_REFINING value, ProtoWriter dest) {
+            if ((object)(value.GetType()) != typeof(PKS_ZC_EQUIP_RESET_REFINING)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_RESET_REFINING), value.GetType());
             }
-            PKS_ZC_EQUIP_RESET_REFINING.RESULT result = a.Result; //1
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            PKS_ZC_EQUIP_RESET_REFINING.RESULT result = value.Result; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //1
             switch (result) {
                 case PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, result);
+                    ProtoWriter.ThrowEnumException(dest, result);
                     break;
             }
-            ulong tmp2 = a.ItemUid; //2
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
-            ProtoWriter.WriteUInt64(tmp2, b);
-            int tmp3 = a.SlotId; //3
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
-            ProtoWriter.WriteInt32(tmp3, b);
-            int tmp4 = a.NatureId; //4
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); //4
-            ProtoWriter.WriteInt32(tmp4, b);
-            int tmp5 = a.NatureNum; //5
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b); //5
-            ProtoWriter.WriteInt32(tmp5, b);
-            ProtoWriter.AppendExtensionData(a, b);
+            ulong tmp2 = value.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); //2
+            ProtoWriter.WriteUInt64(tmp2, dest);
+            int tmp3 = value.SlotId; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); //3
+            ProtoWriter.WriteInt32(tmp3, dest);
+            int tmp4 = value.NatureId; //4
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); //4
+            ProtoWriter.WriteInt32(tmp4, dest);
+            int tmp5 = value.NatureNum; //5
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); //5
+            ProtoWriter.WriteInt32(tmp5, dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
         /// Must read the same numbers 1 to 5 that the writer above emits. A field number changed on
         /// one side only would end up in extension data.
         /// </summary>
-        private static PKS_ZC_EQUIP_RESET_REFINING Read(PKS_ZC_EQUIP_RESET_REFINING a, ProtoReader b) {
+        private static PKS_ZC_EQUIP_RESET_REFINING Read(PKS_ZC_EQUIP_RESET_REFINING instance, ProtoReader source) {
             PKS_ZC_EQUIP_RESET_REFINING.RESULT result;
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        PKS_ZC_EQUIP_RESET_REFINING tmp2 = a;
-                        int value = b.ReadInt32();
+                        PKS_ZC_EQUIP_RESET_REFINING tmp2 = instance;
+                        int value = source.ReadInt32();
                         switch (value) {
                             case 0:
                                 result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK;
@@ -388,7 +388,7 @@ namespace Message.Server {
                                 result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL;
                                 break;
                             default:
-                                b.ThrowEnumException(typeof(PKS_ZC_EQUIP_RESET_REFINING.RESULT), value);
+                                source.ThrowEnumException(typeof(PKS_ZC_EQUIP_RESET_REFINING.RESULT), value);
                                 result = default(PKS_ZC_EQUIP_RESET_REFINING.RESULT);
                                 break;
                         }
@@ -396,78 +396,78 @@ namespace Message.Server {
                         continue;
                     }
                     case 2: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.ItemUid = b.ReadUInt64();
+                        instance.ItemUid = source.ReadUInt64();
                         continue;
                     }
                     case 3: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.SlotId = b.ReadInt32();
+                        instance.SlotId = source.ReadInt32();
                         continue;
                     }
                     case 4: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.NatureId = b.ReadInt32();
+                        instance.NatureId = source.ReadInt32();
                         continue;
                     }
                     case 5: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        a.NatureNum = b.ReadInt32();
+                        instance.NatureNum = source.ReadInt32();
                         continue;
                     }
                     default: {
-                        if (a == null) {
+                        if (instance == null) {
                             PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            instance = tmp;
                         }
-                        b.AppendExtensionData(a);
+                        source.AppendExtensionData(instance);
                         continue;
                     }
                 }
             }
-            if (a == null) {
+            if (instance == null) {
                 PKS_ZC_EQUIP_RESET_REFINING tmp = new PKS_ZC_EQUIP_RESET_REFINING();
-                ProtoReader.NoteObject(tmp, b);
-                a = tmp;
+                ProtoReader.NoteObject(tmp, source);
+                instance = tmp;
             }
-            return a;
+            return instance;
         }
 
-        private static void Write(PKS_ZC_EQUIP_RESET_REFINING.RESULT a, ProtoWriter b) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (a) {
+        private static void Write(PKS_ZC_EQUIP_RESET_REFINING.RESULT value, ProtoWriter dest) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            switch (value) {
                 case PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, a);
+                    ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
 
-        private static PKS_ZC_EQUIP_RESET_REFINING.RESULT Read(PKS_ZC_EQUIP_RESET_REFINING.RESULT a, ProtoReader b) {
+        private static PKS_ZC_EQUIP_RESET_REFINING.RESULT Read(PKS_ZC_EQUIP_RESET_REFINING.RESULT instance, ProtoReader source) {
             PKS_ZC_EQUIP_RESET_REFINING.RESULT result;
-            int value = b.ReadInt32();
+            int value = source.ReadInt32();
             switch (value) {
                 case 0:
                     result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.OK;
@@ -476,84 +476,84 @@ namespace Message.Server {
                     result = PKS_ZC_EQUIP_RESET_REFINING.RESULT.FAIL;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(PKS_ZC_EQUIP_RESET_REFINING.RESULT), value);
+                    source.ThrowEnumException(typeof(PKS_ZC_EQUIP_RESET_REFINING.RESULT), value);
                     result = default(PKS_ZC_EQUIP_RESET_REFINING.RESULT);
                     break;
             }
             return result;
         }
 
-        private static void Write(PKS_ZC_EQUIP_SIMPLE_INFO a, ProtoWriter b) {
-            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_SIMPLE_INFO)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_SIMPLE_INFO), a.GetType());
+        private static void Write(PKS_ZC_EQUIP_SIMPLE_INFO value, ProtoWriter dest) {
+            if ((object)(value.GetType()) != typeof(PKS_ZC_EQUIP_SIMPLE_INFO)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_SIMPLE_INFO), value.GetType());
             }
             // typeId and equipIndex are always written. strengthInfo is written only when
             // non-null, so a missing value costs no bytes.
-            int tmp2 = a.typeId; //1
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
-            ProtoWriter.WriteInt32(tmp2, b);
-            int tmp3 = a.equipIndex; //2
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
-            ProtoWriter.WriteInt32(tmp3, b);
-            PKS_ZC_ITEM_STRENGTHEN tmp4 = a.strengthInfo; //3
+            int tmp2 = value.typeId; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //1
+            ProtoWriter.WriteInt32(tmp2, dest);
+            int tmp3 = value.equipIndex; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); //2
+            ProtoWriter.WriteInt32(tmp3, dest);
+            PKS_ZC_ITEM_STRENGTHEN tmp4 = value.strengthInfo; //3
             if (tmp4 != null) {
                 // Nested messages use the length-delimited wire type. For field 3 the header byte
                 // is 1A.
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b); //3
-                SubItemToken token = ProtoWriter.StartSubItem(tmp4, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest); //3
+                SubItemToken token = ProtoWriter.StartSubItem(tmp4, dest);
                 {
                     // Calls the overload for the nested type. The StartSubItem and EndSubItem
                     // calls around it produce the length prefix.
-                    Write(tmp4, b);
+                    Write(tmp4, dest);
                 }
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.EndSubItem(token, dest);
             }
-            ProtoWriter.AppendExtensionData(a, b);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
         /// This reply has no result enum, so no value here can raise an enum error. Only the nested
         /// strengthInfo can fail.
         /// </summary>
-        private static PKS_ZC_EQUIP_SIMPLE_INFO Read(PKS_ZC_EQUIP_SIMPLE_INFO a, ProtoReader b) {
+        private static PKS_ZC_EQUIP_SIMPLE_INFO Read(PKS_ZC_EQUIP_SIMPLE_INFO value, ProtoReader source) {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0) {
+            while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1: {
-                        if (a == null) {
+                        if (value == null) {
                             PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            value = tmp;
                         }
-                        a.typeId = b.ReadInt32();
+                        value.typeId = source.ReadInt32();
                         continue;
                     }
                     case 2: {
-                        if (a == null) {
+                        if (value == null) {
                             PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            value = tmp;
                         }
-                        a.equipIndex = b.ReadInt32();
+                        value.equipIndex = source.ReadInt32();
                         continue;
                     }
                     case 3: {
-                        if (a == null) {
+                        if (value == null) {
                             PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            value = tmp;
                         }
-                        PKS_ZC_EQUIP_SIMPLE_INFO tmp2 = a;
+                        PKS_ZC_EQUIP_SIMPLE_INFO tmp2 = value;
                         // Passing the current strengthInfo in lets a repeated field 3 merge into
                         // the same object instead of replacing it, following the protocol-buffer
                         // merge rule for nested messages.
-                        PKS_ZC_ITEM_STRENGTHEN tmp3 = a.strengthInfo;
+                        PKS_ZC_ITEM_STRENGTHEN tmp3 = value.strengthInfo;
                         // The token limits the nested read to the length prefix of field 3.
                         // EndSubItem must follow the nested Read so the outer loop resumes just
                         // after the sub-message.
-                        SubItemToken token = ProtoReader.StartSubItem(b);
-                        PKS_ZC_ITEM_STRENGTHEN tmp4 = Read(tmp3, b);
-                        ProtoReader.EndSubItem(token, b);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        PKS_ZC_ITEM_STRENGTHEN tmp4 = Read(tmp3, source);
+                        ProtoReader.EndSubItem(token, source);
                         // A null from the nested reader leaves any earlier strengthInfo in place.
                         if (tmp4 != null) {
                             tmp2.strengthInfo = tmp4;
@@ -561,52 +561,52 @@ namespace Message.Server {
                         continue;
                     }
                     default: {
-                        if (a == null) {
+                        if (value == null) {
                             PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
-                            ProtoReader.NoteObject(tmp, b);
-                            a = tmp;
+                            ProtoReader.NoteObject(tmp, source);
+                            value = tmp;
                         }
-                        b.AppendExtensionData(a);
+                        source.AppendExtensionData(value);
                         continue;
                     }
                 }
             }
-            if (a == null) {
+            if (value == null) {
                 PKS_ZC_EQUIP_SIMPLE_INFO tmp = new PKS_ZC_EQUIP_SIMPLE_INFO();
-                ProtoReader.NoteObject(tmp, b);
-                a = tmp;
+                ProtoReader.NoteObject(tmp, source);
+                value = tmp;
             }
-            return a;
+            return value;
         }
 
         /// <summary>
         /// In the star reply, field 3 carries Level where the other replies carry SlotId, with the
         /// same varint encoding.
         /// </summary>
-        private static void Write(PKS_ZC_EQUIP_STAR a, ProtoWriter b) {
-            if ((object)(a.GetType()) != typeof(PKS_ZC_EQUIP_STAR)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_STAR), a.GetType());
+        private static void Write(PKS_ZC_EQUIP_STAR value, ProtoWriter dest) {
+            if ((object)(value.GetType()) != typeof(PKS_ZC_EQUIP_STAR)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_EQUIP_STAR), value.GetType());
             }
-            PKS_ZC_EQUIP_STAR.RESULT result = a.Result; //1
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); //1
+            PKS_ZC_EQUIP_STAR.RESULT result = value.Result; //1
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); //1
             switch (result) {
                 case PKS_ZC_EQUIP_STAR.RESULT.SUCCESS:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case PKS_ZC_EQUIP_STAR.RESULT.FAILURE:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, result);
+                    ProtoWriter.ThrowEnumException(dest, result);
                     break;
             }
-            ulong tmp2 = a.ItemUid; //2
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); //2
-            ProtoWriter.WriteUInt64(tmp2, b);
-            int tmp3 = a.Level; //3
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); //3
-            ProtoWriter.WriteInt32(tmp3, b);
-            ProtoWriter.AppendExtensionData(a, b);
+            ulong tmp2 = value.ItemUid; //2
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); //2
+            ProtoWriter.WriteUInt64(tmp2, dest);
+            int tmp3 = value.Level; //3
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); //3
+            ProtoWriter.WriteInt32(tmp3, dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
     }
 }

@@ -10,91 +10,91 @@ namespace Message.Server
         /// Serializes the first-reward reply: the result code as field 1, then every id as field 2
         /// and every count as field 3, then any retained unknown fields.
         /// </summary>
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD value, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted, because this writer knows the fields of this class
             // alone. A derived instance would lose its extra members, so it throws instead.
-            if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD), a.GetType());
-            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT val = a.Result;
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD), value.GetType());
+            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT val = value.Result;
             // Field 1 is always written, even for the first result code. A reader therefore always
             // sees the result explicitly.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Each result code is mapped to a fixed wire number rather than cast from the enum.
             // Reordering or renumbering the enum members therefore leaves the wire format
             // unchanged.
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
                     // A value outside the known members throws here rather than being written as a
                     // number the reader would reject.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, val);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
 
             // A null list and an empty list both write nothing, so after a round trip the reader
             // cannot tell them apart.
-            if (a.Ids != null)
+            if (value.Ids != null)
             {
-                System.Collections.Generic.List<int> ids = a.Ids;
+                System.Collections.Generic.List<int> ids = value.Ids;
                 for (int i = 0; i < ids.Count; i++)
                 {
                     // The list is written unpacked, with one header per element. For example, ids
                     // [5, 7] become header 2, 5, header 2, 7. The reader accepts this layout as
                     // well as the packed one.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                    ProtoBuf.ProtoWriter.WriteInt32(ids[i], b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(ids[i], dest);
                 }
             }
 
             // Counts are written after all ids, as a separate run of field 3. Any pairing of an id
             // with a count rests on list position alone.
-            if (a.Nums != null)
+            if (value.Nums != null)
             {
-                System.Collections.Generic.List<int> nums = a.Nums;
+                System.Collections.Generic.List<int> nums = value.Nums;
                 for (int i = 0; i < nums.Count; i++)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                    ProtoBuf.ProtoWriter.WriteInt32(nums[i], b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(nums[i], dest);
                 }
             }
 
             // Unknown fields captured during a previous read are appended last, so they survive a
             // read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
         }
 
         /// <summary>
         /// Reads a first-reward reply. When a is null, the instance is created on the first field
         /// or at the end. A message with no fields still yields an empty instance, never null.
         /// </summary>
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD value, ProtoBuf.ProtoReader source)
         {
             int num;
             // A header of zero marks the end of the message or of the enclosing sub-item, which
             // stops the loop.
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
                 switch (num)
                 {
                     case 1:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
                             // Registers the new instance with the reader before any field is
                             // filled in. This matches the library's object tracking for nested or
                             // shared references.
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
                         // Every branch of the switch below either assigns a known member or
                         // throws. The default value is therefore never stored silently.
                         Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT result = default;
-                        int num2 = b.ReadInt32();
+                        int num2 = source.ReadInt32();
                         switch (num2)
                         {
                             case 0:
@@ -106,21 +106,21 @@ namespace Message.Server
                             default:
                                 // A number outside 0 and 1 throws, so an unknown result code fails
                                 // the read rather than being stored.
-                                b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT), num2);
+                                source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT), num2);
                                 break;
                         }
 
-                        a.Result = result;
+                        value.Result = result;
                         break;
                     case 2:
                         {
-                            if (a == null)
+                            if (value == null)
                             {
-                                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
 
-                            System.Collections.Generic.List<int> ids = a.Ids;
+                            System.Collections.Generic.List<int> ids = value.Ids;
                             if (ids == null)
                             {
                                 ids = new System.Collections.Generic.List<int>();
@@ -129,14 +129,14 @@ namespace Message.Server
                             // A length-delimited wire type means the sender packed all values into
                             // one block. The loop reads varints until the block's length is used
                             // up.
-                            if (b.WireType == ProtoBuf.WireType.String)
+                            if (source.WireType == ProtoBuf.WireType.String)
                             {
-                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 {
-                                    ids.Add(b.ReadInt32());
+                                    ids.Add(source.ReadInt32());
                                 }
-                                ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                                ProtoBuf.ProtoReader.EndSubItem(token4, source);
                             }
                             else
                             {
@@ -144,24 +144,24 @@ namespace Message.Server
                                 // next header only when it repeats this field number, so a
                                 // consecutive run is read in one go. A later, separate run of the
                                 // same field enters this case again and is added to the same list.
-                                int fieldNumber = b.FieldNumber;
+                                int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    ids.Add(b.ReadInt32());
-                                } while (b.TryReadFieldHeader(fieldNumber));
+                                    ids.Add(source.ReadInt32());
+                                } while (source.TryReadFieldHeader(fieldNumber));
                             }
 
                             break;
                         }
                     case 3:
                         {
-                            if (a == null)
+                            if (value == null)
                             {
-                                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
 
-                            System.Collections.Generic.List<int> nums = a.Nums;
+                            System.Collections.Generic.List<int> nums = value.Nums;
                             if (nums == null)
                             {
                                 nums = new System.Collections.Generic.List<int>();
@@ -169,22 +169,22 @@ namespace Message.Server
 
                             // Counts accept the same two layouts as ids: a packed block or
                             // repeated single values.
-                            if (b.WireType == ProtoBuf.WireType.String)
+                            if (source.WireType == ProtoBuf.WireType.String)
                             {
-                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 {
-                                    nums.Add(b.ReadInt32());
+                                    nums.Add(source.ReadInt32());
                                 }
-                                ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                                ProtoBuf.ProtoReader.EndSubItem(token4, source);
                             }
                             else
                             {
-                                int fieldNumber = b.FieldNumber;
+                                int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    nums.Add(b.ReadInt32());
-                                } while (b.TryReadFieldHeader(fieldNumber));
+                                    nums.Add(source.ReadInt32());
+                                } while (source.TryReadFieldHeader(fieldNumber));
                             }
 
                             break;
@@ -192,43 +192,43 @@ namespace Message.Server
                     // Fields with unknown numbers are not discarded. They are kept as extension
                     // data and written back out by the writer.
                     default:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
                         break;
                 }
 
             // Reached when the stream held no fields at all.
-            if (a == null)
+            if (value == null)
             {
-                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
-                ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD();
+                ProtoBuf.ProtoReader.NoteObject(value, source);
             }
 
-            return a;
+            return value;
         }
 
         /// <summary>
         /// Writes a result code on its own, with its own field-1 header, using the same 0 and 1
         /// numbers as the message writer.
         /// </summary>
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            switch (a)
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
@@ -237,10 +237,10 @@ namespace Message.Server
         /// Reads a bare result code. It throws on any number other than 0 or 1, just like the
         /// message reader.
         /// </summary>
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT value, ProtoBuf.ProtoReader source)
         {
             Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT result = default;
-            int num = b.ReadInt32();
+            int num = source.ReadInt32();
             switch (num)
             {
                 case 0:
@@ -250,7 +250,7 @@ namespace Message.Server
                     result = Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.COULUDNT_NOT_GET;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT), num);
+                    source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT), num);
                     break;
             }
 
@@ -261,58 +261,58 @@ namespace Message.Server
         /// Serializes the prize-pool reply: the result code as field 1, then an optional nested
         /// pool record as field 2.
         /// </summary>
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL value, ProtoBuf.ProtoWriter dest)
         {
-            if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL), a.GetType());
-            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT val = a.Result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL), value.GetType());
+            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT val = value.Result;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, val);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
 
-            if (a.Info != null)
+            if (value.Info != null)
             {
                 // The nested record is length-delimited. StartSubItem and EndSubItem bracket its
                 // bytes so that the length prefix matches what was written. If Info is null, field
                 // 2 is omitted entirely.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_GODDESS_POOL info1 = a.Info;
-                ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem((object)info1, b);
-                Write(info1, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token1, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_GODDESS_POOL info1 = value.Info;
+                ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem((object)info1, dest);
+                Write(info1, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
         }
 
         /// <summary>
         /// Reads a prize-pool reply, following the same lazy-creation and end-of-message rules as
         /// the first-reward reader.
         /// </summary>
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL value, ProtoBuf.ProtoReader source)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
                 switch (num)
                 {
                     case 1:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
                         Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT result = default;
-                        int num2 = b.ReadInt32();
+                        int num2 = source.ReadInt32();
                         switch (num2)
                         {
                             case 0:
@@ -323,71 +323,71 @@ namespace Message.Server
                                 break;
                             default:
                                 // Only 0 and 1 are valid here. Any other number throws.
-                                b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT), num2);
+                                source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT), num2);
                                 break;
                         }
 
-                        a.Result = result;
+                        value.Result = result;
                         break;
                     case 2:
                         {
-                            if (a == null)
+                            if (value == null)
                             {
-                                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
 
                             // The existing Info is passed in, so a repeated field 2 merges into
                             // the same record instead of replacing it.
-                            Message.Server.Game.Protocol.ZC.PKS_ZC_GODDESS_POOL info1 = a.Info;
-                            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GODDESS_POOL obj1 = Read(info1, b);
-                            ProtoBuf.ProtoReader.EndSubItem(token1, b);
+                            Message.Server.Game.Protocol.ZC.PKS_ZC_GODDESS_POOL info1 = value.Info;
+                            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GODDESS_POOL obj1 = Read(info1, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token1, source);
                             // Info is replaced only when the nested read returned an object, so an
                             // existing record is never cleared to null here.
                             if (obj1 != null)
                             {
-                                a.Info = obj1;
+                                value.Info = obj1;
                             }
 
                             break;
                         }
                     default:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
                         break;
                 }
 
-            if (a == null)
+            if (value == null)
             {
-                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
-                ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL();
+                ProtoBuf.ProtoReader.NoteObject(value, source);
             }
 
-            return a;
+            return value;
         }
 
         /// <summary>
         /// Writes a prize-pool result code on its own, as field 1 with the numbers 0 and 1.
         /// </summary>
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            switch (a)
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
@@ -395,10 +395,10 @@ namespace Message.Server
         /// <summary>
         /// Reads a bare prize-pool result code. It throws on any number other than 0 or 1.
         /// </summary>
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT value, ProtoBuf.ProtoReader source)
         {
             Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT result = default;
-            int num = b.ReadInt32();
+            int num = source.ReadInt32();
             switch (num)
             {
                 case 0:
@@ -408,7 +408,7 @@ namespace Message.Server
                     result = Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.FAILURE;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT), num);
+                    source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT), num);
                     break;
             }
 
@@ -419,69 +419,69 @@ namespace Message.Server
         /// Serializes the growth-fund reply. Its layout is identical to the first-reward reply:
         /// result as field 1, ids as field 2, counts as field 3, each list unpacked.
         /// </summary>
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND value, ProtoBuf.ProtoWriter dest)
         {
-            if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND), a.GetType());
-            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT val = a.Result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND), value.GetType());
+            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT val = value.Result;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, val);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
 
             // Null and empty lists both produce no bytes for field 2.
-            if (a.Ids != null)
+            if (value.Ids != null)
             {
-                System.Collections.Generic.List<int> ids = a.Ids;
+                System.Collections.Generic.List<int> ids = value.Ids;
                 for (int i = 0; i < ids.Count; i++)
                 {
                     // There is one header per element. Two ids take two headers, not one packed
                     // block.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-                    ProtoBuf.ProtoWriter.WriteInt32(ids[i], b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(ids[i], dest);
                 }
             }
 
-            if (a.Nums != null)
+            if (value.Nums != null)
             {
-                System.Collections.Generic.List<int> nums = a.Nums;
+                System.Collections.Generic.List<int> nums = value.Nums;
                 for (int i = 0; i < nums.Count; i++)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-                    ProtoBuf.ProtoWriter.WriteInt32(nums[i], b);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(nums[i], dest);
                 }
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
         }
 
         /// <summary>
         /// Reads a growth-fund reply. It accepts packed or unpacked lists and keeps unknown fields
         /// as extension data.
         /// </summary>
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND value, ProtoBuf.ProtoReader source)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
                 switch (num)
                 {
                     case 1:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
                         Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT result = default;
-                        int num2 = b.ReadInt32();
+                        int num2 = source.ReadInt32();
                         switch (num2)
                         {
                             case 0:
@@ -491,126 +491,126 @@ namespace Message.Server
                                 result = Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.COULUDNT_NOT_GET;
                                 break;
                             default:
-                                b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT), num2);
+                                source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT), num2);
                                 break;
                         }
 
-                        a.Result = result;
+                        value.Result = result;
                         break;
                     case 2:
                         {
-                            if (a == null)
+                            if (value == null)
                             {
-                                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
 
-                            System.Collections.Generic.List<int> ids = a.Ids;
+                            System.Collections.Generic.List<int> ids = value.Ids;
                             if (ids == null)
                             {
                                 ids = new System.Collections.Generic.List<int>();
                             }
 
                             // A packed block of ids is read until its declared length is consumed.
-                            if (b.WireType == ProtoBuf.WireType.String)
+                            if (source.WireType == ProtoBuf.WireType.String)
                             {
-                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 {
-                                    ids.Add(b.ReadInt32());
+                                    ids.Add(source.ReadInt32());
                                 }
-                                ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                                ProtoBuf.ProtoReader.EndSubItem(token4, source);
                             }
                             else
                             {
                                 // An unpacked run of field 2 headers is read in one pass, stopping
                                 // at the first header with a different number.
-                                int fieldNumber = b.FieldNumber;
+                                int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    ids.Add(b.ReadInt32());
-                                } while (b.TryReadFieldHeader(fieldNumber));
+                                    ids.Add(source.ReadInt32());
+                                } while (source.TryReadFieldHeader(fieldNumber));
                             }
 
                             break;
                         }
                     case 3:
                         {
-                            if (a == null)
+                            if (value == null)
                             {
-                                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
-                                ProtoBuf.ProtoReader.NoteObject(a, b);
+                                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
+                                ProtoBuf.ProtoReader.NoteObject(value, source);
                             }
 
-                            System.Collections.Generic.List<int> nums = a.Nums;
+                            System.Collections.Generic.List<int> nums = value.Nums;
                             if (nums == null)
                             {
                                 nums = new System.Collections.Generic.List<int>();
                             }
 
                             // Counts accept the same packed or unpacked forms as ids.
-                            if (b.WireType == ProtoBuf.WireType.String)
+                            if (source.WireType == ProtoBuf.WireType.String)
                             {
-                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                                 {
-                                    nums.Add(b.ReadInt32());
+                                    nums.Add(source.ReadInt32());
                                 }
-                                ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                                ProtoBuf.ProtoReader.EndSubItem(token4, source);
                             }
                             else
                             {
-                                int fieldNumber = b.FieldNumber;
+                                int fieldNumber = source.FieldNumber;
                                 do
                                 {
-                                    nums.Add(b.ReadInt32());
-                                } while (b.TryReadFieldHeader(fieldNumber));
+                                    nums.Add(source.ReadInt32());
+                                } while (source.TryReadFieldHeader(fieldNumber));
                             }
 
                             break;
                         }
                     default:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
                         break;
                 }
 
             // Ensures that an empty message still returns an instance.
-            if (a == null)
+            if (value == null)
             {
-                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
-                ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND();
+                ProtoBuf.ProtoReader.NoteObject(value, source);
             }
 
-            return a;
+            return value;
         }
 
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            switch (a)
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
 
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT value, ProtoBuf.ProtoReader source)
         {
             Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT result = default;
-            int num = b.ReadInt32();
+            int num = source.ReadInt32();
             switch (num)
             {
                 case 0:
@@ -620,7 +620,7 @@ namespace Message.Server
                     result = Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.COULUDNT_NOT_GET;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT), num);
+                    source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT), num);
                     break;
             }
 
@@ -631,51 +631,51 @@ namespace Message.Server
         /// Serializes the legendary-mount reply, which carries only a result code and any retained
         /// unknown fields.
         /// </summary>
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS value, ProtoBuf.ProtoWriter dest)
         {
-            if (a.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS), a.GetType());
-            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT val = a.Result;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS)) ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS), value.GetType());
+            global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT val = value.Result;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // There are three result codes here, mapped to the wire numbers 0, 1 and 2. Adding a
             // member to the enum needs a matching case, or writing it will throw.
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_SEQ_FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_ALREADY_HAS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, val);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                     break;
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
         }
 
         /// <summary>
         /// Reads a legendary-mount reply. Field 1 is the only known field. Anything else goes to
         /// extension data.
         /// </summary>
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS value, ProtoBuf.ProtoReader source)
         {
             int num;
-            while ((num = b.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
                 switch (num)
                 {
                     case 1:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
                         Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT result = default;
-                        int num2 = b.ReadInt32();
+                        int num2 = source.ReadInt32();
                         // Any number outside 0 to 2 throws, so a newer result code from a peer
                         // fails the read.
                         switch (num2)
@@ -690,51 +690,51 @@ namespace Message.Server
                                 result = Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_ALREADY_HAS;
                                 break;
                             default:
-                                b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT), num2);
+                                source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT), num2);
                                 break;
                         }
 
-                        a.Result = result;
+                        value.Result = result;
                         break;
                     default:
-                        if (a == null)
+                        if (value == null)
                         {
-                            a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS();
-                            ProtoBuf.ProtoReader.NoteObject(a, b);
+                            value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
                         break;
                 }
 
-            if (a == null)
+            if (value == null)
             {
-                a = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS();
-                ProtoBuf.ProtoReader.NoteObject(a, b);
+                value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS();
+                ProtoBuf.ProtoReader.NoteObject(value, source);
             }
 
-            return a;
+            return value;
         }
 
         /// <summary>
         /// Writes a legendary-mount result code on its own, as field 1 with the numbers 0 to 2.
         /// </summary>
-        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT a, ProtoBuf.ProtoWriter b)
+        private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT value, ProtoBuf.ProtoWriter dest)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            switch (a)
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_SEQ_FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_ALREADY_HAS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
@@ -742,10 +742,10 @@ namespace Message.Server
         /// <summary>
         /// Reads a bare legendary-mount result code. It throws on any number outside 0 to 2.
         /// </summary>
-        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT a, ProtoBuf.ProtoReader b)
+        private static Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT value, ProtoBuf.ProtoReader source)
         {
             Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT result = default;
-            int num = b.ReadInt32();
+            int num = source.ReadInt32();
             switch (num)
             {
                 case 0:
@@ -758,7 +758,7 @@ namespace Message.Server
                     result = Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_ALREADY_HAS;
                     break;
                 default:
-                    b.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT), num);
+                    source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT), num);
                     break;
             }
 

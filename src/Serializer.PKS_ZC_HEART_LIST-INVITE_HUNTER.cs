@@ -70,7 +70,7 @@ namespace Message.Server {
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       // Only the exact type is accepted. This writer knows only HeartInfo's own fields, so a
@@ -81,25 +81,25 @@ namespace Message.Server {
       }
       // uid is written even when it is zero. Value fields are never skipped as defaults, so field
       // 1 is always present in the output.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // Negative ints are sign-extended to 64 bits as varints. For example, -1 takes 10 bytes,
       // while 1 takes 1 byte.
-      ProtoBuf.ProtoWriter.WriteInt32(obj.uid, source);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.uid, dest);
       var tmp = obj.name;
       // A null name is left out of the output. On read, a missing field 2 leaves the name as it
       // already was, so null round-trips as absent.
       if(tmp != null) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-        ProtoBuf.ProtoWriter.WriteString(tmp, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+        ProtoBuf.ProtoWriter.WriteString(tmp, dest);
       }
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       // Booleans are written as a varint 0 or 1, and are always written even when false.
-      ProtoBuf.ProtoWriter.WriteBoolean(obj.received, source);
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
-      ProtoBuf.ProtoWriter.WriteBoolean(obj.sentBack, source);
+      ProtoBuf.ProtoWriter.WriteBoolean(obj.received, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(obj.sentBack, dest);
       // Fields that were unknown when the message was read are written back after the known
       // fields, so data from newer schemas survives a round trip.
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo Read(Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo obj, ProtoBuf.ProtoReader source)
     {
@@ -146,7 +146,7 @@ namespace Message.Server {
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       if((object)((type = obj.GetType())) != typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT))
@@ -155,7 +155,7 @@ namespace Message.Server {
       }
       // The heartbeat has no known fields. Only extension data captured on read is written back,
       // so a fresh instance serializes to zero bytes.
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT obj, ProtoBuf.ProtoReader source)
     {
@@ -174,17 +174,17 @@ namespace Message.Server {
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       if((object)((type = obj.GetType())) != typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER))
       {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER), type);
       }
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // The result code is always sent as field 1, even when it is zero.
-      ProtoBuf.ProtoWriter.WriteInt32(obj.result, source);
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.result, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER Read(Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER obj, ProtoBuf.ProtoReader source)
     {
@@ -210,7 +210,7 @@ namespace Message.Server {
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       if((object)((type = obj.GetType())) != typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE))
@@ -230,8 +230,8 @@ namespace Message.Server {
             item = current;
             // Each instance id gets its own field-1 header, which is the unpacked form. Readers
             // that expect packed data still work, because Read takes either form.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(item, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(item, dest);
           }
         }
         finally
@@ -242,7 +242,7 @@ namespace Message.Server {
           if(disposable != null) disposable.Dispose();
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE Read(Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE obj, ProtoBuf.ProtoReader source)
     {
@@ -284,32 +284,32 @@ instanceList.Add(source.ReadInt32());
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       if((object)((type = obj.GetType())) != typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION))
       {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION), type);
       }
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-      ProtoBuf.ProtoWriter.WriteInt32(obj.sender_instance_id, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.sender_instance_id, dest);
       var message = obj.message;
       if(message != null) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-        ProtoBuf.ProtoWriter.WriteString(message, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+        ProtoBuf.ProtoWriter.WriteString(message, dest);
       }
       var argString = obj.argString;
       if(argString != null) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-        ProtoBuf.ProtoWriter.WriteString(argString, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+        ProtoBuf.ProtoWriter.WriteString(argString, dest);
       }
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
-      ProtoBuf.ProtoWriter.WriteInt32(obj.argInt, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.argInt, dest);
       // The float is written as Fixed32, which is always 4 bytes whatever the value. The reader's
       // ReadSingle must see the same wire type for field 5.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, source);
-      ProtoBuf.ProtoWriter.WriteSingle(obj.argFloat, source);
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
+      ProtoBuf.ProtoWriter.WriteSingle(obj.argFloat, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION Read(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION obj, ProtoBuf.ProtoReader source)
     {
@@ -361,7 +361,7 @@ instanceList.Add(source.ReadInt32());
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       if((object)((type = obj.GetType())) != typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST))
@@ -373,12 +373,12 @@ instanceList.Add(source.ReadInt32());
         // The nested interaction is length-delimited. StartSubItem and EndSubItem bracket the
         // payload so that its length prefix can be filled in. The Write call between them must
         // stay inside that bracket.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-        var interactionToken = ProtoBuf.ProtoWriter.StartSubItem(interaction, source);
-        Message.Server.Serializer.Write(interaction, source);
-        ProtoBuf.ProtoWriter.EndSubItem(interactionToken, source);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+        var interactionToken = ProtoBuf.ProtoWriter.StartSubItem(interaction, dest);
+        Message.Server.Serializer.Write(interaction, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(interactionToken, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST Read(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST obj, ProtoBuf.ProtoReader source)
     {
@@ -417,15 +417,15 @@ instanceList.Add(source.ReadInt32());
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       if((object)((type = obj.GetType())) != typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN))
       {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN), type);
       }
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-      ProtoBuf.ProtoWriter.WriteInt32(obj.id, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.id, dest);
       // RewardIds goes out as repeated field 2 and RewardNums as repeated field 3. Each list is
       // written on its own, and this method does not compare their lengths.
       var rewardIds = obj.RewardIds;
@@ -439,8 +439,8 @@ instanceList.Add(source.ReadInt32());
           {
             var idCurrent = idEnumerator.Current;
             idItem = idCurrent;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(idItem, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(idItem, dest);
           }
         }
         finally
@@ -460,8 +460,8 @@ instanceList.Add(source.ReadInt32());
           {
             var numCurrent = numEnumerator.Current;
             numItem = numCurrent;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-            ProtoBuf.ProtoWriter.WriteInt32(numItem, source);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(numItem, dest);
           }
         }
         finally
@@ -470,7 +470,7 @@ instanceList.Add(source.ReadInt32());
           if(numDisposable != null) numDisposable.Dispose();
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN Read(Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN obj, ProtoBuf.ProtoReader source)
     {
@@ -537,7 +537,7 @@ RewardNums.Add(source.ReadInt32());
       }
       return obj;
     }
-    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER obj, ProtoBuf.ProtoWriter source)
+    private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER obj, ProtoBuf.ProtoWriter dest)
     {
       Type type;
       if((object)((type = obj.GetType())) != typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER))
@@ -546,20 +546,20 @@ RewardNums.Add(source.ReadInt32());
       }
       // The wire value for Result is an int32 varint under field 1, taken from the mapping below
       // rather than from the enum's numeric value.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       var result = obj.Result;
       // Each enum member is mapped to a fixed wire number (Success 0, RejectLowLevel 1,
       // LimitReached 2, PlayerNotFound 3). Renumbering the C# enum does not change the bytes sent,
       // but a new member needs its own case here, or ThrowEnumException rejects it.
       switch ((int)result)
       {
-        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.Success: ProtoBuf.ProtoWriter.WriteInt32(0, source); break;
-        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.RejectLowLevel: ProtoBuf.ProtoWriter.WriteInt32(1, source); break;
-        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.LimitReached: ProtoBuf.ProtoWriter.WriteInt32(2, source); break;
-        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.PlayerNotFound: ProtoBuf.ProtoWriter.WriteInt32(3, source); break;
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(source, result); break;
+        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.Success: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.RejectLowLevel: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.LimitReached: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case (int)Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.PlayerNotFound: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, result); break;
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
   }
 }

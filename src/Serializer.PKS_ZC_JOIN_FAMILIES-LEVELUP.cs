@@ -324,13 +324,13 @@ return instance;
 /// Writes a bare RESULT as field 1. It adds no subtype check and no extension data, because an enum
 /// has neither.
 /// </summary>
-private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT x, ProtoBuf.ProtoWriter dest)
+private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT value, ProtoBuf.ProtoWriter dest)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-switch(x)
+switch(value)
 {
 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-default: ProtoBuf.ProtoWriter.ThrowEnumException(dest,x); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(dest,value); break;
 } // switch
 }
 
@@ -339,15 +339,15 @@ default: ProtoBuf.ProtoWriter.ThrowEnumException(dest,x); break;
 /// Reads a bare RESULT. The caller has already consumed the field header, so only the varint
 /// payload is read here.
 /// </summary>
-private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT x, ProtoBuf.ProtoReader source)
+private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT instance, ProtoBuf.ProtoReader source)
 {
 int value = source.ReadInt32();
 switch(value)
 {
-case 0: x = global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT.SUCCESS; break;
+case 0: instance = global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT.SUCCESS; break;
 default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_LEAVE_WORLD.RESULT), value); break;
 } // switch
-return x;
+return instance;
 }
 
 

@@ -134,10 +134,10 @@ namespace Message.Server
         /// Encodes the enum on its own as field 1, with the same 0/1 numbering as the message's
         /// Result field.
         /// </summary>
-        private static void Write(PKS_ZC_RECHARGE_RESULT.RESULT tmp, ProtoWriter dest)
+        private static void Write(PKS_ZC_RECHARGE_RESULT.RESULT value, ProtoWriter dest)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (tmp)
+            switch (value)
             {
                 case PKS_ZC_RECHARGE_RESULT.RESULT.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
@@ -146,11 +146,11 @@ namespace Message.Server
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, tmp);
+                    ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
-        private static PKS_ZC_RECHARGE_RESULT.RESULT Read(PKS_ZC_RECHARGE_RESULT.RESULT tmp, ProtoReader source)
+        private static PKS_ZC_RECHARGE_RESULT.RESULT Read(PKS_ZC_RECHARGE_RESULT.RESULT instance, ProtoReader source)
         {
             // The default is only a placeholder. Every unmapped raw value throws before it could
             // be returned.
@@ -483,10 +483,10 @@ namespace Message.Server
             }
             return msg;
         }
-        private static void Write(PKS_ZC_REMOVE_FRIEND.Result tmp, ProtoWriter dest)
+        private static void Write(PKS_ZC_REMOVE_FRIEND.Result value, ProtoWriter dest)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            switch (tmp)
+            switch (value)
             {
                 // Uses the same -1/1 numbering as the message's result field, so both paths
                 // produce the same bytes for the same value.
@@ -497,11 +497,11 @@ namespace Message.Server
                     ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(dest, tmp);
+                    ProtoWriter.ThrowEnumException(dest, value);
                     break;
             }
         }
-        private static PKS_ZC_REMOVE_FRIEND.Result Read(PKS_ZC_REMOVE_FRIEND.Result tmp, ProtoReader source)
+        private static PKS_ZC_REMOVE_FRIEND.Result Read(PKS_ZC_REMOVE_FRIEND.Result instance, ProtoReader source)
         {
             PKS_ZC_REMOVE_FRIEND.Result value = default(PKS_ZC_REMOVE_FRIEND.Result);
             int rawValue = source.ReadInt32();
