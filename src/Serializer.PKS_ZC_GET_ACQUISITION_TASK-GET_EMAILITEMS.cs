@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using Q = global::Message.Server.Game.Protocol.ZC;
+using ZC = global::Message.Server.Game.Protocol.ZC;
 
 namespace Message.Server
 {
@@ -13,7 +13,7 @@ namespace Message.Server
 		/// Merges into the given instance when one is passed; a null instance is created on the
 		/// first field or at the end. Fields may arrive in any order.
 		/// </summary>
-		private static Q.PKS_ZC_GET_ACQUISITION_TASK Read(Q.PKS_ZC_GET_ACQUISITION_TASK instance, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_ACQUISITION_TASK Read(ZC.PKS_ZC_GET_ACQUISITION_TASK instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
 			// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
@@ -26,12 +26,12 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_ACQUISITION_TASK();
+							instance = new ZC.PKS_ZC_GET_ACQUISITION_TASK();
 							// The object is registered with the reader as soon as it exists and
 							// before any field lands in it, so reference tracking can resolve it.
 							ProtoReader.NoteObject(instance, source);
 						}
-						Q.PKS_ZC_GET_ACQUISITION_TASK __this = instance;
+						ZC.PKS_ZC_GET_ACQUISITION_TASK __this = instance;
 						int _result_ = source.ReadInt32();
 						switch (_result_)
 						{
@@ -54,7 +54,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_ACQUISITION_TASK();
+							instance = new ZC.PKS_ZC_GET_ACQUISITION_TASK();
 							ProtoReader.NoteObject(instance, source);
 						}
 						// Unknown field numbers are kept as extension data rather than dropped, so
@@ -68,7 +68,7 @@ namespace Message.Server
 			// back for an empty reply.
 			if (instance == null)
 			{
-				instance = new Q.PKS_ZC_GET_ACQUISITION_TASK();
+				instance = new ZC.PKS_ZC_GET_ACQUISITION_TASK();
 				ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
@@ -77,15 +77,15 @@ namespace Message.Server
 		/// <summary>
 		/// Always tags the value as field 1, the same number the message writer uses for Result.
 		/// </summary>
-		private static void Write(Q.PKS_ZC_GET_ACQUISITION_TASK.RESULT obj, ProtoWriter writer)
+		private static void Write(ZC.PKS_ZC_GET_ACQUISITION_TASK.RESULT obj, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (obj)
 			{
-				case Q.PKS_ZC_GET_ACQUISITION_TASK.RESULT.FAILED:
+				case ZC.PKS_ZC_GET_ACQUISITION_TASK.RESULT.FAILED:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case Q.PKS_ZC_GET_ACQUISITION_TASK.RESULT.SUCCESS:
+				case ZC.PKS_ZC_GET_ACQUISITION_TASK.RESULT.SUCCESS:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				default:
@@ -97,7 +97,7 @@ namespace Message.Server
 		/// <summary>
 		/// The incoming value is discarded; only the wire value decides the result.
 		/// </summary>
-		private static Q.PKS_ZC_GET_ACQUISITION_TASK.RESULT Read(Q.PKS_ZC_GET_ACQUISITION_TASK.RESULT value, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_ACQUISITION_TASK.RESULT Read(ZC.PKS_ZC_GET_ACQUISITION_TASK.RESULT value, global::ProtoBuf.ProtoReader source)
 		{
 			int _result_ = source.ReadInt32();
 			switch (_result_)
@@ -115,16 +115,16 @@ namespace Message.Server
 			return value;
 		}
 
-		private static void Write(Q.PKS_ZC_GET_ACTIVITY obj, ProtoWriter writer)
+		private static void Write(ZC.PKS_ZC_GET_ACTIVITY obj, ProtoWriter writer)
 		{
 			// Only the exact type is written. A subclass would carry members this writer does not
 			// know, so it is rejected rather than truncated.
-			if (obj.GetType() != typeof(Q.PKS_ZC_GET_ACTIVITY))
-				TypeModel.ThrowUnexpectedSubtype(typeof(Q.PKS_ZC_GET_ACTIVITY), obj.GetType());
+			if (obj.GetType() != typeof(ZC.PKS_ZC_GET_ACTIVITY))
+				TypeModel.ThrowUnexpectedSubtype(typeof(ZC.PKS_ZC_GET_ACTIVITY), obj.GetType());
 			if (obj.Activity != null)
 			{
-				global::System.Collections.Generic.List<Q.PKS_ZC_ACTIVITY> list = obj.Activity;
-				foreach (Q.PKS_ZC_ACTIVITY pKS_ZC_ACTIVITY in list)
+				global::System.Collections.Generic.List<ZC.PKS_ZC_ACTIVITY> list = obj.Activity;
+				foreach (ZC.PKS_ZC_ACTIVITY pKS_ZC_ACTIVITY in list)
 				{
 					ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 					// Each activity is a length-prefixed sub-message. StartSubItem and EndSubItem
@@ -138,7 +138,7 @@ namespace Message.Server
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static Q.PKS_ZC_GET_ACTIVITY Read(Q.PKS_ZC_GET_ACTIVITY instance, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_ACTIVITY Read(ZC.PKS_ZC_GET_ACTIVITY instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -149,10 +149,10 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_ACTIVITY();
+							instance = new ZC.PKS_ZC_GET_ACTIVITY();
 							ProtoReader.NoteObject(instance, source);
 						}
-						global::System.Collections.Generic.List<Q.PKS_ZC_ACTIVITY> list = instance.Activity ?? new List<Q.PKS_ZC_ACTIVITY>();
+						global::System.Collections.Generic.List<ZC.PKS_ZC_ACTIVITY> list = instance.Activity ?? new List<ZC.PKS_ZC_ACTIVITY>();
 						// Consecutive entries share this field number and are read in one loop. A
 						// later run of the same field number is handled by another pass through
 						// this case.
@@ -162,7 +162,7 @@ namespace Message.Server
 							SubItemToken token = ProtoReader.StartSubItem(source);
 							// The null cast selects the activity overload and makes each element a
 							// fresh object.
-							Q.PKS_ZC_ACTIVITY item = Serializer.Read((Q.PKS_ZC_ACTIVITY) null, source);
+							ZC.PKS_ZC_ACTIVITY item = Serializer.Read((ZC.PKS_ZC_ACTIVITY) null, source);
 							ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						} while (source.TryReadFieldHeader(key));
@@ -172,7 +172,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_ACTIVITY();
+							instance = new ZC.PKS_ZC_GET_ACTIVITY();
 							ProtoReader.NoteObject(instance, source);
 						}
 						source.AppendExtensionData(instance);
@@ -182,39 +182,39 @@ namespace Message.Server
 			}
 			if (instance == null)
 			{
-				instance = new Q.PKS_ZC_GET_ACTIVITY();
+				instance = new ZC.PKS_ZC_GET_ACTIVITY();
 				ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
-		private static void Write(Q.PKS_ZC_GET_ACTIVITY_REWARD obj, ProtoWriter writer)
+		private static void Write(ZC.PKS_ZC_GET_ACTIVITY_REWARD obj, ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(Q.PKS_ZC_GET_ACTIVITY_REWARD))
-				TypeModel.ThrowUnexpectedSubtype(typeof(Q.PKS_ZC_GET_ACTIVITY_REWARD), obj.GetType());
+			if (obj.GetType() != typeof(ZC.PKS_ZC_GET_ACTIVITY_REWARD))
+				TypeModel.ThrowUnexpectedSubtype(typeof(ZC.PKS_ZC_GET_ACTIVITY_REWARD), obj.GetType());
 			// Type is always written, even for the enum member that maps to 0.
-			Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType _type_ = obj.Type;
+			ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType _type_ = obj.Type;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			// These wire numbers must stay in step with the reader's cases below, or a round trip
 			// changes the type.
 			switch (_type_)
 			{
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_EXP:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_EXP:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_YP:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_YP:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_MONEY:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_MONEY:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_ITEM:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_ITEM:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_FORCE:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_FORCE:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_TRUST:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_TRUST:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				default:
@@ -225,8 +225,8 @@ namespace Message.Server
 			// apart.
 			if (obj.Rewards != null)
 			{
-				global::System.Collections.Generic.List<Q.PKS_ZC_REWARD_ITEM> list = obj.Rewards;
-				foreach (Q.PKS_ZC_REWARD_ITEM pKS_ZC_REWARD_ITEM in list)
+				global::System.Collections.Generic.List<ZC.PKS_ZC_REWARD_ITEM> list = obj.Rewards;
+				foreach (ZC.PKS_ZC_REWARD_ITEM pKS_ZC_REWARD_ITEM in list)
 				{
 					ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 					SubItemToken token = ProtoWriter.StartSubItem(pKS_ZC_REWARD_ITEM, writer);
@@ -237,7 +237,7 @@ namespace Message.Server
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static Q.PKS_ZC_GET_ACTIVITY_REWARD Read(Q.PKS_ZC_GET_ACTIVITY_REWARD instance, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_ACTIVITY_REWARD Read(ZC.PKS_ZC_GET_ACTIVITY_REWARD instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -248,10 +248,10 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_ACTIVITY_REWARD();
+							instance = new ZC.PKS_ZC_GET_ACTIVITY_REWARD();
 							ProtoReader.NoteObject(instance, source);
 						}
-						Q.PKS_ZC_GET_ACTIVITY_REWARD __this = instance;
+						ZC.PKS_ZC_GET_ACTIVITY_REWARD __this = instance;
 						int _type_ = source.ReadInt32();
 						switch (_type_)
 						{
@@ -285,15 +285,15 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_ACTIVITY_REWARD();
+							instance = new ZC.PKS_ZC_GET_ACTIVITY_REWARD();
 							ProtoReader.NoteObject(instance, source);
 						}
-						global::System.Collections.Generic.List<Q.PKS_ZC_REWARD_ITEM> list = instance.Rewards ?? new List<Q.PKS_ZC_REWARD_ITEM>();
+						global::System.Collections.Generic.List<ZC.PKS_ZC_REWARD_ITEM> list = instance.Rewards ?? new List<ZC.PKS_ZC_REWARD_ITEM>();
 						int key = source.FieldNumber;
 						do
 						{
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							Q.PKS_ZC_REWARD_ITEM item = Serializer.Read((Q.PKS_ZC_REWARD_ITEM) null, source);
+							ZC.PKS_ZC_REWARD_ITEM item = Serializer.Read((ZC.PKS_ZC_REWARD_ITEM) null, source);
 							ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						} while (source.TryReadFieldHeader(key));
@@ -303,7 +303,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_ACTIVITY_REWARD();
+							instance = new ZC.PKS_ZC_GET_ACTIVITY_REWARD();
 							ProtoReader.NoteObject(instance, source);
 						}
 						source.AppendExtensionData(instance);
@@ -313,7 +313,7 @@ namespace Message.Server
 			}
 			if (instance == null)
 			{
-				instance = new Q.PKS_ZC_GET_ACTIVITY_REWARD();
+				instance = new ZC.PKS_ZC_GET_ACTIVITY_REWARD();
 				ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
@@ -322,27 +322,27 @@ namespace Message.Server
 		/// <summary>
 		/// Standalone form of the Type encoding, also tagged as field 1.
 		/// </summary>
-		private static void Write(Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType obj, ProtoWriter writer)
+		private static void Write(ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType obj, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (obj)
 			{
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_EXP:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_EXP:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_YP:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_YP:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_MONEY:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_MONEY:
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_ITEM:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_ITEM:
 					ProtoWriter.WriteInt32(3, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_FORCE:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_FORCE:
 					ProtoWriter.WriteInt32(4, writer);
 					break;
-				case Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_TRUST:
+				case ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType.TYPE_TRUST:
 					ProtoWriter.WriteInt32(5, writer);
 					break;
 				default:
@@ -354,7 +354,7 @@ namespace Message.Server
 		/// <summary>
 		/// Uses the same 0 to 5 mapping as the message reader; anything else throws.
 		/// </summary>
-		private static Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType Read(Q.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType value, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType Read(ZC.PKS_ZC_GET_ACTIVITY_REWARD.ActivityType value, global::ProtoBuf.ProtoReader source)
 		{
 			int _type_ = source.ReadInt32();
 			switch (_type_)
@@ -384,18 +384,18 @@ namespace Message.Server
 			return value;
 		}
 
-		private static void Write(Q.PKS_ZC_GET_BONUS_TREASURE obj, ProtoWriter writer)
+		private static void Write(ZC.PKS_ZC_GET_BONUS_TREASURE obj, ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(Q.PKS_ZC_GET_BONUS_TREASURE))
-				TypeModel.ThrowUnexpectedSubtype(typeof(Q.PKS_ZC_GET_BONUS_TREASURE), obj.GetType());
-			Q.PKS_ZC_GET_BONUS_TREASURE.RESULT _result_ = obj.Result;
+			if (obj.GetType() != typeof(ZC.PKS_ZC_GET_BONUS_TREASURE))
+				TypeModel.ThrowUnexpectedSubtype(typeof(ZC.PKS_ZC_GET_BONUS_TREASURE), obj.GetType());
+			ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT _result_ = obj.Result;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (_result_)
 			{
-				case Q.PKS_ZC_GET_BONUS_TREASURE.RESULT.FAILED:
+				case ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT.FAILED:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case Q.PKS_ZC_GET_BONUS_TREASURE.RESULT.SUCCESS:
+				case ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT.SUCCESS:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				default:
@@ -410,7 +410,7 @@ namespace Message.Server
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static Q.PKS_ZC_GET_BONUS_TREASURE Read(Q.PKS_ZC_GET_BONUS_TREASURE instance, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_BONUS_TREASURE Read(ZC.PKS_ZC_GET_BONUS_TREASURE instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -421,10 +421,10 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_BONUS_TREASURE();
+							instance = new ZC.PKS_ZC_GET_BONUS_TREASURE();
 							ProtoReader.NoteObject(instance, source);
 						}
-						Q.PKS_ZC_GET_BONUS_TREASURE __this = instance;
+						ZC.PKS_ZC_GET_BONUS_TREASURE __this = instance;
 						int _result_ = source.ReadInt32();
 						switch (_result_)
 						{
@@ -444,7 +444,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_BONUS_TREASURE();
+							instance = new ZC.PKS_ZC_GET_BONUS_TREASURE();
 							ProtoReader.NoteObject(instance, source);
 						}
 						// If field 2 appears more than once, the last value wins. If it is absent,
@@ -456,7 +456,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_BONUS_TREASURE();
+							instance = new ZC.PKS_ZC_GET_BONUS_TREASURE();
 							ProtoReader.NoteObject(instance, source);
 						}
 						source.AppendExtensionData(instance);
@@ -466,21 +466,21 @@ namespace Message.Server
 			}
 			if (instance == null)
 			{
-				instance = new Q.PKS_ZC_GET_BONUS_TREASURE();
+				instance = new ZC.PKS_ZC_GET_BONUS_TREASURE();
 				ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}
 
-		private static void Write(Q.PKS_ZC_GET_BONUS_TREASURE.RESULT obj, ProtoWriter writer)
+		private static void Write(ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT obj, ProtoWriter writer)
 		{
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (obj)
 			{
-				case Q.PKS_ZC_GET_BONUS_TREASURE.RESULT.FAILED:
+				case ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT.FAILED:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case Q.PKS_ZC_GET_BONUS_TREASURE.RESULT.SUCCESS:
+				case ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT.SUCCESS:
 					ProtoWriter.WriteInt32(1, writer);
 					break;
 				default:
@@ -489,7 +489,7 @@ namespace Message.Server
 			}
 		}
 
-		private static Q.PKS_ZC_GET_BONUS_TREASURE.RESULT Read(Q.PKS_ZC_GET_BONUS_TREASURE.RESULT value, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT Read(ZC.PKS_ZC_GET_BONUS_TREASURE.RESULT value, global::ProtoBuf.ProtoReader source)
 		{
 			int _result_ = source.ReadInt32();
 			switch (_result_)
@@ -507,10 +507,10 @@ namespace Message.Server
 			return value;
 		}
 
-		private static void Write(Q.PKS_ZC_GET_EMAILITEMS obj, ProtoWriter writer)
+		private static void Write(ZC.PKS_ZC_GET_EMAILITEMS obj, ProtoWriter writer)
 		{
-			if (obj.GetType() != typeof(Q.PKS_ZC_GET_EMAILITEMS))
-				TypeModel.ThrowUnexpectedSubtype(typeof(Q.PKS_ZC_GET_EMAILITEMS), obj.GetType());
+			if (obj.GetType() != typeof(ZC.PKS_ZC_GET_EMAILITEMS))
+				TypeModel.ThrowUnexpectedSubtype(typeof(ZC.PKS_ZC_GET_EMAILITEMS), obj.GetType());
 			if (obj.TypeIds != null)
 			{
 				global::System.Collections.Generic.List<int> list = obj.TypeIds;
@@ -535,7 +535,7 @@ namespace Message.Server
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static Q.PKS_ZC_GET_EMAILITEMS Read(Q.PKS_ZC_GET_EMAILITEMS instance, global::ProtoBuf.ProtoReader source)
+		private static ZC.PKS_ZC_GET_EMAILITEMS Read(ZC.PKS_ZC_GET_EMAILITEMS instance, global::ProtoBuf.ProtoReader source)
 		{
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
@@ -546,7 +546,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_EMAILITEMS();
+							instance = new ZC.PKS_ZC_GET_EMAILITEMS();
 							ProtoReader.NoteObject(instance, source);
 						}
 						global::System.Collections.Generic.List<int> list = instance.TypeIds ?? new List<int>();
@@ -575,7 +575,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_EMAILITEMS();
+							instance = new ZC.PKS_ZC_GET_EMAILITEMS();
 							ProtoReader.NoteObject(instance, source);
 						}
 						global::System.Collections.Generic.List<int> list = instance.Nums ?? new List<int>();
@@ -601,7 +601,7 @@ namespace Message.Server
 					{
 						if (instance == null)
 						{
-							instance = new Q.PKS_ZC_GET_EMAILITEMS();
+							instance = new ZC.PKS_ZC_GET_EMAILITEMS();
 							ProtoReader.NoteObject(instance, source);
 						}
 						source.AppendExtensionData(instance);
@@ -611,7 +611,7 @@ namespace Message.Server
 			}
 			if (instance == null)
 			{
-				instance = new Q.PKS_ZC_GET_EMAILITEMS();
+				instance = new ZC.PKS_ZC_GET_EMAILITEMS();
 				ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
