@@ -65,10 +65,10 @@ namespace Message.Server
         if(obj.GetType()!=typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_HEART))TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_HEART),obj.GetType());
         // Every int field is written unconditionally, including zeros. A zero value therefore
         // still costs a header plus one varint byte.
-        int characterUid=obj.characterUid;ProtoWriter.WriteFieldHeader((int)1,WireType.Variant,writer);ProtoWriter.WriteInt32(characterUid,writer);
-        int points=obj.points;ProtoWriter.WriteFieldHeader((int)2,WireType.Variant,writer);ProtoWriter.WriteInt32(points,writer);
-        int pointsToMe=obj.pointsToMe;ProtoWriter.WriteFieldHeader((int)3,WireType.Variant,writer);ProtoWriter.WriteInt32(pointsToMe,writer);
-        int senderUid=obj.senderUid;ProtoWriter.WriteFieldHeader((int)4,WireType.Variant,writer);ProtoWriter.WriteInt32(senderUid,writer);
+        int characterUid=obj.characterUid;ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(characterUid,writer);
+        int points=obj.points;ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(points,writer);
+        int pointsToMe=obj.pointsToMe;ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteInt32(pointsToMe,writer);
+        int senderUid=obj.senderUid;ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);ProtoWriter.WriteInt32(senderUid,writer);
         // Extension data goes after the known fields, so fields kept from an earlier read are
         // placed after fields 1 to 4 on the wire.
         ProtoWriter.AppendExtensionData(obj,writer);
@@ -110,8 +110,8 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_JJC_NEWS obj, ProtoWriter writer)
     {
         if(obj.GetType()!=typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_JJC_NEWS))TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_JJC_NEWS),obj.GetType());
-        int uid=obj.uid;ProtoWriter.WriteFieldHeader((int)1,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
-        int rank=obj.rank;ProtoWriter.WriteFieldHeader((int)2,WireType.Variant,writer);ProtoWriter.WriteInt32(rank,writer);
+        int uid=obj.uid;ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
+        int rank=obj.rank;ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(rank,writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
 
@@ -139,11 +139,11 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_PEEPED obj, ProtoWriter writer)
     {
         if(obj.GetType()!=typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_PEEPED))TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_NOTIFY_PEEPED),obj.GetType());
-        int uid=obj.uid;ProtoWriter.WriteFieldHeader((int)1,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
+        int uid=obj.uid;ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
         // A null peeperName writes nothing for field 2. A reader then leaves the member at its
         // default, so null and unset cannot be told apart.
         System.String peeperName=obj.peeperName;if(peeperName!=null)
-        {ProtoWriter.WriteFieldHeader((int)2,WireType.String,writer);ProtoWriter.WriteString(peeperName,writer);}
+        {ProtoWriter.WriteFieldHeader(2,WireType.String,writer);ProtoWriter.WriteString(peeperName,writer);}
         ProtoWriter.AppendExtensionData(obj,writer);
     }
 
@@ -175,10 +175,10 @@ namespace Message.Server
         if(obj.GetType()!=typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_PUBLISH_TEAM))TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_PUBLISH_TEAM),obj.GetType());
         // result is field 1 here but field 2 in MSG_RZ_QUIT_FAMILY. Field numbers are set per
         // message and must match the peer's definition, not the order of another message.
-        int result=obj.result;ProtoWriter.WriteFieldHeader((int)1,WireType.Variant,writer);ProtoWriter.WriteInt32(result,writer);
-        int teamType=obj.teamType;ProtoWriter.WriteFieldHeader((int)2,WireType.Variant,writer);ProtoWriter.WriteInt32(teamType,writer);
-        int limitMemberUid=obj.limitMemberUid;ProtoWriter.WriteFieldHeader((int)3,WireType.Variant,writer);ProtoWriter.WriteInt32(limitMemberUid,writer);
-        int uid=obj.uid;ProtoWriter.WriteFieldHeader((int)4,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
+        int result=obj.result;ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(result,writer);
+        int teamType=obj.teamType;ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(teamType,writer);
+        int limitMemberUid=obj.limitMemberUid;ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteInt32(limitMemberUid,writer);
+        int uid=obj.uid;ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
 
@@ -217,12 +217,12 @@ namespace Message.Server
         // destName is optional in the same way: null omits field 1, while every other field of
         // this message is always written.
         System.String destName=obj.destName;if(destName!=null)
-        {ProtoWriter.WriteFieldHeader((int)1,WireType.String,writer);ProtoWriter.WriteString(destName,writer);}
+        {ProtoWriter.WriteFieldHeader(1,WireType.String,writer);ProtoWriter.WriteString(destName,writer);}
         // A bool is written as a varint of 0 or 1, and ReadBoolean reads that same varint.
-        bool agree=obj.agree;ProtoWriter.WriteFieldHeader((int)2,WireType.Variant,writer);ProtoWriter.WriteBoolean(agree,writer);
-        int subId=obj.subId;ProtoWriter.WriteFieldHeader((int)3,WireType.Variant,writer);ProtoWriter.WriteInt32(subId,writer);
-        int destUid=obj.destUid;ProtoWriter.WriteFieldHeader((int)4,WireType.Variant,writer);ProtoWriter.WriteInt32(destUid,writer);
-        int sourceUid=obj.sourceUid;ProtoWriter.WriteFieldHeader((int)5,WireType.Variant,writer);ProtoWriter.WriteInt32(sourceUid,writer);
+        bool agree=obj.agree;ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteBoolean(agree,writer);
+        int subId=obj.subId;ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteInt32(subId,writer);
+        int destUid=obj.destUid;ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);ProtoWriter.WriteInt32(destUid,writer);
+        int sourceUid=obj.sourceUid;ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);ProtoWriter.WriteInt32(sourceUid,writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
 
@@ -264,11 +264,11 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_QUIT_FAMILY obj, ProtoWriter writer)
     {
         if(obj.GetType()!=typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_QUIT_FAMILY))TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_QUIT_FAMILY),obj.GetType());
-        int uid=obj.uid;ProtoWriter.WriteFieldHeader((int)1,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
-        int result=obj.result;ProtoWriter.WriteFieldHeader((int)2,WireType.Variant,writer);ProtoWriter.WriteInt32(result,writer);
+        int uid=obj.uid;ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
+        int result=obj.result;ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(result,writer);
         // kicked is always written, even when false, so readers always see field 3 for this
         // message.
-        bool kicked=obj.kicked;ProtoWriter.WriteFieldHeader((int)3,WireType.Variant,writer);ProtoWriter.WriteBoolean(kicked,writer);
+        bool kicked=obj.kicked;ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteBoolean(kicked,writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
 
@@ -302,10 +302,10 @@ namespace Message.Server
         if(obj.GetType()!=typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_QUIT_TEAM))TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_QUIT_TEAM),obj.GetType());
         // In this message result is field 1 and uid is field 2, the reverse of MSG_RZ_QUIT_FAMILY.
         // Renumbering either side breaks messages already in flight.
-        int result=obj.result;ProtoWriter.WriteFieldHeader((int)1,WireType.Variant,writer);ProtoWriter.WriteInt32(result,writer);
-        int uid=obj.uid;ProtoWriter.WriteFieldHeader((int)2,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
-        int captainUid=obj.captainUid;ProtoWriter.WriteFieldHeader((int)3,WireType.Variant,writer);ProtoWriter.WriteInt32(captainUid,writer);
-        int quiterUid=obj.quiterUid;ProtoWriter.WriteFieldHeader((int)4,WireType.Variant,writer);ProtoWriter.WriteInt32(quiterUid,writer);
+        int result=obj.result;ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(result,writer);
+        int uid=obj.uid;ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(uid,writer);
+        int captainUid=obj.captainUid;ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteInt32(captainUid,writer);
+        int quiterUid=obj.quiterUid;ProtoWriter.WriteFieldHeader(4,WireType.Variant,writer);ProtoWriter.WriteInt32(quiterUid,writer);
         ProtoWriter.AppendExtensionData(obj,writer);
     }
 

@@ -29,19 +29,19 @@ namespace Message.Server {
         // case here reaches the default and throws instead of writing an unreadable value.
         switch (LOC_2) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           }
           default: {
@@ -221,19 +221,19 @@ namespace Message.Server {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         }
         default: {
@@ -294,19 +294,19 @@ namespace Message.Server {
         // not a fallback; a value outside the four cases throws.
         switch (LOC_4) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           }
           default: {
@@ -406,19 +406,19 @@ namespace Message.Server {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         }
         default: {
@@ -491,19 +491,19 @@ namespace Message.Server {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         switch (LOC_7) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           }
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint: {
-            global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           }
           default: {
@@ -638,19 +638,19 @@ namespace Message.Server {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (value) {
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         }
         case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint: {
-          global::ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         }
         default: {

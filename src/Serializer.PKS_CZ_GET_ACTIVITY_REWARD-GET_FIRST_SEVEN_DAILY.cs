@@ -16,22 +16,22 @@ namespace Message.Server
             switch (value)
             {
                 case global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_REWARD.ActivityType.GAME_RANK_REWARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_REWARD.ActivityType.DRAGON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_REWARD.ActivityType.RAID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_REWARD.ActivityType.CASUAL_DUNGEON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_REWARD.ActivityType.MINE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_REWARD.ActivityType.DIMENSION_RIFT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
                     // Any value outside the six named members throws, including values from a raw

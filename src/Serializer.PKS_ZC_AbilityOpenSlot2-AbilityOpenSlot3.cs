@@ -152,16 +152,16 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.NONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.ALREADY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2.RESULT.LIMIT_POINT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
             }
         }
@@ -217,16 +217,16 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.NONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.ALREADY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.LIMIT_POINT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
             }
             // positionid is always written, even when it is 0. A negative value takes 10 bytes as
@@ -401,16 +401,16 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.NONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.ALREADY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot2And3.RESULT.LIMIT_POINT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
             }
         }
@@ -461,16 +461,16 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.NONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.ALREADY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.LIMIT_POINT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
             }
             // positionid is always emitted, including when it is 0.
@@ -631,16 +631,16 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.NONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.ALREADY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityOpenSlot3.RESULT.LIMIT_POINT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
             }
         }

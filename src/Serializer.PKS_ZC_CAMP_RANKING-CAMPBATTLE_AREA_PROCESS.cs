@@ -88,13 +88,13 @@ namespace Message.Server
             switch (__enum)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.STARTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.NOT_ENOUGH_CENSORATES:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.ALREADY_RUNNING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default:
                     // Any value outside the table throws instead of being written, for example an
                     // int 7 cast to RESULT. The field header above is already in the output at
@@ -168,13 +168,13 @@ namespace Message.Server
             switch (value)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.STARTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.NOT_ENOUGH_CENSORATES:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT.ALREADY_RUNNING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR.RESULT)((int)value)); break;
             }
@@ -216,11 +216,11 @@ namespace Message.Server
             switch (__enum)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT.NOT_ENOUGH_GOLDS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT.ALREADY_VOTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT)((int)__enum)); break;
             }
@@ -277,11 +277,11 @@ namespace Message.Server
             switch (value)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT.NOT_ENOUGH_GOLDS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT.ALREADY_VOTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT)((int)value)); break;
             }
@@ -320,11 +320,11 @@ namespace Message.Server
             switch (__enum)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT.NOT_RANKED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT.ALREADY_WORSHIPED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT)((int)__enum)); break;
             }
@@ -381,11 +381,11 @@ namespace Message.Server
             switch (value)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT.NOT_RANKED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT.ALREADY_WORSHIPED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT)((int)value)); break;
             }

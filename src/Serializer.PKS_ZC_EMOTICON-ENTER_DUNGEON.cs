@@ -156,58 +156,58 @@ namespace Message.Server
             switch (result)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.CHANNEL_IS_FULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NOT_IN_ZONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.CHANNEL_DOES_NOT_EXIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.INVALID_DUNGEON_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.LEVEL_TOO_LOW:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.LEVEL_TOO_HIGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.GEAR_SCORE_TOO_LOW:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.GEAR_SCORE_TOO_HIGH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.INVALID_STAGE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.PREREQUISITE_QUEST_NOT_FINISHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.EXPIRED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.INVALID_TIME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.WEEKLY_LIMIT_REACHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.DAILY_LIMIT_REACHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.MAX_PLAYER_COUNT_REACHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NOT_IN_PARTY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.CONDITION_DO_NOT_MATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
                 default:
                     // A value not listed, such as an arbitrary number cast to the enum, throws
@@ -246,19 +246,19 @@ namespace Message.Server
             switch (dungeonType)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Instance:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Field:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Holedungeon:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Duel:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Guild:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, dungeonType);
@@ -318,58 +318,58 @@ namespace Message.Server
                         int resultValue = reader.ReadInt32();
                         switch (resultValue)
                         {
-                            case (int)0:
+                            case 0:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.SUCCESS;
                                 break;
-                            case (int)1:
+                            case 1:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.CHANNEL_IS_FULL;
                                 break;
-                            case (int)2:
+                            case 2:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NOT_IN_ZONE;
                                 break;
-                            case (int)3:
+                            case 3:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.CHANNEL_DOES_NOT_EXIST;
                                 break;
-                            case (int)4:
+                            case 4:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.INVALID_DUNGEON_ID;
                                 break;
-                            case (int)5:
+                            case 5:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.LEVEL_TOO_LOW;
                                 break;
-                            case (int)6:
+                            case 6:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.LEVEL_TOO_HIGH;
                                 break;
-                            case (int)7:
+                            case 7:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.GEAR_SCORE_TOO_LOW;
                                 break;
-                            case (int)8:
+                            case 8:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.GEAR_SCORE_TOO_HIGH;
                                 break;
-                            case (int)9:
+                            case 9:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.INVALID_STAGE;
                                 break;
-                            case (int)10:
+                            case 10:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.PREREQUISITE_QUEST_NOT_FINISHED;
                                 break;
-                            case (int)11:
+                            case 11:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.EXPIRED;
                                 break;
-                            case (int)12:
+                            case 12:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.INVALID_TIME;
                                 break;
-                            case (int)13:
+                            case 13:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.WEEKLY_LIMIT_REACHED;
                                 break;
-                            case (int)14:
+                            case 14:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.DAILY_LIMIT_REACHED;
                                 break;
-                            case (int)15:
+                            case 15:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.MAX_PLAYER_COUNT_REACHED;
                                 break;
-                            case (int)16:
+                            case 16:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NOT_IN_PARTY;
                                 break;
-                            case (int)17:
+                            case 17:
                                 result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.CONDITION_DO_NOT_MATCH;
                                 break;
                             default:
@@ -423,19 +423,19 @@ namespace Message.Server
                         int typeValue = reader.ReadInt32();
                         switch (typeValue)
                         {
-                            case (int)0:
+                            case 0:
                                 dungeonType = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Instance;
                                 break;
-                            case (int)1:
+                            case 1:
                                 dungeonType = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Field;
                                 break;
-                            case (int)2:
+                            case 2:
                                 dungeonType = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Holedungeon;
                                 break;
-                            case (int)3:
+                            case 3:
                                 dungeonType = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Duel;
                                 break;
-                            case (int)4:
+                            case 4:
                                 dungeonType = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Guild;
                                 break;
                             default:
@@ -510,19 +510,19 @@ namespace Message.Server
             switch (obj)
             {
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Instance:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Field:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Holedungeon:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Duel:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.DungeonType.Matchmaking_Guild:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);

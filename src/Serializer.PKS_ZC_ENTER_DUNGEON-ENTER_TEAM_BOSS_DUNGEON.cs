@@ -36,24 +36,24 @@ namespace Message.Server
             // The wire numbers are fixed by the protocol. Member names can change, but a number
             // must not move to another member. FullRooms is 12 here but 4 in the family dungeon
             // result, because the two enums are separate.
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.Sucess: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotLevel: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotMinPlayerCount: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotReady: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.AlreadyInto: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotPower: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotEnterNow: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotTeamLeader: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotEntreeItem: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotEntreeNow: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotExistRooms: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotAgeOfMassQualify: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotTeam: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotFamily: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.SameFamily: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.ResourceWarFailNotOccupyZone: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.Sucess: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotLevel: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotMinPlayerCount: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotReady: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.AlreadyInto: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotPower: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotEnterNow: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotTeamLeader: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotEntreeItem: global::ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotEntreeNow: global::ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotExistRooms: global::ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotAgeOfMassQualify: global::ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotTeam: global::ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.NotFamily: global::ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.SameFamily: global::ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON.RESULT.ResourceWarFailNotOccupyZone: global::ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -145,11 +145,11 @@ namespace Message.Server
         // of being sent as its raw number.
         switch (key)
         {
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Sucess: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotQualified: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotEntreeTime: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Sucess: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotQualified: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotEntreeTime: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, key); break;
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -199,11 +199,11 @@ namespace Message.Server
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Sucess: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotQualified: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotEntreeTime: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Fail: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.Sucess: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotQualified: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.NotEntreeTime: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_FAMILY_DUNGEON.RESULT.FullRooms: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }

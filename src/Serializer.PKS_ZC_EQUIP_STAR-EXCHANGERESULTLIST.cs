@@ -79,10 +79,10 @@ namespace Message.Server {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value) {
         case Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_STAR.RESULT.SUCCESS:
-          ProtoWriter.WriteInt32(((int)(0)), dest);
+          ProtoWriter.WriteInt32((0), dest);
           break;
         case Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_STAR.RESULT.FAILURE:
-          ProtoWriter.WriteInt32(((int)(1)), dest);
+          ProtoWriter.WriteInt32((1), dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, value);
@@ -122,10 +122,10 @@ namespace Message.Server {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (val) {
         case Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_STRENGTHEN.RESULT.SUCCESS:
-          ProtoWriter.WriteInt32(((int)(0)), dest);
+          ProtoWriter.WriteInt32((0), dest);
           break;
         case Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_STRENGTHEN.RESULT.FAILURE:
-          ProtoWriter.WriteInt32(((int)(1)), dest);
+          ProtoWriter.WriteInt32((1), dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, val);
@@ -206,10 +206,10 @@ namespace Message.Server {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (value) {
         case Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_STRENGTHEN.RESULT.SUCCESS:
-          ProtoWriter.WriteInt32(((int)(0)), dest);
+          ProtoWriter.WriteInt32((0), dest);
           break;
         case Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_STRENGTHEN.RESULT.FAILURE:
-          ProtoWriter.WriteInt32(((int)(1)), dest);
+          ProtoWriter.WriteInt32((1), dest);
           break;
         default:
           ProtoWriter.ThrowEnumException(dest, value);

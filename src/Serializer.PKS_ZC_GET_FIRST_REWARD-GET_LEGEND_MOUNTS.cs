@@ -25,10 +25,10 @@ namespace Message.Server
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     // A value outside the known members throws here rather than being written as a
@@ -222,10 +222,10 @@ namespace Message.Server
             switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_FIRST_REWARD.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -269,10 +269,10 @@ namespace Message.Server
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -381,10 +381,10 @@ namespace Message.Server
             switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GODDESS_POOL.RESULT.FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -427,10 +427,10 @@ namespace Message.Server
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -596,10 +596,10 @@ namespace Message.Server
             switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_GROWTH_FUND.RESULT.COULUDNT_NOT_GET:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -641,13 +641,13 @@ namespace Message.Server
             switch (val)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_SEQ_FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_ALREADY_HAS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -725,13 +725,13 @@ namespace Message.Server
             switch (value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_SEQ_FAILURE:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_GET_LEGEND_MOUNTS.RESULT.CANNT_BUY_ALREADY_HAS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);

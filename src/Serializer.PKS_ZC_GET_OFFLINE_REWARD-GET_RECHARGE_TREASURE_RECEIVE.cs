@@ -75,19 +75,19 @@ namespace Message.Server
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_RECV:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_TODAY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_LVLIMIT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(2),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_ISEMPTY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(3),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_NOAID:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(4),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(4,writer);
 				break;
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -113,19 +113,19 @@ namespace Message.Server
 						// undefined enum value.
 						reader.ThrowEnumException(typeof(PKS_ZC_GET_PRAYER.RESULT), value);
 						break;
-						case (int)(0):
+						case 0:
 						result=PKS_ZC_GET_PRAYER.RESULT.WC_RECV;
 						break;
-						case (int)(1):
+						case 1:
 						result=PKS_ZC_GET_PRAYER.RESULT.WC_TODAY;
 						break;
-						case (int)(2):
+						case 2:
 						result=PKS_ZC_GET_PRAYER.RESULT.WC_LVLIMIT;
 						break;
-						case (int)(3):
+						case 3:
 						result=PKS_ZC_GET_PRAYER.RESULT.WC_ISEMPTY;
 						break;
-						case (int)(4):
+						case 4:
 						result=PKS_ZC_GET_PRAYER.RESULT.WC_NOAID;
 						break;
 					}
@@ -154,19 +154,19 @@ namespace Message.Server
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_RECV:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_TODAY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_LVLIMIT:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(2),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_ISEMPTY:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(3),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3,writer);
 				break;
 				case PKS_ZC_GET_PRAYER.RESULT.WC_NOAID:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(4),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(4,writer);
 				break;
 			}
 		}
@@ -183,19 +183,19 @@ namespace Message.Server
 				default:
 				reader.ThrowEnumException(typeof(PKS_ZC_GET_PRAYER.RESULT), raw);
 				break;
-				case (int)(0):
+				case 0:
 				result=PKS_ZC_GET_PRAYER.RESULT.WC_RECV;
 				break;
-				case (int)(1):
+				case 1:
 				result=PKS_ZC_GET_PRAYER.RESULT.WC_TODAY;
 				break;
-				case (int)(2):
+				case 2:
 				result=PKS_ZC_GET_PRAYER.RESULT.WC_LVLIMIT;
 				break;
-				case (int)(3):
+				case 3:
 				result=PKS_ZC_GET_PRAYER.RESULT.WC_ISEMPTY;
 				break;
-				case (int)(4):
+				case 4:
 				result=PKS_ZC_GET_PRAYER.RESULT.WC_NOAID;
 				break;
 			}
@@ -216,10 +216,10 @@ namespace Message.Server
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
 				case PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.SUCCESS:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
 				case PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.FAILED:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
 			}
 			// Ids are written unpacked, each element with its own header. For Ids [5, 7] the bytes
@@ -272,10 +272,10 @@ namespace Message.Server
 						default:
 						reader.ThrowEnumException(typeof(PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT), value);
 						break;
-						case (int)(0):
+						case 0:
 						result=PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.SUCCESS;
 						break;
-						case (int)(1):
+						case 1:
 						result=PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.FAILED;
 						break;
 					}
@@ -350,10 +350,10 @@ namespace Message.Server
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
 				case PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.SUCCESS:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
 				case PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.FAILED:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
 			}
 		}
@@ -370,10 +370,10 @@ namespace Message.Server
 				default:
 				reader.ThrowEnumException(typeof(PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT), raw);
 				break;
-				case (int)(0):
+				case 0:
 				result=PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.SUCCESS;
 				break;
-				case (int)(1):
+				case 1:
 				result=PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT.FAILED;
 				break;
 			}
@@ -394,10 +394,10 @@ namespace Message.Server
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
 				case PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.SUCCESS:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
 				case PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.FAILED:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
 			}
 			List<int> ids=obj.Ids;
@@ -445,10 +445,10 @@ namespace Message.Server
 						default:
 						reader.ThrowEnumException(typeof(PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT), value);
 						break;
-						case (int)(0):
+						case 0:
 						result=PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.SUCCESS;
 						break;
-						case (int)(1):
+						case 1:
 						result=PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.FAILED;
 						break;
 					}
@@ -511,10 +511,10 @@ namespace Message.Server
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
 				case PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.SUCCESS:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
 				case PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.FAILED:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
 			}
 		}
@@ -527,10 +527,10 @@ namespace Message.Server
 				default:
 				reader.ThrowEnumException(typeof(PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT), raw);
 				break;
-				case (int)(0):
+				case 0:
 				result=PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.SUCCESS;
 				break;
-				case (int)(1):
+				case 1:
 				result=PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT.FAILED;
 				break;
 			}
@@ -551,10 +551,10 @@ namespace Message.Server
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)result);
 				break;
 				case PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE.RESULT.OK:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(0),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0,writer);
 				break;
 				case PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE.RESULT.FAIL:
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)(1),writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 				break;
 			}
 			List<int> ids=obj.Ids;

@@ -22,10 +22,10 @@ namespace Message.Server
             switch(x)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT.RESULT_REINFORCE_SUCCESS:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)0), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((0), writer);
                 break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT.RESULT_REINFORCE_FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)1), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((1), writer);
                 break;
                 default:
                 // A value outside the listed members, for example one produced by a cast from an
@@ -125,10 +125,10 @@ namespace Message.Server
         {
         
             case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT.RESULT_REINFORCE_SUCCESS:
-            ProtoBuf.ProtoWriter.WriteInt32(((Int32)0), writer);
+            ProtoBuf.ProtoWriter.WriteInt32((0), writer);
             break;
             case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT.RESULT_REINFORCE_FAIL:
-            ProtoBuf.ProtoWriter.WriteInt32(((Int32)1), writer);
+            ProtoBuf.ProtoWriter.WriteInt32((1), writer);
             break;
             default:
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, x);
@@ -165,13 +165,13 @@ namespace Message.Server
             switch(x)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT.RESULT_SELL_SUCCESS:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)0), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((0), writer);
                 break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT.RESULT_SELL_OUT_RANGE:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)1), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((1), writer);
                 break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT.RESULT_SELL_POINT_ERROR:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)2), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((2), writer);
                 break;
                 default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, x);
@@ -236,13 +236,13 @@ namespace Message.Server
         {
         
             case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT.RESULT_SELL_SUCCESS:
-            ProtoBuf.ProtoWriter.WriteInt32(((Int32)0), writer);
+            ProtoBuf.ProtoWriter.WriteInt32((0), writer);
             break;
             case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT.RESULT_SELL_OUT_RANGE:
-            ProtoBuf.ProtoWriter.WriteInt32(((Int32)1), writer);
+            ProtoBuf.ProtoWriter.WriteInt32((1), writer);
             break;
             case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT.RESULT_SELL_POINT_ERROR:
-            ProtoBuf.ProtoWriter.WriteInt32(((Int32)2), writer);
+            ProtoBuf.ProtoWriter.WriteInt32((2), writer);
             break;
             default:
             ProtoBuf.ProtoWriter.ThrowEnumException(writer, x);
@@ -454,21 +454,21 @@ namespace Message.Server
             switch(x)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.FAIL:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)0), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((0), writer);
                 break;
                 // The dismantle result uses wire numbers 0 to 4. These numbers are the contract
                 // with the client regardless of the member names.
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.SUCCESS:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)1), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((1), writer);
                 break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.CANNT_USE:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)2), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((2), writer);
                 break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NOT_ENOUGH_GOLD:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)3), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((3), writer);
                 break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.NO_SPACE:
-                ProtoBuf.ProtoWriter.WriteInt32(((Int32)4), writer);
+                ProtoBuf.ProtoWriter.WriteInt32((4), writer);
                 break;
                 default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, x);

@@ -52,9 +52,9 @@ namespace Message.Server {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT.NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_EQUIP.RESULT.NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 // Any value outside the three named members, such as an int cast into the enum,
                 // throws instead of writing an undefined number.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
@@ -249,9 +249,9 @@ namespace Message.Server {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance.Result)
             {
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 // An undefined Result throws before any card uid is written. Part of the message
                 // may already be in the output by then.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.Result); break;
@@ -334,9 +334,9 @@ namespace Message.Server {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_REINFORCE.RESULT.NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
             }
         }
@@ -396,8 +396,8 @@ namespace Message.Server {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance.Result)
             {
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 // Any other enum value throws. NOT_ENOUGH is not part of this RESULT's mapping.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.Result); break;
             }
@@ -444,8 +444,8 @@ namespace Message.Server {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (instance)
             {
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.SUCCESS: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UNEQUIP.RESULT.FAIL: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
             }
         }

@@ -10,10 +10,10 @@
             private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT value, ProtoBuf.ProtoWriter dest) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (value) {
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.INVALID_USER: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.NONE_EXIST_USER: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.CAMP_NONE: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.INVALID_USER: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.NONE_EXIST_USER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_REPLACE_CAMP.RESULT.CAMP_NONE: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             }
@@ -49,14 +49,14 @@
                 // numbers. For example, NOT_ENOUGH_GOLD is written as 4 and read back from 4.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (val) {
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_USER: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_ID: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_RESET: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_ENOUGH_GOLD: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NO_EXP_DUNGEON: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_DUNGEON_CLEAR_TIME: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_APPEND: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_USER: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_ID: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_RESET: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_ENOUGH_GOLD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NO_EXP_DUNGEON: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_DUNGEON_CLEAR_TIME: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_APPEND: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
                     // A RESULT value with no case, such as a number cast into the enum, throws
                     // here. It is never written as a raw integer.
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
@@ -142,14 +142,14 @@
             private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT value, ProtoBuf.ProtoWriter dest) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (value) {
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_USER: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_ID: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_RESET: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_ENOUGH_GOLD: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NO_EXP_DUNGEON: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_DUNGEON_CLEAR_TIME: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_APPEND: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_USER: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_ID: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.INVALID_DUNGEON_RESET: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_ENOUGH_GOLD: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NO_EXP_DUNGEON: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_DUNGEON_CLEAR_TIME: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_NUMBER.RESULT.NOT_APPEND: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             }
@@ -186,14 +186,14 @@
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT val = value.Result;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (val) {
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.USER: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.NOT_ENOUGH_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.INVALID_STAMINA: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.TOO_SHORT_TIME: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.BUY: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.FIRST: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.USER: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.NOT_ENOUGH_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.INVALID_STAMINA: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.TOO_SHORT_TIME: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.BUY: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.FIRST: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
                 int num = value.Diamond;
@@ -256,14 +256,14 @@
             private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT value, ProtoBuf.ProtoWriter dest) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch (value) {
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.USER: ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.NOT_ENOUGH_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.INVALID_STAMINA: ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.TOO_SHORT_TIME: ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.BUY: ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.FIRST: ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest); break;
-                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.ENOUGH: ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.USER: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.NOT_ENOUGH_DIAMOND: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.INVALID_STAMINA: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.TOO_SHORT_TIME: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.BUY: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.FIRST: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+                    case global::Message.Server.Game.Protocol.ZC.PKS_ZC_RESET_DUNGEON_STAMINA.RESULT.ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
                 }
             }

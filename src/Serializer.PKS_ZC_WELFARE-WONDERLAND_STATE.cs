@@ -212,22 +212,22 @@ namespace Message.Server
             switch(result)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_FAIL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_WONDER_FINISH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_WONDER_NOT_START:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_COMMON_MONSTER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_SUPREME_MONSTER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
                     // Raised after the field header is already written, so the writer is left with
@@ -398,22 +398,22 @@ namespace Message.Server
             switch(value)
             {
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_FAIL:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_SUCCESS:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_WONDER_FINISH:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_WONDER_NOT_START:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_COMMON_MONSTER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 case Message.Server.Game.Protocol.ZC.PKS_ZC_WONDERLAND_PRAYER.RESULT.RESULT_SUPREME_MONSTER:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
