@@ -157,7 +157,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass would have members this serializer
             // cannot write, so it fails here instead of losing data silently.
-            if (((object)instance).GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CHAT_LIST))
+            if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CHAT_LIST))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CHAT_LIST), instance.GetType());
 			
             List<Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT> list = instance.list;
@@ -229,7 +229,7 @@ namespace Message.Server
         }
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_FAMILY instance, ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_FAMILY))
+            if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_FAMILY))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_FAMILY), instance.GetType());
 			
             // Scalars are written even when zero. For example, uid 0 still costs two bytes (header
@@ -294,7 +294,7 @@ namespace Message.Server
         }
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_TEAM instance, ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_TEAM))
+            if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_TEAM))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_CREATE_TEAM), instance.GetType());
 			
             int result = instance.result;
@@ -429,7 +429,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_SINGLE_EMAI instance, ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_SINGLE_EMAI))
+            if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_SINGLE_EMAI))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_SINGLE_EMAI), instance.GetType());
 			
             int uid = instance.Uid;
@@ -478,7 +478,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_TEAM instance, ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_TEAM))
+            if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_TEAM))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_DELETE_TEAM), instance.GetType());
 			
             int result = instance.result;
@@ -534,7 +534,7 @@ namespace Message.Server
         }
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM instance, ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM))
+            if (instance.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM), instance.GetType());
 			
             int Uid = instance.Uid;

@@ -15,7 +15,7 @@ namespace Message.Server {
         while((num = source.ReadFieldHeader())>0) {
             switch(num) {
             case 1: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     // Creation waits until the first field, so an instance passed in is filled in
                     // place. NoteObject registers the new object with the reader before its fields
@@ -26,7 +26,7 @@ namespace Message.Server {
                 break;
             }
             case 2: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -34,7 +34,7 @@ namespace Message.Server {
                 break;
             }
             case 3: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -51,7 +51,7 @@ namespace Message.Server {
                 break;
             }
             case 4: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -64,7 +64,7 @@ namespace Message.Server {
                 break;
             }
             case 5: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -72,7 +72,7 @@ namespace Message.Server {
                 break;
             }
             case 6: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -99,7 +99,7 @@ namespace Message.Server {
                 break;
             }
             case 7: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -107,7 +107,7 @@ namespace Message.Server {
                 break;
             }
             case 8: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -115,7 +115,7 @@ namespace Message.Server {
                 break;
             }
             case 9: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -128,7 +128,7 @@ namespace Message.Server {
                 break;
             }
             case 10: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -139,7 +139,7 @@ namespace Message.Server {
             // stored on the instance, and the matching Write emits them again through
             // AppendExtensionData.
             default: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -152,7 +152,7 @@ namespace Message.Server {
         }
         // A message with no fields at all still yields a fresh instance, so this method never
         // returns null.
-        if((object) instance==null) {
+        if(instance==null) {
             instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_ITEM();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -192,7 +192,7 @@ namespace Message.Server {
         while((num = source.ReadFieldHeader())>0) {
             switch(num) {
             case 1: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_NEW_PCS();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -214,7 +214,7 @@ namespace Message.Server {
                 break;
             }
             default: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_NEW_PCS();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -223,7 +223,7 @@ namespace Message.Server {
             }
             }
         }
-        if((object) instance==null) {
+        if(instance==null) {
             instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_EMAIL_NEW_PCS();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -268,7 +268,7 @@ namespace Message.Server {
         while((num = source.ReadFieldHeader())>0) {
             switch(num) {
             case 1: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_CONTENT_EDIT();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -276,7 +276,7 @@ namespace Message.Server {
                 break;
             }
             case 2: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_CONTENT_EDIT();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -284,7 +284,7 @@ namespace Message.Server {
                 break;
             }
             case 3: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_CONTENT_EDIT();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -292,7 +292,7 @@ namespace Message.Server {
                 break;
             }
             case 4: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_CONTENT_EDIT();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -305,7 +305,7 @@ namespace Message.Server {
                 break;
             }
             default: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_CONTENT_EDIT();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -316,7 +316,7 @@ namespace Message.Server {
             }
             }
         }
-        if((object) instance==null) {
+        if(instance==null) {
             instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_CONTENT_EDIT();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -349,7 +349,7 @@ namespace Message.Server {
         while((num = source.ReadFieldHeader())>0) {
             switch(num) {
             case 1: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_LEVELUP();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -357,7 +357,7 @@ namespace Message.Server {
                 break;
             }
             case 2: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_LEVELUP();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -365,7 +365,7 @@ namespace Message.Server {
                 break;
             }
             case 3: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_LEVELUP();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -373,7 +373,7 @@ namespace Message.Server {
                 break;
             }
             default: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_LEVELUP();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -382,7 +382,7 @@ namespace Message.Server {
             }
             }
         }
-        if((object) instance==null) {
+        if(instance==null) {
             instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FAMILY_LEVELUP();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
@@ -458,7 +458,7 @@ namespace Message.Server {
         while((num = source.ReadFieldHeader())>0) {
             switch(num) {
             case 1: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -466,7 +466,7 @@ namespace Message.Server {
                 break;
             }
             case 2: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -474,7 +474,7 @@ namespace Message.Server {
                 break;
             }
             case 3: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -487,7 +487,7 @@ namespace Message.Server {
                 break;
             }
             case 4: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -500,7 +500,7 @@ namespace Message.Server {
                 break;
             }
             case 5: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -508,7 +508,7 @@ namespace Message.Server {
                 break;
             }
             case 6: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -516,7 +516,7 @@ namespace Message.Server {
                 break;
             }
             case 7: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -524,7 +524,7 @@ namespace Message.Server {
                 break;
             }
             case 8: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -532,7 +532,7 @@ namespace Message.Server {
                 break;
             }
             case 9: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -540,7 +540,7 @@ namespace Message.Server {
                 break;
             }
             case 10: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -548,7 +548,7 @@ namespace Message.Server {
                 break;
             }
             case 11: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -556,7 +556,7 @@ namespace Message.Server {
                 break;
             }
             case 12: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -564,7 +564,7 @@ namespace Message.Server {
                 break;
             }
             case 13: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -572,7 +572,7 @@ namespace Message.Server {
                 break;
             }
             case 14: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -582,7 +582,7 @@ namespace Message.Server {
             // Field 15 has no case here. If it arrives, it falls to the default branch and is kept
             // as extension data.
             case 16: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -590,7 +590,7 @@ namespace Message.Server {
                 break;
             }
             default: {
-                if((object) instance==null) {
+                if(instance==null) {
                     instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
@@ -599,7 +599,7 @@ namespace Message.Server {
             }
             }
         }
-        if((object) instance==null) {
+        if(instance==null) {
             instance = new Message.Server.Relation.Protocol.RZ.MSG_RZ_FRIEND_CHALLENGE();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
         }

@@ -19,7 +19,7 @@ namespace Message.Server {
               // Each branch creates the instance on the first field seen and registers it with the
               // reader before any value is assigned. A non-null instance passed in is filled in
               // place, and fields absent from the data keep their current values.
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Unknown field numbers are stored on the instance rather than skipped. The Write
             // methods append them back, so fields this code does not know survive a read and write
@@ -30,7 +30,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_CAMP_ID();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Field numbers here must match the numbers the writer uses for this message. A number
             // changed on one side only makes the other side treat the value as unknown extension
@@ -41,7 +41,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_CAMP_ID();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.CampId = source.ReadInt32();
             continue;
@@ -52,7 +52,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_CAMP_ID();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -104,7 +104,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // These numbers must stay in step with the Write method above: 1 DungeonId, 2
             // InstanceId, 3 Fid, 4 Hp, 5 IsEnd.
@@ -114,7 +114,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.InstanceId = source.ReadInt32();
             continue;
@@ -122,7 +122,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.Fid = source.ReadInt32();
             continue;
@@ -130,7 +130,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.Hp = source.ReadInt32();
             continue;
@@ -138,7 +138,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.IsEnd = source.ReadBoolean();
             continue;
@@ -146,7 +146,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
@@ -155,7 +155,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -190,7 +190,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_HAS_NEW_HEART();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.uid = source.ReadInt32();
             continue;
@@ -198,7 +198,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_HAS_NEW_HEART();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.hasNewHeart = source.ReadBoolean();
             continue;
@@ -206,7 +206,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_HAS_NEW_HEART();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
@@ -215,7 +215,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_HAS_NEW_HEART();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -253,7 +253,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_INVITE_JOIN_TEAM();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.captainUid = source.ReadInt32();
             continue;
@@ -261,7 +261,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_INVITE_JOIN_TEAM();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.inviteUid = source.ReadInt32();
             continue;
@@ -269,7 +269,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_INVITE_JOIN_TEAM();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.result = source.ReadInt32();
             continue;
@@ -277,7 +277,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_INVITE_JOIN_TEAM();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
@@ -286,7 +286,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_INVITE_JOIN_TEAM();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -328,7 +328,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILIES();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.uid = source.ReadInt32();
             continue;
@@ -336,7 +336,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILIES();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             List<int> list = instance.list;
             if (list == null)
@@ -375,7 +375,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILIES();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
@@ -384,7 +384,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILIES();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -430,7 +430,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.result = source.ReadInt32();
             continue;
@@ -438,7 +438,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.uid = source.ReadInt32();
             continue;
@@ -446,7 +446,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             List<int> list = instance.list;
             if (list == null)
@@ -474,7 +474,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
@@ -483,7 +483,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -523,7 +523,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.uid = source.ReadInt32();
             continue;
@@ -531,7 +531,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.fid = source.ReadInt32();
             continue;
@@ -539,7 +539,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.level = source.ReadInt32();
             continue;
@@ -547,7 +547,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.title = source.ReadInt32();
             continue;
@@ -555,7 +555,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
@@ -564,7 +564,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }
@@ -602,7 +602,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_KICK_FAMILY_MEMBER();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.result = source.ReadInt32();
             continue;
@@ -610,7 +610,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_KICK_FAMILY_MEMBER();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.uid = source.ReadInt32();
             continue;
@@ -618,7 +618,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_KICK_FAMILY_MEMBER();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             instance.memberUid = source.ReadInt32();
             continue;
@@ -626,7 +626,7 @@ namespace Message.Server {
             if (instance == null)
             {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_KICK_FAMILY_MEMBER();
-              global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
@@ -635,7 +635,7 @@ namespace Message.Server {
       if (instance == null)
       {
         instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_KICK_FAMILY_MEMBER();
-        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }

@@ -20,7 +20,7 @@ namespace Message.Server {
             // The exact type is required because a subclass would carry members this method never
             // writes, and they would be dropped without notice. ThrowUnexpectedSubtype stops the
             // write instead.
-            if ((object)obj.GetType() != typeof(MSG_RZ_UPDATE_EMAI)) {
+            if (obj.GetType() != typeof(MSG_RZ_UPDATE_EMAI)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_RZ_UPDATE_EMAI), obj.GetType());
             }
             // Int fields are written even when they are zero, so a zero Uid still takes two bytes
@@ -154,7 +154,7 @@ namespace Message.Server {
         private static void Write(MSG_RZ_UPDATE_FAMILY_INFO obj, global::ProtoBuf.ProtoWriter writer) {
             // A subclass would lose the members this method does not write, so only the exact type
             // is accepted.
-            if ((object)obj.GetType() != typeof(MSG_RZ_UPDATE_FAMILY_INFO)) {
+            if (obj.GetType() != typeof(MSG_RZ_UPDATE_FAMILY_INFO)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_RZ_UPDATE_FAMILY_INFO), obj.GetType());
             }
             int num = obj.uid;
@@ -227,7 +227,7 @@ namespace Message.Server {
         /// so a newly constructed instance writes zero bytes.
         /// </summary>
         private static void Write(MSG_RZ_UPDATE_XML obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)obj.GetType() != typeof(MSG_RZ_UPDATE_XML)) {
+            if (obj.GetType() != typeof(MSG_RZ_UPDATE_XML)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_RZ_UPDATE_XML), obj.GetType());
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -261,7 +261,7 @@ namespace Message.Server {
         /// </summary>
         private static void Write(MSG_ZR_ADD_CAMP_NUM obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted, so no subclass members are dropped.
-            if ((object)obj.GetType() != typeof(MSG_ZR_ADD_CAMP_NUM)) {
+            if (obj.GetType() != typeof(MSG_ZR_ADD_CAMP_NUM)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_ADD_CAMP_NUM), obj.GetType());
             }
             int num = obj.Uid;
@@ -336,7 +336,7 @@ namespace Message.Server {
         private static void Write(MSG_ZR_ADD_FRIENT obj, global::ProtoBuf.ProtoWriter writer) {
             // A subclass would lose the members this method does not write, so it is rejected
             // here.
-            if ((object)obj.GetType() != typeof(MSG_ZR_ADD_FRIENT)) {
+            if (obj.GetType() != typeof(MSG_ZR_ADD_FRIENT)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_ADD_FRIENT), obj.GetType());
             }
             int num = obj.characterUid;
@@ -397,7 +397,7 @@ namespace Message.Server {
         /// </summary>
         private static void Write(MSG_ZR_ANSWER_FOLLOW_CAPTAIN obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted, so no subclass members are lost.
-            if ((object)obj.GetType() != typeof(MSG_ZR_ANSWER_FOLLOW_CAPTAIN)) {
+            if (obj.GetType() != typeof(MSG_ZR_ANSWER_FOLLOW_CAPTAIN)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_ANSWER_FOLLOW_CAPTAIN), obj.GetType());
             }
             int num = obj.memberUid;
@@ -495,7 +495,7 @@ namespace Message.Server {
         /// </summary>
         private static void Write(MSG_ZR_ANSWER_INVITE_JOIN_TEAM obj, global::ProtoBuf.ProtoWriter writer) {
             // A subclass would have its extra members dropped, so the method throws instead.
-            if ((object)obj.GetType() != typeof(MSG_ZR_ANSWER_INVITE_JOIN_TEAM)) {
+            if (obj.GetType() != typeof(MSG_ZR_ANSWER_INVITE_JOIN_TEAM)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_ANSWER_INVITE_JOIN_TEAM), obj.GetType());
             }
             int num = obj.captainUid;
@@ -567,7 +567,7 @@ namespace Message.Server {
         /// </summary>
         private static void Write(MSG_ZR_ANSWER_JOIN_TEAM obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted, because subclass members would not be written.
-            if ((object)obj.GetType() != typeof(MSG_ZR_ANSWER_JOIN_TEAM)) {
+            if (obj.GetType() != typeof(MSG_ZR_ANSWER_JOIN_TEAM)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(MSG_ZR_ANSWER_JOIN_TEAM), obj.GetType());
             }
             int num = obj.uid;

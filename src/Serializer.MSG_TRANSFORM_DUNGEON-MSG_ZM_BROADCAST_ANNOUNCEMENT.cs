@@ -14,7 +14,7 @@ namespace Message.Server
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							// NoteObject registers the new instance with the reader before any
 							// field is assigned, so that reference tracking sees the same object
@@ -25,7 +25,7 @@ namespace Message.Server
 						obj.characterUid = reader.ReadInt32();
 						continue;
 					case 2:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -40,7 +40,7 @@ namespace Message.Server
 							continue;
 						}
 					case 3:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -68,7 +68,7 @@ namespace Message.Server
 							continue;
 						}
 					case 4:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -89,7 +89,7 @@ namespace Message.Server
 							continue;
 						}
 					case 5:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -111,7 +111,7 @@ namespace Message.Server
 							continue;
 						}
 					case 6:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -132,7 +132,7 @@ namespace Message.Server
 							continue;
 						}
 					case 7:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -169,7 +169,7 @@ namespace Message.Server
 					// of being dropped. AppendExtensionData on the writer emits them again, so a
 					// relay built against an older schema still forwards newer fields.
 					default:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -182,7 +182,7 @@ namespace Message.Server
 			}
 			// An empty stream, or one made only of an end marker, still yields a default instance
 			// and never null.
-			if((object)obj == null) {
+			if(obj == null) {
 				global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 				obj = created;
@@ -193,7 +193,7 @@ namespace Message.Server
 		{
 			// Only the exact type is written. A derived instance throws rather than being
 			// serialized as its base and losing its extra members.
-			if((object)obj.GetType() != (object)typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward), obj.GetType());}
+			if(obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward), obj.GetType());}
 			{
 				int val = obj.areaId;
 				// Int fields are written even when zero, so the reader cannot tell zero from
@@ -221,7 +221,7 @@ namespace Message.Server
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -229,7 +229,7 @@ namespace Message.Server
 						obj.areaId = reader.ReadInt32();
 						continue;
 					case 2:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -237,7 +237,7 @@ namespace Message.Server
 						obj.step = reader.ReadInt32();
 						continue;
 					default:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -246,7 +246,7 @@ namespace Message.Server
 						continue;
 				}
 			}
-			if((object)obj == null) {
+			if(obj == null) {
 				global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.AreaReward();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 				obj = created;
@@ -260,7 +260,7 @@ namespace Message.Server
 		private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Type check as for AreaReward; a subclass of Dungeon throws here.
-			if((object)obj.GetType() != (object)typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon), obj.GetType());}
+			if(obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon), obj.GetType());}
 			{
 				int val = obj.dungeonId;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -299,7 +299,7 @@ namespace Message.Server
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -307,7 +307,7 @@ namespace Message.Server
 						obj.dungeonId = reader.ReadInt32();
 						continue;
 					case 2:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -315,7 +315,7 @@ namespace Message.Server
 						obj.startCount = reader.ReadInt32();
 						continue;
 					case 3:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -328,7 +328,7 @@ namespace Message.Server
 							continue;
 						}
 					case 4:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -336,7 +336,7 @@ namespace Message.Server
 						obj.currentNumber = reader.ReadInt32();
 						continue;
 					case 5:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -344,7 +344,7 @@ namespace Message.Server
 						obj.resetNumber = reader.ReadInt32();
 						continue;
 					default:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -353,7 +353,7 @@ namespace Message.Server
 						continue;
 				}
 			}
-			if((object)obj == null) {
+			if(obj == null) {
 				global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon created = new global::Message.Server.Manager.Protocol.MZ.MSG_TRANSFORM_DUNGEON.Dungeon();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 				obj = created;
@@ -367,7 +367,7 @@ namespace Message.Server
 		private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Type check as above; a derived request type cannot be sent through this path.
-			if((object)obj.GetType() != (object)typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP), obj.GetType());}
+			if(obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP), obj.GetType());}
 			{
 				int val = obj.characterUid;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -423,7 +423,7 @@ namespace Message.Server
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -431,7 +431,7 @@ namespace Message.Server
 						obj.characterUid = reader.ReadInt32();
 						continue;
 					case 2:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -439,7 +439,7 @@ namespace Message.Server
 						obj.mapId = reader.ReadInt32();
 						continue;
 					case 3:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -447,7 +447,7 @@ namespace Message.Server
 						obj.channel = reader.ReadInt32();
 						continue;
 					case 4:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -457,7 +457,7 @@ namespace Message.Server
 						obj.positionX = reader.ReadSingle();
 						continue;
 					case 5:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -465,7 +465,7 @@ namespace Message.Server
 						obj.positionY = reader.ReadSingle();
 						continue;
 					case 6:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -473,7 +473,7 @@ namespace Message.Server
 						obj.originPosX = reader.ReadSingle();
 						continue;
 					case 7:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -481,7 +481,7 @@ namespace Message.Server
 						obj.originPosY = reader.ReadSingle();
 						continue;
 					case 8:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -490,7 +490,7 @@ namespace Message.Server
 						obj.followCaptain = reader.ReadBoolean();
 						continue;
 					default:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -499,7 +499,7 @@ namespace Message.Server
 						continue;
 				}
 			}
-			if((object)obj == null) {
+			if(obj == null) {
 				global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_ASK_FOR_MAP();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 				obj = created;
@@ -513,7 +513,7 @@ namespace Message.Server
 		private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Type check as above.
-			if((object)obj.GetType() != (object)typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK), obj.GetType());}
+			if(obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK), obj.GetType());}
 			// When accountName is null, only the token and any extension data are written.
 			if(obj.accountName != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -536,7 +536,7 @@ namespace Message.Server
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -549,7 +549,7 @@ namespace Message.Server
 							continue;
 						}
 					case 2:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -557,7 +557,7 @@ namespace Message.Server
 						obj.token = reader.ReadInt32();
 						continue;
 					default:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -566,7 +566,7 @@ namespace Message.Server
 						continue;
 				}
 			}
-			if((object)obj == null) {
+			if(obj == null) {
 				global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BACK_TO_BARRACK();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 				obj = created;
@@ -580,7 +580,7 @@ namespace Message.Server
 		private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Type check as above.
-			if((object)obj.GetType() != (object)typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP), obj.GetType());}
+			if(obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP), obj.GetType());}
 			if(obj.ip != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.ProtoWriter.WriteString(obj.ip, writer);
@@ -596,7 +596,7 @@ namespace Message.Server
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 					case 1:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -609,7 +609,7 @@ namespace Message.Server
 							continue;
 						}
 					default:
-						if((object)obj == null) {
+						if(obj == null) {
 							global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP();
 							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj = created;
@@ -618,7 +618,7 @@ namespace Message.Server
 						continue;
 				}
 			}
-			if((object)obj == null) {
+			if(obj == null) {
 				global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BLACK_IP();
 				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
 				obj = created;
@@ -632,7 +632,7 @@ namespace Message.Server
 		private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT obj, global::ProtoBuf.ProtoWriter writer)
 		{
 			// Type check as above.
-			if((object)obj.GetType() != (object)typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT), obj.GetType());}
+			if(obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT), obj.GetType());}
 			{
 				int val = obj.type;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

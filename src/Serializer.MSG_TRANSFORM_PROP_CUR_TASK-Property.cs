@@ -25,11 +25,11 @@ namespace Message.Server {
                         // The object is created lazily on the first field and registered with
                         // NoteObject right away, so reference tracking in the reader sees it
                         // before any nested reads start.
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         value.characterUid = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             List<Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Property> tmp = value.propertyList;
                             if (tmp == null) {
@@ -55,7 +55,7 @@ namespace Message.Server {
                         }
                         break;
                     case 3:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             List<Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency> tmp = value.currencyList;
                             if (tmp == null) {
@@ -77,7 +77,7 @@ namespace Message.Server {
                         }
                         break;
                     case 4:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             List<int> tmp = value.finishTasks;
                             if (tmp == null) {
@@ -105,7 +105,7 @@ namespace Message.Server {
                         }
                         break;
                     case 5:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             // Nested messages merge into any existing progressData instead of
                             // replacing it. A second field 5 later in the stream updates the same
@@ -117,17 +117,17 @@ namespace Message.Server {
                             // The existing reference is overwritten only when the nested read
                             // returns an object, so a null result leaves the previous progressData
                             // in place.
-                            if ((object)tmp != null) {
+                            if (tmp != null) {
                                 value.progressData = tmp;
                             }
                         }
                         break;
                     case 6:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         value.isFlying = reader.ReadBoolean();
                         break;
                     case 7:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             // String fields keep their current value when ReadString yields null.
                             // A null result never clears a value set earlier. If the same field
@@ -139,7 +139,7 @@ namespace Message.Server {
                         }
                         break;
                     case 8:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -148,12 +148,12 @@ namespace Message.Server {
                         }
                         break;
                     case 9:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         // Booleans are read as varints, so any non-zero value reads as true.
                         value.GM = reader.ReadBoolean();
                         break;
                     case 10:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -162,7 +162,7 @@ namespace Message.Server {
                         }
                         break;
                     case 11:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -171,7 +171,7 @@ namespace Message.Server {
                         }
                         break;
                     case 12:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -180,7 +180,7 @@ namespace Message.Server {
                         }
                         break;
                     case 13:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             // ShopList follows the same merge rule as progressData: later
                             // occurrences of field 13 fold into the same instance.
@@ -188,13 +188,13 @@ namespace Message.Server {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             tmp = Read(tmp, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            if ((object)tmp != null) {
+                            if (tmp != null) {
                                 value.ShopList = tmp;
                             }
                         }
                         break;
                     case 14:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -203,7 +203,7 @@ namespace Message.Server {
                         }
                         break;
                     case 15:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -212,20 +212,20 @@ namespace Message.Server {
                         }
                         break;
                     case 16:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             // Welfare merges the same way as the other nested messages.
                             Message.Server.Game.Protocol.ZC.PKS_ZC_WELFARE tmp = value.Welfare;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             tmp = Read(tmp, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            if ((object)tmp != null) {
+                            if (tmp != null) {
                                 value.Welfare = tmp;
                             }
                         }
                         break;
                     case 17:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -234,13 +234,13 @@ namespace Message.Server {
                         }
                         break;
                     case 18:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         // Int32 fields read the plain varint encoding. A negative id sent by
                         // WriteInt32 takes ten bytes on the wire but still reads back exactly.
                         value.accountUid = reader.ReadInt32();
                         break;
                     case 19:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -249,7 +249,7 @@ namespace Message.Server {
                         }
                         break;
                     case 20:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             List<Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice> tmp = value.familyPracticeList;
                             if (tmp == null) {
@@ -269,19 +269,19 @@ namespace Message.Server {
                         }
                         break;
                     case 21:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         value.fid = reader.ReadInt32();
                         break;
                     case 22:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         value.familyLevel = reader.ReadInt32();
                         break;
                     case 23:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         value.familyTitle = reader.ReadInt32();
                         break;
                     case 24:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -290,7 +290,7 @@ namespace Message.Server {
                         }
                         break;
                     case 25:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -299,7 +299,7 @@ namespace Message.Server {
                         }
                         break;
                     case 26:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -308,7 +308,7 @@ namespace Message.Server {
                         }
                         break;
                     case 27:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -317,7 +317,7 @@ namespace Message.Server {
                         }
                         break;
                     case 28:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -326,7 +326,7 @@ namespace Message.Server {
                         }
                         break;
                     case 29:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         {
                             string tmp = reader.ReadString();
                             if (tmp != null) {
@@ -338,14 +338,14 @@ namespace Message.Server {
                     // not dropped. This lets a message with newer fields pass through and be
                     // written out again intact.
                     default:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
                         reader.AppendExtensionData(value);
                         break;
                 }
             }
             // Covers a message with no fields at all. The caller still gets a new, registered
             // instance instead of null.
-            if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
+            if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK(); ProtoReader.NoteObject(value, reader); }
             return value;
         }
         
@@ -385,22 +385,22 @@ namespace Message.Server {
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency(); ProtoReader.NoteObject(value, reader); }
                         value.id = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency(); ProtoReader.NoteObject(value, reader); }
                         value.value = reader.ReadInt32();
                         break;
                     default:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency(); ProtoReader.NoteObject(value, reader); }
                         reader.AppendExtensionData(value);
                         break;
                 }
             }
             // An entry with no fields still produces a Currency with default id and value, so list
             // elements are never null.
-            if ((object)value == null) {
+            if (value == null) {
                 value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency();
                 ProtoReader.NoteObject(value, reader);
             }
@@ -435,21 +435,21 @@ namespace Message.Server {
             while ((field = reader.ReadFieldHeader()) > 0) {
                 switch (field) {
                     case 1:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice(); ProtoReader.NoteObject(value, reader); }
                         value.id = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice(); ProtoReader.NoteObject(value, reader); }
                         value.exp = reader.ReadInt32();
                         break;
                     default:
-                        if ((object)value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice(); ProtoReader.NoteObject(value, reader); }
+                        if (value == null) { value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice(); ProtoReader.NoteObject(value, reader); }
                         reader.AppendExtensionData(value);
                         break;
                 }
             }
             // A zero-length entry yields a default FamilyPractice rather than null.
-            if ((object)value == null) {
+            if (value == null) {
                 value = new Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice();
                 ProtoReader.NoteObject(value, reader);
             }

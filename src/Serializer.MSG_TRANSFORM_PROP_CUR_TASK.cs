@@ -12,7 +12,7 @@ namespace Message.Server
 			// Only the exact message type is accepted; a derived instance throws instead of being
 			// written with this field layout, so subclasses cannot silently lose their extra
 			// members.
-			if ((object)value.GetType() != (object)typeof(global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK), value.GetType());
+			if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK), value.GetType());
 			// The character uid is always written, even when zero, unlike the strings and nested
 			// messages below, which are skipped when null.
 			int num1 = (int)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).characterUid;

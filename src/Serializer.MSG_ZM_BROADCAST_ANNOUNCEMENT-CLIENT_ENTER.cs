@@ -22,12 +22,12 @@ namespace Message.Server
 					// The instance is created lazily on the first field so a caller-supplied
 					// object is filled in place; NoteObject registers it with the reader before
 					// any field is assigned.
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT(), reader);
 					obj.type = reader.ReadInt32();
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT(), reader);
 					// A repeated field arrives as one header per element; the do/while consumes
 					// consecutive elements that share the same field number, and any later,
@@ -45,7 +45,7 @@ namespace Message.Server
 					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT(), reader);
 					// Unknown field numbers are kept as extension data rather than dropped, so a
 					// newer sender's fields survive a read and are re-emitted by
@@ -56,7 +56,7 @@ namespace Message.Server
 			}
 			// An empty message (no fields at all) still yields a new instance, so callers never
 			// get null back from a zero-length payload.
-			if ((object)obj == null)
+			if (obj == null)
 				ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_BROADCAST_ANNOUNCEMENT(), reader);
 			return obj;
 		}
@@ -67,8 +67,8 @@ namespace Message.Server
 		private static void Write(Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT obj, ProtoBuf.ProtoWriter writer) {
 			// Only the exact type is accepted; a derived instance throws, because this writer
 			// knows only this type's fields and would silently drop a subclass's extra data.
-			if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT), obj.GetType());
 			{
 				// Every scalar is written even when it holds zero, so zero values take space on
 				// the wire and the reader always sees them.
@@ -104,28 +104,28 @@ namespace Message.Server
 				switch (num)
 				{
 				case 1:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT(), reader);
 					obj.uid = reader.ReadInt32();
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT(), reader);
 					obj.subId = reader.ReadInt32();
 					break;
 				case 3:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT(), reader);
 					obj.token = reader.ReadInt32();
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT(), reader);
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 				ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT(), reader);
 			return obj;
 		}
@@ -134,8 +134,8 @@ namespace Message.Server
 		#region ================================================================================================ Write
 		
 		private static void Write(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL obj, ProtoBuf.ProtoWriter writer) {
-			if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL), obj.GetType());
 			{
 				int num = obj.characterUid;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -176,38 +176,38 @@ namespace Message.Server
 				switch (num)
 				{
 				case 1:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
 					obj.characterUid = reader.ReadInt32();
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
 					obj.mapId = reader.ReadInt32();
 					break;
 				case 3:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
 					obj.channel = reader.ReadInt32();
 					break;
 				case 4:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
 					obj.positionX = reader.ReadSingle();
 					break;
 				case 5:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
 					obj.positionY = reader.ReadSingle();
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 				ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
 			return obj;
 		}
@@ -220,8 +220,8 @@ namespace Message.Server
 		/// element, with no packed form.
 		/// </summary>
 		private static void Write(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST obj, ProtoBuf.ProtoWriter writer) {
-			if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST), obj.GetType());
 			{
 				int num = obj.barrackId;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -261,17 +261,17 @@ namespace Message.Server
 				switch (num)
 				{
 				case 1:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST(), reader);
 					obj.barrackId = reader.ReadInt32();
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST(), reader);
 					obj.accountUid = reader.ReadInt32();
 					break;
 				case 3:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST(), reader);
 					List<Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo> charList = obj.charList;
 					if (charList == null)
@@ -293,13 +293,13 @@ namespace Message.Server
 					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST(), reader);
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 				ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST(), reader);
 			return obj;
 		}
@@ -312,8 +312,8 @@ namespace Message.Server
 		/// received, fall to the reader's extension-data path.
 		/// </summary>
 		private static void Write(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo obj, ProtoBuf.ProtoWriter writer) {
-			if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo), obj.GetType());
 			{
 				int num = obj.uid;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -409,93 +409,93 @@ namespace Message.Server
 				switch (num)
 				{
 				case 1:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.uid = reader.ReadInt32();
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					{
 						string str = reader.ReadString();
 						// A null result leaves the field's previous value untouched instead of
 						// clearing it.
-						if ((object)str != null)
+						if (str != null)
 							obj.jobID = str;
 					}
 					break;
 				case 3:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					{
 						string str = reader.ReadString();
-						if ((object)str != null)
+						if (str != null)
 							obj.charName = str;
 					}
 					break;
 				case 4:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.zoneID = reader.ReadInt32();
 					break;
 				case 5:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.dummyHeadTop = reader.ReadInt32();
 					break;
 				case 6:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.dummyHeadMiddle = reader.ReadInt32();
 					break;
 				case 7:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.dummyBLWeapon = reader.ReadInt32();
 					break;
 				case 8:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.dummyBRWeapon = reader.ReadInt32();
 					break;
 				case 9:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.dummyMount = reader.ReadInt32();
 					break;
 				case 10:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.dummyRoot = reader.ReadInt32();
 					break;
 				case 13:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.mainId = reader.ReadInt32();
 					break;
 				case 14:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.channel = reader.ReadInt32();
 					break;
 				case 15:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.camp = reader.ReadInt32();
 					break;
 				case 16:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					obj.exp = reader.ReadInt32();
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if ((object)obj == null)
+			if (obj == null)
 				ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
 			return obj;
 		}
@@ -504,8 +504,8 @@ namespace Message.Server
 		#region ================================================================================================ Write
 		
 		private static void Write(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER obj, ProtoBuf.ProtoWriter writer) {
-			if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER))
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER))
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_ZM_CLIENT_ENTER), obj.GetType());
 			{
 				int num = obj.accountUid;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -74,7 +74,7 @@ namespace Message.Server
       // The exact-type check rejects subclasses, because this writer would otherwise drop any
       // members they add.
       if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER))
-        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER), instance.GetType());
       int num = default(int);
       num = instance.uid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -125,7 +125,7 @@ namespace Message.Server
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT instance, global::ProtoBuf.ProtoWriter dest)
     {
       if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT))
-        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT), instance.GetType());
       if((instance.mapChannelCount != null) && (instance.mapChannelCount.Count != 0))
       {
         foreach(global::Message.Server.Manager.Protocol.MZ.MAP_CHANNEL_COUNT i in instance.mapChannelCount)
@@ -197,7 +197,7 @@ namespace Message.Server
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON instance, global::ProtoBuf.ProtoWriter dest)
     {
       if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON))
-        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON), instance.GetType());
       int num = default(int);
       num = instance.characterUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -366,7 +366,7 @@ namespace Message.Server
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG instance, global::ProtoBuf.ProtoWriter dest)
     {
       if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG))
-        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG), instance.GetType());
       int num = default(int);
       num = instance.characterUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -453,7 +453,7 @@ namespace Message.Server
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP instance, global::ProtoBuf.ProtoWriter dest)
     {
       if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP))
-        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP), instance.GetType());
       int num = default(int);
       num = instance.mapId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -537,7 +537,7 @@ namespace Message.Server
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT instance, global::ProtoBuf.ProtoWriter dest)
     {
       if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT))
-        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT), instance.GetType());
       float singleVal = default(float);
       singleVal = instance.freedomRatio;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest);
@@ -609,7 +609,7 @@ namespace Message.Server
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP instance, global::ProtoBuf.ProtoWriter dest)
     {
       if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP))
-        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP), ((object)instance).GetType());
+        ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP), instance.GetType());
       int num = default(int);
       num = instance.mapId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

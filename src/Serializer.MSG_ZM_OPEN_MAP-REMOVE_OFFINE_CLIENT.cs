@@ -82,9 +82,9 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass would carry members this writer does not
             // know about, so it is rejected by throwing rather than being written partially.
-            if (((object)obj).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER))
+            if (obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER), obj.GetType());
             }
             int subId = obj.subId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
@@ -232,9 +232,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER obj, ProtoWriter @writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER))
+            if (obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER), obj.GetType());
             }
             int mainId = obj.mainId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
@@ -493,9 +493,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo obj, ProtoWriter @writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo))
+            if (obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo), obj.GetType());
             }
             int accountUid = obj.accountUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
@@ -653,9 +653,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap obj, ProtoWriter @writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap))
+            if (obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap), obj.GetType());
             }
             int mapId = obj.mapId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, @writer);
@@ -728,9 +728,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT obj, ProtoWriter @writer)
         {
-            if (((object)obj).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT))
+            if (obj.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT), obj.GetType());
             }
             List<int> uidList = obj.uidList;
             if (uidList != null)

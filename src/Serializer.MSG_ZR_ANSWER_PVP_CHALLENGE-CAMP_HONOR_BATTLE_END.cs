@@ -17,9 +17,9 @@ public sealed partial class Serializer : TypeModel
 	{
 		// The exact-type check makes a derived instance throw instead of being written with only
 		// its base fields. Without it, the derived type's data would be lost silently.
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE), __instance.GetType());
 		}
 		// Every field is written even when it is zero or false, so a default value still takes
 		// bytes on the wire. A negative int32 is sign-extended to 10 varint bytes, so sourceUid =
@@ -56,7 +56,7 @@ public sealed partial class Serializer : TypeModel
 					// NoteObject registers the new object with the reader before any field is
 					// stored in it. Reference tracking relies on the object being noted at
 					// creation.
-					ProtoReader.NoteObject((object)mSG_ZR_ANSWER_PVP_CHALLENGE, source);
+					ProtoReader.NoteObject(mSG_ZR_ANSWER_PVP_CHALLENGE, source);
 					__instance = mSG_ZR_ANSWER_PVP_CHALLENGE;
 				}
 				__instance.sourceUid = source.ReadInt32();
@@ -65,7 +65,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE mSG_ZR_ANSWER_PVP_CHALLENGE2 = new Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE();
-					ProtoReader.NoteObject((object)mSG_ZR_ANSWER_PVP_CHALLENGE2, source);
+					ProtoReader.NoteObject(mSG_ZR_ANSWER_PVP_CHALLENGE2, source);
 					__instance = mSG_ZR_ANSWER_PVP_CHALLENGE2;
 				}
 				__instance.destUid = source.ReadInt32();
@@ -74,7 +74,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE mSG_ZR_ANSWER_PVP_CHALLENGE3 = new Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE();
-					ProtoReader.NoteObject((object)mSG_ZR_ANSWER_PVP_CHALLENGE3, source);
+					ProtoReader.NoteObject(mSG_ZR_ANSWER_PVP_CHALLENGE3, source);
 					__instance = mSG_ZR_ANSWER_PVP_CHALLENGE3;
 				}
 				__instance.agree = source.ReadBoolean();
@@ -85,7 +85,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE mSG_ZR_ANSWER_PVP_CHALLENGE4 = new Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE();
-				ProtoReader.NoteObject((object)mSG_ZR_ANSWER_PVP_CHALLENGE4, source);
+				ProtoReader.NoteObject(mSG_ZR_ANSWER_PVP_CHALLENGE4, source);
 				__instance = mSG_ZR_ANSWER_PVP_CHALLENGE4;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -95,7 +95,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE mSG_ZR_ANSWER_PVP_CHALLENGE5 = new Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE();
-			ProtoReader.NoteObject((object)mSG_ZR_ANSWER_PVP_CHALLENGE5, source);
+			ProtoReader.NoteObject(mSG_ZR_ANSWER_PVP_CHALLENGE5, source);
 			__instance = mSG_ZR_ANSWER_PVP_CHALLENGE5;
 		}
 		return __instance;
@@ -103,9 +103,9 @@ public sealed partial class Serializer : TypeModel
 
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN __instance, ProtoWriter dest)
 	{
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN), __instance.GetType());
 		}
 		int uid = __instance.uid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -126,7 +126,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN mSG_ZR_ANSWER_TRANSFER_CAPTAIN = new Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN();
-					ProtoReader.NoteObject((object)mSG_ZR_ANSWER_TRANSFER_CAPTAIN, source);
+					ProtoReader.NoteObject(mSG_ZR_ANSWER_TRANSFER_CAPTAIN, source);
 					__instance = mSG_ZR_ANSWER_TRANSFER_CAPTAIN;
 				}
 				__instance.uid = source.ReadInt32();
@@ -135,7 +135,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN mSG_ZR_ANSWER_TRANSFER_CAPTAIN2 = new Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN();
-					ProtoReader.NoteObject((object)mSG_ZR_ANSWER_TRANSFER_CAPTAIN2, source);
+					ProtoReader.NoteObject(mSG_ZR_ANSWER_TRANSFER_CAPTAIN2, source);
 					__instance = mSG_ZR_ANSWER_TRANSFER_CAPTAIN2;
 				}
 				// The bool is read as a varint, and any nonzero value reads as true.
@@ -145,7 +145,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN mSG_ZR_ANSWER_TRANSFER_CAPTAIN3 = new Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN();
-				ProtoReader.NoteObject((object)mSG_ZR_ANSWER_TRANSFER_CAPTAIN3, source);
+				ProtoReader.NoteObject(mSG_ZR_ANSWER_TRANSFER_CAPTAIN3, source);
 				__instance = mSG_ZR_ANSWER_TRANSFER_CAPTAIN3;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -153,7 +153,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN mSG_ZR_ANSWER_TRANSFER_CAPTAIN4 = new Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN();
-			ProtoReader.NoteObject((object)mSG_ZR_ANSWER_TRANSFER_CAPTAIN4, source);
+			ProtoReader.NoteObject(mSG_ZR_ANSWER_TRANSFER_CAPTAIN4, source);
 			__instance = mSG_ZR_ANSWER_TRANSFER_CAPTAIN4;
 		}
 		return __instance;
@@ -161,9 +161,9 @@ public sealed partial class Serializer : TypeModel
 
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN __instance, ProtoWriter dest)
 	{
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN), __instance.GetType());
 		}
 		int memberUid = __instance.memberUid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -184,7 +184,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN mSG_ZR_ASK_FOLLOW_CAPTAIN = new Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN();
-					ProtoReader.NoteObject((object)mSG_ZR_ASK_FOLLOW_CAPTAIN, source);
+					ProtoReader.NoteObject(mSG_ZR_ASK_FOLLOW_CAPTAIN, source);
 					__instance = mSG_ZR_ASK_FOLLOW_CAPTAIN;
 				}
 				__instance.memberUid = source.ReadInt32();
@@ -193,7 +193,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN mSG_ZR_ASK_FOLLOW_CAPTAIN2 = new Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN();
-					ProtoReader.NoteObject((object)mSG_ZR_ASK_FOLLOW_CAPTAIN2, source);
+					ProtoReader.NoteObject(mSG_ZR_ASK_FOLLOW_CAPTAIN2, source);
 					__instance = mSG_ZR_ASK_FOLLOW_CAPTAIN2;
 				}
 				__instance.captainUid = source.ReadInt32();
@@ -202,7 +202,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN mSG_ZR_ASK_FOLLOW_CAPTAIN3 = new Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN();
-				ProtoReader.NoteObject((object)mSG_ZR_ASK_FOLLOW_CAPTAIN3, source);
+				ProtoReader.NoteObject(mSG_ZR_ASK_FOLLOW_CAPTAIN3, source);
 				__instance = mSG_ZR_ASK_FOLLOW_CAPTAIN3;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -210,7 +210,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN mSG_ZR_ASK_FOLLOW_CAPTAIN4 = new Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN();
-			ProtoReader.NoteObject((object)mSG_ZR_ASK_FOLLOW_CAPTAIN4, source);
+			ProtoReader.NoteObject(mSG_ZR_ASK_FOLLOW_CAPTAIN4, source);
 			__instance = mSG_ZR_ASK_FOLLOW_CAPTAIN4;
 		}
 		return __instance;
@@ -218,9 +218,9 @@ public sealed partial class Serializer : TypeModel
 
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM __instance, ProtoWriter dest)
 	{
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM), __instance.GetType());
 		}
 		int uid = __instance.uid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -251,7 +251,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM mSG_ZR_ASK_JOIN_TEAM = new Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM();
-					ProtoReader.NoteObject((object)mSG_ZR_ASK_JOIN_TEAM, source);
+					ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM, source);
 					__instance = mSG_ZR_ASK_JOIN_TEAM;
 				}
 				__instance.uid = source.ReadInt32();
@@ -260,7 +260,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM mSG_ZR_ASK_JOIN_TEAM2 = new Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM();
-					ProtoReader.NoteObject((object)mSG_ZR_ASK_JOIN_TEAM2, source);
+					ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM2, source);
 					__instance = mSG_ZR_ASK_JOIN_TEAM2;
 				}
 				__instance.teamID = source.ReadInt32();
@@ -269,7 +269,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM mSG_ZR_ASK_JOIN_TEAM3 = new Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM();
-					ProtoReader.NoteObject((object)mSG_ZR_ASK_JOIN_TEAM3, source);
+					ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM3, source);
 					__instance = mSG_ZR_ASK_JOIN_TEAM3;
 				}
 				__instance.memberUid = source.ReadInt32();
@@ -278,7 +278,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM mSG_ZR_ASK_JOIN_TEAM4 = new Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM();
-					ProtoReader.NoteObject((object)mSG_ZR_ASK_JOIN_TEAM4, source);
+					ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM4, source);
 					__instance = mSG_ZR_ASK_JOIN_TEAM4;
 				}
 				__instance.teamType = source.ReadInt32();
@@ -287,7 +287,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM mSG_ZR_ASK_JOIN_TEAM5 = new Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM();
-					ProtoReader.NoteObject((object)mSG_ZR_ASK_JOIN_TEAM5, source);
+					ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM5, source);
 					__instance = mSG_ZR_ASK_JOIN_TEAM5;
 				}
 				__instance.help = source.ReadBoolean();
@@ -296,7 +296,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM mSG_ZR_ASK_JOIN_TEAM6 = new Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM();
-				ProtoReader.NoteObject((object)mSG_ZR_ASK_JOIN_TEAM6, source);
+				ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM6, source);
 				__instance = mSG_ZR_ASK_JOIN_TEAM6;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -304,7 +304,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM mSG_ZR_ASK_JOIN_TEAM7 = new Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM();
-			ProtoReader.NoteObject((object)mSG_ZR_ASK_JOIN_TEAM7, source);
+			ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM7, source);
 			__instance = mSG_ZR_ASK_JOIN_TEAM7;
 		}
 		return __instance;
@@ -312,9 +312,9 @@ public sealed partial class Serializer : TypeModel
 
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE __instance, ProtoWriter dest)
 	{
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE), __instance.GetType());
 		}
 		int uid = __instance.uid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -338,7 +338,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE mSG_ZR_ASSIGN_FAMILY_TITLE = new Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE();
-					ProtoReader.NoteObject((object)mSG_ZR_ASSIGN_FAMILY_TITLE, source);
+					ProtoReader.NoteObject(mSG_ZR_ASSIGN_FAMILY_TITLE, source);
 					__instance = mSG_ZR_ASSIGN_FAMILY_TITLE;
 				}
 				__instance.uid = source.ReadInt32();
@@ -347,7 +347,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE mSG_ZR_ASSIGN_FAMILY_TITLE2 = new Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE();
-					ProtoReader.NoteObject((object)mSG_ZR_ASSIGN_FAMILY_TITLE2, source);
+					ProtoReader.NoteObject(mSG_ZR_ASSIGN_FAMILY_TITLE2, source);
 					__instance = mSG_ZR_ASSIGN_FAMILY_TITLE2;
 				}
 				__instance.memberUid = source.ReadInt32();
@@ -356,7 +356,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE mSG_ZR_ASSIGN_FAMILY_TITLE3 = new Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE();
-					ProtoReader.NoteObject((object)mSG_ZR_ASSIGN_FAMILY_TITLE3, source);
+					ProtoReader.NoteObject(mSG_ZR_ASSIGN_FAMILY_TITLE3, source);
 					__instance = mSG_ZR_ASSIGN_FAMILY_TITLE3;
 				}
 				__instance.title = source.ReadInt32();
@@ -365,7 +365,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE mSG_ZR_ASSIGN_FAMILY_TITLE4 = new Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE();
-				ProtoReader.NoteObject((object)mSG_ZR_ASSIGN_FAMILY_TITLE4, source);
+				ProtoReader.NoteObject(mSG_ZR_ASSIGN_FAMILY_TITLE4, source);
 				__instance = mSG_ZR_ASSIGN_FAMILY_TITLE4;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -373,7 +373,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE mSG_ZR_ASSIGN_FAMILY_TITLE5 = new Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE();
-			ProtoReader.NoteObject((object)mSG_ZR_ASSIGN_FAMILY_TITLE5, source);
+			ProtoReader.NoteObject(mSG_ZR_ASSIGN_FAMILY_TITLE5, source);
 			__instance = mSG_ZR_ASSIGN_FAMILY_TITLE5;
 		}
 		return __instance;
@@ -381,9 +381,9 @@ public sealed partial class Serializer : TypeModel
 
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN __instance, ProtoWriter dest)
 	{
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN), __instance.GetType());
 		}
 		// This message has no declared fields, so only extension data is ever written. An empty
 		// message encodes as zero bytes.
@@ -399,7 +399,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN mSG_ZR_CAMP_HONOR_BATTLE_BEGIN = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN();
-				ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_BEGIN, source);
+				ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_BEGIN, source);
 				__instance = mSG_ZR_CAMP_HONOR_BATTLE_BEGIN;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -407,7 +407,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN mSG_ZR_CAMP_HONOR_BATTLE_BEGIN2 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN();
-			ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_BEGIN2, source);
+			ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_BEGIN2, source);
 			__instance = mSG_ZR_CAMP_HONOR_BATTLE_BEGIN2;
 		}
 		return __instance;
@@ -415,9 +415,9 @@ public sealed partial class Serializer : TypeModel
 
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END __instance, ProtoWriter dest)
 	{
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END), __instance.GetType());
 		}
 		int camp = __instance.camp;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -453,7 +453,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END mSG_ZR_CAMP_HONOR_BATTLE_END = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END();
-					ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_END, source);
+					ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_END, source);
 					__instance = mSG_ZR_CAMP_HONOR_BATTLE_END;
 				}
 				__instance.camp = source.ReadInt32();
@@ -462,7 +462,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END mSG_ZR_CAMP_HONOR_BATTLE_END2 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END();
-					ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_END2, source);
+					ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_END2, source);
 					__instance = mSG_ZR_CAMP_HONOR_BATTLE_END2;
 				}
 				List<Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo> list = __instance.rankList;
@@ -493,7 +493,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END mSG_ZR_CAMP_HONOR_BATTLE_END3 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END();
-				ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_END3, source);
+				ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_END3, source);
 				__instance = mSG_ZR_CAMP_HONOR_BATTLE_END3;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -501,7 +501,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END mSG_ZR_CAMP_HONOR_BATTLE_END4 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END();
-			ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_END4, source);
+			ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_END4, source);
 			__instance = mSG_ZR_CAMP_HONOR_BATTLE_END4;
 		}
 		return __instance;
@@ -513,9 +513,9 @@ public sealed partial class Serializer : TypeModel
 	/// </summary>
 	private static void Write(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo __instance, ProtoWriter dest)
 	{
-		if ((object)((object)__instance).GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo))
+		if (__instance.GetType() != typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo))
 		{
-			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo), ((object)__instance).GetType());
+			ThrowUnexpectedSubtype(typeof(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo), __instance.GetType());
 		}
 		int uid = __instance.uid;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -546,7 +546,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo rankInfo = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo();
-					ProtoReader.NoteObject((object)rankInfo, source);
+					ProtoReader.NoteObject(rankInfo, source);
 					__instance = rankInfo;
 				}
 				__instance.uid = source.ReadInt32();
@@ -555,7 +555,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo rankInfo2 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo();
-					ProtoReader.NoteObject((object)rankInfo2, source);
+					ProtoReader.NoteObject(rankInfo2, source);
 					__instance = rankInfo2;
 				}
 				__instance.score = source.ReadInt32();
@@ -564,7 +564,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo rankInfo3 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo();
-					ProtoReader.NoteObject((object)rankInfo3, source);
+					ProtoReader.NoteObject(rankInfo3, source);
 					__instance = rankInfo3;
 				}
 				__instance.killCnt = source.ReadInt32();
@@ -573,7 +573,7 @@ public sealed partial class Serializer : TypeModel
 				if (__instance == null)
 				{
 					Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo rankInfo4 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo();
-					ProtoReader.NoteObject((object)rankInfo4, source);
+					ProtoReader.NoteObject(rankInfo4, source);
 					__instance = rankInfo4;
 				}
 				__instance.killedCnt = source.ReadInt32();
@@ -582,7 +582,7 @@ public sealed partial class Serializer : TypeModel
 			if (__instance == null)
 			{
 				Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo rankInfo5 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo();
-				ProtoReader.NoteObject((object)rankInfo5, source);
+				ProtoReader.NoteObject(rankInfo5, source);
 				__instance = rankInfo5;
 			}
 			source.AppendExtensionData((IExtensible)(object)__instance);
@@ -590,7 +590,7 @@ public sealed partial class Serializer : TypeModel
 		if (__instance == null)
 		{
 			Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo rankInfo6 = new Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END.RankInfo();
-			ProtoReader.NoteObject((object)rankInfo6, source);
+			ProtoReader.NoteObject(rankInfo6, source);
 			__instance = rankInfo6;
 		}
 		return __instance;

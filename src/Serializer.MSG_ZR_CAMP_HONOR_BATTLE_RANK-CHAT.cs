@@ -11,8 +11,8 @@ namespace Message.Server
             // Only the exact declared type may be written; a subclass would carry members this
             // fixed layout cannot encode, so any derived instance fails here rather than being
             // silently truncated.
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK), value.GetType());
             // Int32 values go out as plain varints, so a negative uid, page or camp costs ten
             // bytes on the wire, while zero still takes one byte because every field is written
             // unconditionally.
@@ -43,56 +43,56 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK;
                             value = mSG_ZR_CAMP_HONOR_BATTLE_RANK = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
                             // The new instance is registered with the reader before any field is
                             // assigned, so references to it met later in the stream resolve to
                             // this same object.
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RANK, source);
                         }
                         value.uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK2;
                             value = mSG_ZR_CAMP_HONOR_BATTLE_RANK2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK2, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RANK2, source);
                         }
                         value.page = source.ReadInt32();
                         continue;
                     case 3:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK3;
                             value = mSG_ZR_CAMP_HONOR_BATTLE_RANK3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK3, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RANK3, source);
                         }
                         value.camp = source.ReadInt32();
                         continue;
                 }
                 // Any field number not matched above lands here; its raw bytes are kept on the
                 // message instead of being dropped or raising an error.
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK4;
                     value = mSG_ZR_CAMP_HONOR_BATTLE_RANK4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK4, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RANK4, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
             // An empty message still yields a fresh instance with default values, so callers never
             // get null back from a stream with no fields.
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK mSG_ZR_CAMP_HONOR_BATTLE_RANK5;
                 value = mSG_ZR_CAMP_HONOR_BATTLE_RANK5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RANK5, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RANK5, source);
             }
             return value;
         }
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD value, ProtoWriter dest) {
             // Same exact-type rule as the rank message; a derived type is rejected before anything
             // is written.
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD), value.GetType());
             // This message carries a single field, so its encoded size is one header byte plus the
             // varint of uid, for example two bytes in all for a uid of 5.
             int num = value.uid;
@@ -109,32 +109,32 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD;
                             value = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD, source);
                         }
                         value.uid = source.ReadInt32();
                         continue;
                 }
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2;
                     value = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3;
                 value = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3, source);
             }
             return value;
         }
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD value, ProtoWriter dest) {
             // Same exact-type rule; a derived instance is rejected before any bytes are written.
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD), value.GetType());
             int num = value.uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
@@ -148,25 +148,25 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_REWARD;
                             value = mSG_ZR_CAMP_HONOR_BATTLE_REWARD = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_REWARD, source);
                         }
                         value.uid = source.ReadInt32();
                         continue;
                 }
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_REWARD2;
                     value = mSG_ZR_CAMP_HONOR_BATTLE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD2, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_REWARD2, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_REWARD3;
                 value = mSG_ZR_CAMP_HONOR_BATTLE_REWARD3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_HONOR_BATTLE_REWARD3, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_REWARD3, source);
             }
             return value;
         }
@@ -175,8 +175,8 @@ namespace Message.Server
         /// what the reader matches, not the member names.
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR value, ProtoWriter dest) {
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR), value.GetType());
             int num = value.Uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
@@ -193,33 +193,33 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR;
                             value = mSG_ZR_CAMP_RUNFOR = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_RUNFOR, source);
                         }
                         value.Uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR2;
                             value = mSG_ZR_CAMP_RUNFOR2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR2, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_RUNFOR2, source);
                         }
                         value.CampId = source.ReadInt32();
                         continue;
                 }
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR3;
                     value = mSG_ZR_CAMP_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR3, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CAMP_RUNFOR3, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR4;
                 value = mSG_ZR_CAMP_RUNFOR4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_RUNFOR4, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CAMP_RUNFOR4, source);
             }
             return value;
         }
@@ -228,8 +228,8 @@ namespace Message.Server
         /// the two can only be told apart by the message type the caller picks.
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE value, ProtoWriter dest) {
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE), value.GetType());
             int num = value.Uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
@@ -247,33 +247,33 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE;
                             value = mSG_ZR_CAMP_VOTE = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_VOTE, source);
                         }
                         value.Uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE2;
                             value = mSG_ZR_CAMP_VOTE2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE2, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CAMP_VOTE2, source);
                         }
                         value.CampId = source.ReadInt32();
                         continue;
                 }
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE3;
                     value = mSG_ZR_CAMP_VOTE3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE3, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CAMP_VOTE3, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE4;
                 value = mSG_ZR_CAMP_VOTE4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CAMP_VOTE4, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CAMP_VOTE4, source);
             }
             return value;
         }
@@ -282,8 +282,8 @@ namespace Message.Server
         /// keeping it ascending matches the usual protobuf layout.
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER value, ProtoWriter dest) {
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER), value.GetType());
             int num = value.uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
@@ -307,49 +307,49 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER;
                             value = mSG_ZR_CHALLENGE_PLAYER = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_PLAYER, source);
                         }
                         value.uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER2;
                             value = mSG_ZR_CHALLENGE_PLAYER2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER2, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_PLAYER2, source);
                         }
                         value.vsUid = source.ReadInt32();
                         continue;
                     case 3:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER3;
                             value = mSG_ZR_CHALLENGE_PLAYER3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER3, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_PLAYER3, source);
                         }
                         value.challengeType = source.ReadInt32();
                         continue;
                     case 4:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER4;
                             value = mSG_ZR_CHALLENGE_PLAYER4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER4, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_PLAYER4, source);
                         }
                         value.vsRank = source.ReadInt32();
                         continue;
                 }
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER5;
                     value = mSG_ZR_CHALLENGE_PLAYER5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER5, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_PLAYER5, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER6;
                 value = mSG_ZR_CHALLENGE_PLAYER6 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_PLAYER6, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_PLAYER6, source);
             }
             return value;
         }
@@ -357,8 +357,8 @@ namespace Message.Server
         /// Same two-field layout as the faction candidacy and vote messages.
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR value, ProtoWriter dest) {
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR), value.GetType());
             int num = value.Uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
@@ -375,33 +375,33 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR;
                             value = mSG_ZR_CHALLENGE_RUNFOR = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_RUNFOR, source);
                         }
                         value.Uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR2;
                             value = mSG_ZR_CHALLENGE_RUNFOR2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR2, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_RUNFOR2, source);
                         }
                         value.CampId = source.ReadInt32();
                         continue;
                 }
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR3;
                     value = mSG_ZR_CHALLENGE_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR3, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_RUNFOR3, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR4;
                 value = mSG_ZR_CHALLENGE_RUNFOR4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CHALLENGE_RUNFOR4, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_RUNFOR4, source);
             }
             return value;
         }
@@ -410,8 +410,8 @@ namespace Message.Server
         /// simply absent from the stream.
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY value, ProtoWriter dest) {
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY), value.GetType());
             int num = value.uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
@@ -433,18 +433,18 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
                     case 1:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY;
                             value = mSG_ZR_CHANGE_NAME_NAOTIFY = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHANGE_NAME_NAOTIFY, source);
                         }
                         value.uid = source.ReadInt32();
                         continue;
                     case 2:
-                        if (((object)value) == null) {
+                        if (value == null) {
                             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY2;
                             value = mSG_ZR_CHANGE_NAME_NAOTIFY2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                            pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY2, source);
+                            pb::ProtoReader.NoteObject(mSG_ZR_CHANGE_NAME_NAOTIFY2, source);
                         }
                         // The instance is held in a local before the string is read; the
                         // assignment then goes through that local.
@@ -456,17 +456,17 @@ namespace Message.Server
                             mSG_ZR_CHANGE_NAME_NAOTIFY3.newName = text;
                         continue;
                 }
-                if (((object)value) == null) {
+                if (value == null) {
                     global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY4;
                     value = mSG_ZR_CHANGE_NAME_NAOTIFY4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                    pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY4, source);
+                    pb::ProtoReader.NoteObject(mSG_ZR_CHANGE_NAME_NAOTIFY4, source);
                 }
                 source.AppendExtensionData((pb::IExtensible)value);
             }
-            if (((object)value) == null) {
+            if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY5;
                 value = mSG_ZR_CHANGE_NAME_NAOTIFY5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
-                pb::ProtoReader.NoteObject((object)mSG_ZR_CHANGE_NAME_NAOTIFY5, source);
+                pb::ProtoReader.NoteObject(mSG_ZR_CHANGE_NAME_NAOTIFY5, source);
             }
             return value;
         }
@@ -475,8 +475,8 @@ namespace Message.Server
         /// are written only when present.
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT value, ProtoWriter dest) {
-            if (((object)((object)value).GetType()) != ((object)typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT)))
-                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT), ((object)value).GetType());
+            if ((value.GetType()) != (typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT)))
+                ThrowUnexpectedSubtype(typeof(global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT), value.GetType());
             int num = value.uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
@@ -504,7 +504,7 @@ namespace Message.Server
             global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHAT.SpeakerInfo speakerInfo = value.speakerInfo;
             // When speakerInfo is null, field 6 is omitted and a reader leaves its own value as it
             // was.
-            if (((object)speakerInfo) != null) {
+            if (speakerInfo != null) {
                 pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.String, dest);
                 pb::SubItemToken val = pb::ProtoWriter.StartSubItem((object)speakerInfo, dest);
                 // The inner write applies the same exact-type check to SpeakerInfo, so a subclass

@@ -14,7 +14,7 @@ namespace Message.Server
     {
       // Only the exact message type is accepted; a derived instance would throw here, because this
       // writer knows only these fields and could not encode the extra ones of a subclass.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL), _this.GetType());
       // Both fields are written on every call, even when they are zero. A zero uid still costs two
       // bytes on the wire, for example header 0x08 and then value 0x00.
       int num1 = _this.uid;
@@ -104,7 +104,7 @@ namespace Message.Server
     {
       // Subclasses are rejected for the same reason as in the other writers: only the declared
       // fields of this exact type are encoded.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE), _this.GetType());
       int num1 = _this.uid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
@@ -191,7 +191,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST), _this.GetType());
       int num1 = _this.uid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
@@ -261,7 +261,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT), _this.GetType());
       int num1 = _this.uid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
@@ -358,7 +358,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO), _this.GetType());
       int num1 = _this.uid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
@@ -426,7 +426,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK), _this.GetType());
       int num1 = _this.uid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
@@ -496,7 +496,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE), _this.GetType());
       int num1 = _this.uid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
@@ -564,7 +564,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL), _this.GetType());
       // In this message field 1 is characterUid, not uid. The wire number is what must match on
       // both ends, not the member name.
       int num1 = _this.characterUid;
@@ -634,7 +634,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST), _this.GetType());
       // This message carries a single field. An all-default message still encodes to two bytes
       // plus any extension data.
       int num = _this.characterUid;
@@ -691,7 +691,7 @@ namespace Message.Server
     private static void Write(Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID _this, ProtoWriter writer)
     {
       // Only the exact type is accepted; a subclass throws here.
-      if ((object) _this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID), _this.GetType());
+      if (_this.GetType() != typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID), _this.GetType());
       // The member is named Uid here, with a capital U, unlike the other messages. Only field
       // number 1 has to stay aligned with the peer.
       int num = _this.Uid;

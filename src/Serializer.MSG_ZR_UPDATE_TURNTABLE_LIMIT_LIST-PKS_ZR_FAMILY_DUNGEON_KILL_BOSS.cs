@@ -129,7 +129,7 @@ namespace Message.Server
         {
             // Only the exact declared type is written. A derived instance throws instead of being
             // written with this layout, which would silently drop its extra members.
-            if ((object)obj.GetType() != (object)typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_ENTER_FAMILY_DUNGEON)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_ENTER_FAMILY_DUNGEON), obj.GetType());
+            if (obj.GetType() != typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_ENTER_FAMILY_DUNGEON)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_ENTER_FAMILY_DUNGEON), obj.GetType());
             int pcUid = obj.PcUid;
             // Every field is written even when its value is zero, so a decoded message always
             // carries explicit values. A negative int32 is sign-extended to a 10-byte varint: -1
@@ -270,7 +270,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Message.Server.Relation.Protocol.RZ.PKS_RZ_GET_FAMILY_DUNGEON_REWARD obj, ProtoWriter writer)
         {
-            if ((object)obj.GetType() != (object)typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_GET_FAMILY_DUNGEON_REWARD)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_GET_FAMILY_DUNGEON_REWARD), obj.GetType());
+            if (obj.GetType() != typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_GET_FAMILY_DUNGEON_REWARD)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_RZ_GET_FAMILY_DUNGEON_REWARD), obj.GetType());
             int pcUid = obj.PcUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pcUid, writer);
@@ -395,7 +395,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Message.Server.Relation.Protocol.RZ.PKS_ZR_ENTER_FAMILY_DUNGEON obj, ProtoWriter writer)
         {
-            if ((object)obj.GetType() != (object)typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_ENTER_FAMILY_DUNGEON)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_ENTER_FAMILY_DUNGEON), obj.GetType());
+            if (obj.GetType() != typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_ENTER_FAMILY_DUNGEON)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_ENTER_FAMILY_DUNGEON), obj.GetType());
             int pcUid = obj.PcUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pcUid, writer);
@@ -474,7 +474,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_BOSS obj, ProtoWriter writer)
         {
-            if ((object)obj.GetType() != (object)typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_BOSS)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_BOSS), obj.GetType());
+            if (obj.GetType() != typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_BOSS)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_BOSS), obj.GetType());
             int stage = obj.Stage;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(stage, writer);
@@ -596,7 +596,7 @@ namespace Message.Server
         {
             // Same exact-type guard as the other writers. Subclasses are rejected rather than
             // being written with a truncated layout.
-            if ((object)obj.GetType() != (object)typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS), obj.GetType());
+            if (obj.GetType() != typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS), obj.GetType());
             int pcUid = obj.PcUid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pcUid, writer);

@@ -171,7 +171,7 @@ namespace Message.Server
 		{
 			// Only the exact type is accepted. A subclass would fail here instead of being written
 			// with only the base fields.
-			if ((object)value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_DELETE_CHARACTER))
+			if (value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_DELETE_CHARACTER))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_DELETE_CHARACTER), value.GetType());
 			}
@@ -320,7 +320,7 @@ namespace Message.Server
 
 		private static void Write(Message.Server.Barrack.Protocol.Client.PKS_BC_LAST_MAIN_IDS value, ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_LAST_MAIN_IDS))
+			if (value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_LAST_MAIN_IDS))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_LAST_MAIN_IDS), value.GetType());
 			}
@@ -483,7 +483,7 @@ namespace Message.Server
 		
 		private static void Write(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST value, ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST))
+			if (value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST), value.GetType());
 			}
@@ -565,7 +565,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST.ServerInfo value, ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST.ServerInfo))
+			if (value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST.ServerInfo))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_SERVER_LIST.ServerInfo), value.GetType());
 			}
@@ -700,7 +700,7 @@ namespace Message.Server
 		
 		private static void Write(Message.Server.Barrack.Protocol.Client.PKS_BC_TO_ZONE value, ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_TO_ZONE))
+			if (value.GetType() != typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_TO_ZONE))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Barrack.Protocol.Client.PKS_BC_TO_ZONE), value.GetType());
 			}

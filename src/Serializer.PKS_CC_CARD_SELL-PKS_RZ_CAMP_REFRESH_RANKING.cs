@@ -12,7 +12,7 @@ namespace Message.Server {
       // The check is for the exact type, so a subclass is rejected before anything is written.
       // This method only knows this type's fields, and anything a derived type adds would be
       // silently lost.
-      if (((global::System.Object)((global::System.Object)value)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL), ((global::System.Object)((global::System.Object)value)).GetType());
+      if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL), value.GetType());
 
       {
         global::System.Int32 LOC_0 = value.card_uid;
@@ -99,7 +99,7 @@ namespace Message.Server {
                 // A new instance is registered with NoteObject right after creation, so reference
                 // tracking in the reader sees the object before its fields are filled.
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_2 = value;
-                if (((global::System.Object)LOC_2) == null) {
+                if (LOC_2 == null) {
                   LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
                 }
@@ -111,7 +111,7 @@ namespace Message.Server {
             case 2: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_3 = value;
-                if (((global::System.Object)LOC_3) == null) {
+                if (LOC_3 == null) {
                   LOC_3 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_3, source);
                 }
@@ -137,7 +137,7 @@ namespace Message.Server {
             case 3: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_16 = value;
-                if (((global::System.Object)LOC_16) == null) {
+                if (LOC_16 == null) {
                   LOC_16 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_16, source);
                 }
@@ -167,7 +167,7 @@ namespace Message.Server {
             case 4: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_21 = value;
-                if (((global::System.Object)LOC_21) == null) {
+                if (LOC_21 == null) {
                   LOC_21 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_21, source);
                 }
@@ -180,7 +180,7 @@ namespace Message.Server {
             case 5: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_22 = value;
-                if (((global::System.Object)LOC_22) == null) {
+                if (LOC_22 == null) {
                   LOC_22 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_22, source);
                 }
@@ -191,7 +191,7 @@ namespace Message.Server {
             }
             default: {
               global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_14 = value;
-              if (((global::System.Object)LOC_14) == null) {
+              if (LOC_14 == null) {
                 LOC_14 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
                 global::ProtoBuf.ProtoReader.NoteObject(LOC_14, source);
               }
@@ -206,7 +206,7 @@ namespace Message.Server {
       }
       // An empty input has no field headers, so this branch still returns an instance with every
       // field at its default rather than null.
-      if (((global::System.Object)value) == null) {
+      if (value == null) {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_23 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
         global::ProtoBuf.ProtoReader.NoteObject(LOC_23, source);
         value = LOC_23;
@@ -269,7 +269,7 @@ namespace Message.Server {
     /// without notice.
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB value, global::ProtoBuf.ProtoWriter dest) {
-      if (((global::System.Object)((global::System.Object)value)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB), ((global::System.Object)((global::System.Object)value)).GetType());
+      if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB), value.GetType());
 
       {
         global::System.String LOC_0 = value.job;
@@ -328,7 +328,7 @@ namespace Message.Server {
             case 1: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_2 = value;
-                if (((global::System.Object)LOC_2) == null) {
+                if (LOC_2 == null) {
                   LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
                 }
@@ -345,7 +345,7 @@ namespace Message.Server {
             case 2: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_6 = value;
-                if (((global::System.Object)LOC_6) == null) {
+                if (LOC_6 == null) {
                   LOC_6 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_6, source);
                 }
@@ -357,7 +357,7 @@ namespace Message.Server {
             case 3: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_9 = value;
-                if (((global::System.Object)LOC_9) == null) {
+                if (LOC_9 == null) {
                   LOC_9 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_9, source);
                 }
@@ -378,7 +378,7 @@ namespace Message.Server {
             }
             default: {
               global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_7 = value;
-              if (((global::System.Object)LOC_7) == null) {
+              if (LOC_7 == null) {
                 LOC_7 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
                 global::ProtoBuf.ProtoReader.NoteObject(LOC_7, source);
               }
@@ -391,7 +391,7 @@ namespace Message.Server {
         }
       }
       // A message with no fields still produces an instance.
-      if (((global::System.Object)value) == null) {
+      if (value == null) {
         global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_10 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
         global::ProtoBuf.ProtoReader.NoteObject(LOC_10, source);
         value = LOC_10;
@@ -450,13 +450,13 @@ namespace Message.Server {
     /// This rejects subclasses before writing, so no derived fields are silently lost.
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING value, global::ProtoBuf.ProtoWriter dest) {
-      if (((global::System.Object)((global::System.Object)value)).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING), ((global::System.Object)((global::System.Object)value)).GetType());
+      if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING), value.GetType());
 
       {
         // A null Ranking is omitted entirely. The reader then keeps whatever Ranking its target
         // already had.
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_0 = value.Ranking;
-        if (((global::System.Object)LOC_0) != null) {
+        if (LOC_0 != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           // The sub-message is length-prefixed between StartSubItem and EndSubItem, and the two
           // calls must pair.
@@ -467,7 +467,7 @@ namespace Message.Server {
       }
       {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_2 = value.Info;
-        if (((global::System.Object)LOC_2) != null) {
+        if (LOC_2 != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken LOC_3 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_2, dest);
           global::Message.Server.Serializer.Write(LOC_2, dest);
@@ -523,7 +523,7 @@ namespace Message.Server {
             case 1: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_2 = value;
-                if (((global::System.Object)LOC_2) == null) {
+                if (LOC_2 == null) {
                   LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
                 }
@@ -536,7 +536,7 @@ namespace Message.Server {
                   global::ProtoBuf.ProtoReader.EndSubItem(LOC_4, source);
                   // Ranking is assigned only when the read yields an object, so an existing value
                   // is never cleared by this field.
-                  if (((global::System.Object)LOC_5) != null)                    LOC_2.Ranking = LOC_5;
+                  if (LOC_5 != null)                    LOC_2.Ranking = LOC_5;
                 }
                 value = LOC_2;
               }
@@ -545,7 +545,7 @@ namespace Message.Server {
             case 2: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_6 = value;
-                if (((global::System.Object)LOC_6) == null) {
+                if (LOC_6 == null) {
                   LOC_6 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_6, source);
                 }
@@ -556,7 +556,7 @@ namespace Message.Server {
                   global::ProtoBuf.SubItemToken LOC_8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                   global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_9 = global::Message.Server.Serializer.Read(LOC_7, source);
                   global::ProtoBuf.ProtoReader.EndSubItem(LOC_8, source);
-                  if (((global::System.Object)LOC_9) != null)                    LOC_6.Info = LOC_9;
+                  if (LOC_9 != null)                    LOC_6.Info = LOC_9;
                 }
                 value = LOC_6;
               }
@@ -565,7 +565,7 @@ namespace Message.Server {
             case 3: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_10 = value;
-                if (((global::System.Object)LOC_10) == null) {
+                if (LOC_10 == null) {
                   LOC_10 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_10, source);
                 }
@@ -577,7 +577,7 @@ namespace Message.Server {
             case 4: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_11 = value;
-                if (((global::System.Object)LOC_11) == null) {
+                if (LOC_11 == null) {
                   LOC_11 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_11, source);
                 }
@@ -589,7 +589,7 @@ namespace Message.Server {
             case 5: {
               {
                 global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_12 = value;
-                if (((global::System.Object)LOC_12) == null) {
+                if (LOC_12 == null) {
                   LOC_12 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
                   global::ProtoBuf.ProtoReader.NoteObject(LOC_12, source);
                 }
@@ -611,7 +611,7 @@ namespace Message.Server {
             }
             default: {
               global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_13 = value;
-              if (((global::System.Object)LOC_13) == null) {
+              if (LOC_13 == null) {
                 LOC_13 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
                 global::ProtoBuf.ProtoReader.NoteObject(LOC_13, source);
               }
@@ -624,7 +624,7 @@ namespace Message.Server {
         }
       }
       // An empty input still yields an instance.
-      if (((global::System.Object)value) == null) {
+      if (value == null) {
         global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_15 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
         global::ProtoBuf.ProtoReader.NoteObject(LOC_15, source);
         value = LOC_15;

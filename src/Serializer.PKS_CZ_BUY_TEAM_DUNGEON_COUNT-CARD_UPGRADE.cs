@@ -54,7 +54,7 @@ namespace Message.Server {
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_CELEBRITY PKS_CZ_CAMP_CELEBRITY, pb::ProtoWriter writer) {
 			// The exact-type check rejects derived instances, because this writer only knows the
 			// base fields and would silently drop anything a subclass adds.
-			if ((object)PKS_CZ_CAMP_CELEBRITY.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_CELEBRITY)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_CELEBRITY), PKS_CZ_CAMP_CELEBRITY.GetType()); }
+			if (PKS_CZ_CAMP_CELEBRITY.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_CELEBRITY)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_CELEBRITY), PKS_CZ_CAMP_CELEBRITY.GetType()); }
 			// This message has no known fields, so the only output is whatever unknown fields were
 			// kept from an earlier read; a freshly built instance writes zero bytes.
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMP_CELEBRITY, writer);
@@ -89,7 +89,7 @@ namespace Message.Server {
 		/// Writes page as field 1 and camp as field 2; both are always written, even when zero.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_RANK PKS_CZ_CAMP_HONOR_BATTLE_RANK, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CAMP_HONOR_BATTLE_RANK.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_RANK)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_RANK), PKS_CZ_CAMP_HONOR_BATTLE_RANK.GetType()); }
+			if (PKS_CZ_CAMP_HONOR_BATTLE_RANK.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_RANK)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_RANK), PKS_CZ_CAMP_HONOR_BATTLE_RANK.GetType()); }
 			{
 				int local = PKS_CZ_CAMP_HONOR_BATTLE_RANK.page;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -150,7 +150,7 @@ namespace Message.Server {
 		/// Writes the honor battle reward request, which has no fields of its own.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_REWARD PKS_CZ_CAMP_HONOR_BATTLE_REWARD, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CAMP_HONOR_BATTLE_REWARD.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_REWARD)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_REWARD), PKS_CZ_CAMP_HONOR_BATTLE_REWARD.GetType()); }
+			if (PKS_CZ_CAMP_HONOR_BATTLE_REWARD.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_REWARD)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_HONOR_BATTLE_REWARD), PKS_CZ_CAMP_HONOR_BATTLE_REWARD.GetType()); }
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMP_HONOR_BATTLE_REWARD, writer);
 		}
 		/// <summary>
@@ -182,7 +182,7 @@ namespace Message.Server {
 		/// CampId is field 1 and is written even when zero, so the output is never empty.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_LEADERBOARD PKS_CZ_CAMP_LEADERBOARD, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CAMP_LEADERBOARD.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_LEADERBOARD)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_LEADERBOARD), PKS_CZ_CAMP_LEADERBOARD.GetType()); }
+			if (PKS_CZ_CAMP_LEADERBOARD.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_LEADERBOARD)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_LEADERBOARD), PKS_CZ_CAMP_LEADERBOARD.GetType()); }
 			{
 				int local = PKS_CZ_CAMP_LEADERBOARD.CampId;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -227,7 +227,7 @@ namespace Message.Server {
 		/// Writes the run-for request, which has no fields of its own.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_RUNFOR PKS_CZ_CAMP_RUNFOR, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CAMP_RUNFOR.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_RUNFOR)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_RUNFOR), PKS_CZ_CAMP_RUNFOR.GetType()); }
+			if (PKS_CZ_CAMP_RUNFOR.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_RUNFOR)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_RUNFOR), PKS_CZ_CAMP_RUNFOR.GetType()); }
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMP_RUNFOR, writer);
 		}
 		/// <summary>
@@ -259,7 +259,7 @@ namespace Message.Server {
 		/// PcUid goes out as field 1, a signed 32-bit varint.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_VOTE PKS_CZ_CAMP_VOTE, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CAMP_VOTE.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_VOTE)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_VOTE), PKS_CZ_CAMP_VOTE.GetType()); }
+			if (PKS_CZ_CAMP_VOTE.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_VOTE)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_VOTE), PKS_CZ_CAMP_VOTE.GetType()); }
 			{
 				int local = PKS_CZ_CAMP_VOTE.PcUid;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -304,7 +304,7 @@ namespace Message.Server {
 		/// IsDiamond is written as a varint 0 or 1 under field 1, including when false.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_WORSHIP PKS_CZ_CAMP_WORSHIP, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CAMP_WORSHIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_WORSHIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_WORSHIP), PKS_CZ_CAMP_WORSHIP.GetType()); }
+			if (PKS_CZ_CAMP_WORSHIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_WORSHIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMP_WORSHIP), PKS_CZ_CAMP_WORSHIP.GetType()); }
 			{
 				bool local = PKS_CZ_CAMP_WORSHIP.IsDiamond;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -349,7 +349,7 @@ namespace Message.Server {
 		/// Writes the camp battle info request, which has no fields of its own.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CAMPBATTLE_INFO PKS_CZ_CAMPBATTLE_INFO, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CAMPBATTLE_INFO.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMPBATTLE_INFO)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMPBATTLE_INFO), PKS_CZ_CAMPBATTLE_INFO.GetType()); }
+			if (PKS_CZ_CAMPBATTLE_INFO.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMPBATTLE_INFO)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CAMPBATTLE_INFO), PKS_CZ_CAMPBATTLE_INFO.GetType()); }
 			pb::ProtoWriter.AppendExtensionData(PKS_CZ_CAMPBATTLE_INFO, writer);
 		}
 		/// <summary>
@@ -381,7 +381,7 @@ namespace Message.Server {
 		/// InstanceId is field 1, a signed 32-bit varint.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_DEAL PKS_CZ_CARD_DEAL, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CARD_DEAL.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_DEAL)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_DEAL), PKS_CZ_CARD_DEAL.GetType()); }
+			if (PKS_CZ_CARD_DEAL.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_DEAL)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_DEAL), PKS_CZ_CARD_DEAL.GetType()); }
 			{
 				int local = PKS_CZ_CARD_DEAL.InstanceId;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -427,7 +427,7 @@ namespace Message.Server {
 		/// of fields on the wire follows this method.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EQUIP PKS_CZ_CARD_EQUIP, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CARD_EQUIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EQUIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EQUIP), PKS_CZ_CARD_EQUIP.GetType()); }
+			if (PKS_CZ_CARD_EQUIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EQUIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EQUIP), PKS_CZ_CARD_EQUIP.GetType()); }
 			{
 				ulong local = PKS_CZ_CARD_EQUIP.card_uid;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -487,7 +487,7 @@ namespace Message.Server {
 		/// card_uid goes out as field 1, followed by each recipe card as field 2.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EVOLUTION PKS_CZ_CARD_EVOLUTION, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CARD_EVOLUTION.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EVOLUTION)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EVOLUTION), PKS_CZ_CARD_EVOLUTION.GetType()); }
+			if (PKS_CZ_CARD_EVOLUTION.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EVOLUTION)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_EVOLUTION), PKS_CZ_CARD_EVOLUTION.GetType()); }
 			{
 				int local = PKS_CZ_CARD_EVOLUTION.card_uid;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -586,7 +586,7 @@ namespace Message.Server {
 		/// request uses.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UNEQUIP PKS_CZ_CARD_UNEQUIP, pb::ProtoWriter writer) {
-			if ((object)PKS_CZ_CARD_UNEQUIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UNEQUIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UNEQUIP), PKS_CZ_CARD_UNEQUIP.GetType()); }
+			if (PKS_CZ_CARD_UNEQUIP.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UNEQUIP)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UNEQUIP), PKS_CZ_CARD_UNEQUIP.GetType()); }
 			{
 				ulong local = PKS_CZ_CARD_UNEQUIP.card_uid;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -632,7 +632,7 @@ namespace Message.Server {
 		/// going through dest.
 		/// </summary>
 		private static void Write( Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE PKS_CZ_CARD_UPGRADE, pb::ProtoWriter dest) {
-			if ((object)PKS_CZ_CARD_UPGRADE.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE), PKS_CZ_CARD_UPGRADE.GetType()); }
+			if (PKS_CZ_CARD_UPGRADE.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE)) { pbm.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_CARD_UPGRADE), PKS_CZ_CARD_UPGRADE.GetType()); }
 			{
 				int local = PKS_CZ_CARD_UPGRADE.card_uid;
 				pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);

@@ -81,7 +81,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_NAME  value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_NAME)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_NAME), ((object)value).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_NAME)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_NAME), value.GetType());
             {
                 string val = value.name;
                 // A null name is omitted entirely, with neither a header nor a value. An empty
@@ -124,7 +124,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE  value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE), ((object)value).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE), value.GetType());
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState val = value.Type;
                 // The header is written before the value is validated. If the value is not a known
@@ -286,7 +286,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_APC  value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_APC)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_APC), ((object)value).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_APC)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_APC), value.GetType());
             {
                 int val = value.instance_uid;
                 // Field 1 with a varint has the header byte 0x08. For example, an instance_uid of
@@ -344,7 +344,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_ATTACK  value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_ATTACK)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_ATTACK), ((object)value).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_ATTACK)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_ATTACK), value.GetType());
             {
                 int val = value.target_instance_id;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -388,7 +388,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOATTACK  value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOATTACK)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOATTACK), ((object)value).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOATTACK)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOATTACK), value.GetType());
             {
                 int val = value.range;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -423,7 +423,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOPATHFINDING  value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOPATHFINDING)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOPATHFINDING), ((object)value).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOPATHFINDING)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_AUTOPATHFINDING), value.GetType());
             {
                 string val = value.targetName;
                 if(val != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(val, dest); }
@@ -471,7 +471,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_BUFF  value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)value).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_BUFF)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_BUFF), ((object)value).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_BUFF)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHARACTER_BUFF), value.GetType());
             {
                 int val = value.buff_id;
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

@@ -62,8 +62,8 @@ namespace Message.Server {
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ChooseAbilityRecast message, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted. A subclass could carry members this writer does not
             // know about, so it is rejected with an exception rather than partly written.
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ChooseAbilityRecast))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ChooseAbilityRecast), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ChooseAbilityRecast))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ChooseAbilityRecast), message.GetType());
             }
             // Integer fields are written even when zero, so the field is always present on the
             // wire. For example, num = 5 gives the header byte 0x08 and then 0x05, and positionid
@@ -120,8 +120,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CLOSE_GODDESS_POOL message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CLOSE_GODDESS_POOL))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CLOSE_GODDESS_POOL), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CLOSE_GODDESS_POOL))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CLOSE_GODDESS_POOL), message.GetType());
             }
             // The type has no known fields, so only kept unknown fields are written. A message
             // with none produces zero bytes, which Read turns back into a default instance.
@@ -147,8 +147,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_Command message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_Command))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_Command), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_Command))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_Command), message.GetType());
             }
             // A null string is left out entirely. An empty string is still written, as a header
             // and a zero length, so null and empty differ on the wire. For example, functionName
@@ -227,8 +227,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_FAMILY message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_FAMILY))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_FAMILY), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_FAMILY))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_FAMILY), message.GetType());
             }
             // A null name or declaration is skipped, so the receiver sees that field as absent
             // rather than empty.
@@ -288,8 +288,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_TEAM message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_TEAM))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_TEAM), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_TEAM))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CREATE_TEAM), message.GetType());
             }
             // teamType is always written, including zero, under field 1 with header byte 0x08.
             int value = message.teamType;
@@ -327,8 +327,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST), message.GetType());
             }
             // Money is always written, so zero is sent rather than omitted. Negative amounts are
             // still encoded, as ten-byte varints.
@@ -367,8 +367,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST_DIAMOND message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST_DIAMOND))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST_DIAMOND), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST_DIAMOND))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_COST_DIAMOND), message.GetType());
             }
             // Diamond follows the same rule as Money: it is written even when zero, as a varint
             // under field 1.
@@ -407,8 +407,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_REWARD message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_REWARD))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_REWARD), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_REWARD))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DAILY_REWARD), message.GetType());
             }
             // RechargeType is always written, so the receiver can tell a zero value was sent under
             // field 1.
@@ -447,8 +447,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_RECHARGE_HISTORY message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_RECHARGE_HISTORY))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_RECHARGE_HISTORY), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_RECHARGE_HISTORY))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_RECHARGE_HISTORY), message.GetType());
             }
             // A null OrderId is omitted. An empty OrderId is still sent as a zero-length string,
             // so the two differ for the receiver.
@@ -491,8 +491,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_TEAM message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_TEAM))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_TEAM), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_TEAM))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DELETE_TEAM), message.GetType());
             }
             // The type has no known fields, so only kept unknown fields are written, and a message
             // with none produces zero bytes.
@@ -517,8 +517,8 @@ namespace Message.Server {
         }
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DUNGEON_AREA_REWARD message, global::ProtoBuf.ProtoWriter writer) {
-            if ((((object)(message)).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DUNGEON_AREA_REWARD))) {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DUNGEON_AREA_REWARD), ((object)(message)).GetType());
+            if ((message.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DUNGEON_AREA_REWARD))) {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_DUNGEON_AREA_REWARD), message.GetType());
             }
             // The three integers are written in field order 1, 2, 3, with header bytes 0x08, 0x10
             // and 0x18. Each is written even when zero.

@@ -69,7 +69,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass would carry members this writer knows
             // nothing about, so it is rejected instead of being silently truncated.
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_DUNGEON))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_DUNGEON))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_DUNGEON), obj.GetType());
             }
@@ -221,7 +221,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_ENTER_FAMILY_BAR obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_FAMILY_BAR))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_FAMILY_BAR))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_FAMILY_BAR), obj.GetType());
             }
@@ -265,7 +265,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_ENTER_FAMILY_DUNGEON obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_FAMILY_DUNGEON))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_FAMILY_DUNGEON))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_FAMILY_DUNGEON), obj.GetType());
             }
@@ -321,7 +321,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_ENTER_TEAM_BOSS_DUNGEON obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_TEAM_BOSS_DUNGEON))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_TEAM_BOSS_DUNGEON))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_TEAM_BOSS_DUNGEON), obj.GetType());
             }
@@ -377,7 +377,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_ENTER_WORLD obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_WORLD))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_WORLD))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ENTER_WORLD), obj.GetType());
             }
@@ -480,7 +480,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_EQUIP_EXCISE obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_EXCISE))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_EXCISE))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_EXCISE), obj.GetType());
             }
@@ -564,7 +564,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_EQUIP_INTENSIFY_REFINING obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_INTENSIFY_REFINING))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_INTENSIFY_REFINING))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_INTENSIFY_REFINING), obj.GetType());
             }
@@ -632,7 +632,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_EQUIP_MOSAIC obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_MOSAIC))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_MOSAIC))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_MOSAIC), obj.GetType());
             }
@@ -724,7 +724,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_CZ_EQUIP_OPEN_REFINING obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_OPEN_REFINING))
+            if (obj.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_OPEN_REFINING))
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_OPEN_REFINING), obj.GetType());
             }

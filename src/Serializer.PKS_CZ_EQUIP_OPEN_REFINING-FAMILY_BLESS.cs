@@ -71,8 +71,8 @@ namespace Message.Server
         {
             // Only the exact type is handled. A subclass would lose its extra members, so it is
             // rejected with an exception instead of being written silently.
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_PUNCH))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_PUNCH), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_PUNCH))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_PUNCH), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -129,8 +129,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_RESET_REFINING instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_RESET_REFINING))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_RESET_REFINING), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_RESET_REFINING))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_RESET_REFINING), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -185,8 +185,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STAR instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STAR))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STAR), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STAR))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STAR), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -244,8 +244,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STRENGTHEN instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STRENGTHEN))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STRENGTHEN), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STRENGTHEN))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_STRENGTHEN), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(instance.ItemUid, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -298,8 +298,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_TITLE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_TITLE))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_TITLE), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_TITLE))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EQUIP_TITLE), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.TitleId, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -343,8 +343,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXAMINE_PC_INFO instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXAMINE_PC_INFO))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXAMINE_PC_INFO), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXAMINE_PC_INFO))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXAMINE_PC_INFO), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.Uid, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -388,8 +388,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXCHANGE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXCHANGE))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXCHANGE), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXCHANGE))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_EXCHANGE), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Field numbers, not member names, identify values on the wire, so renaming
             // currenciesType does not change the encoding.
@@ -458,8 +458,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FACEBOOK_SHARE_REWARD instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FACEBOOK_SHARE_REWARD))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FACEBOOK_SHARE_REWARD), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FACEBOOK_SHARE_REWARD))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FACEBOOK_SHARE_REWARD), instance.GetType());
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
@@ -493,8 +493,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLICATION_AGREE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLICATION_AGREE))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLICATION_AGREE), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLICATION_AGREE))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLICATION_AGREE), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.agree, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -548,8 +548,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLY_LIST instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLY_LIST))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLY_LIST), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLY_LIST))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_APPLY_LIST), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.page, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -592,8 +592,8 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_BLESS instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_BLESS))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_BLESS), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_BLESS))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_FAMILY_BLESS), instance.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.useDiamond, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

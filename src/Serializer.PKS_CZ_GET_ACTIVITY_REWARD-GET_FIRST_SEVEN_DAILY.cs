@@ -83,9 +83,9 @@ namespace Message.Server
             // Only the exact type is accepted. A derived instance throws instead of being written
             // as its base, because this writer knows only the base's fields and would silently
             // drop the subclass's data.
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK), value.GetType());
             }
             // This message has no known fields, so its whole wire content is whatever unknown
             // fields were kept on read. Writing them back makes a received message pass through
@@ -103,7 +103,7 @@ namespace Message.Server
                 // The instance is created only once a field appears, and only when the caller did
                 // not pass one in. NoteObject registers it with the reader right after creation so
                 // that reference tracking sees it before any of its data is read.
-                if(((object)value) == null)
+                if(value == null)
                 {
                     global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK();
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -113,7 +113,7 @@ namespace Message.Server
             }
             // With empty input the loop never runs. A fresh default instance is created so that
             // Read never returns null, even for zero bytes.
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -124,9 +124,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE), value.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
         }
@@ -136,7 +136,7 @@ namespace Message.Server
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                if(((object)value) == null)
+                if(value == null)
                 {
                     global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE();
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -144,7 +144,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -155,9 +155,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD), value.GetType());
             }
             // Group is always written, even when it is 0, because no default check skips it. Group
             // 0 costs two bytes, 0x08 0x00. A negative Group is sign-extended to ten varint bytes,
@@ -185,7 +185,7 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
                 case 1:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -196,7 +196,7 @@ namespace Message.Server
                     value.Group = (int)(source.ReadInt32());
                     break;
                 case 2:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -207,7 +207,7 @@ namespace Message.Server
                 // Field numbers other than 1 and 2 are stored as extension data instead of being
                 // skipped. This is what lets Write reproduce them later.
                 default: {
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -218,7 +218,7 @@ namespace Message.Server
             }
             // This is the empty-input case again: the result is never null even if no field was
             // present.
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DIAMOND_TURNTABLE_REWARD();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -229,9 +229,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE), value.GetType());
             }
             // PcUid is written unconditionally as field 1. Zero encodes as 0x08 0x00, and negative
             // ids cost ten varint bytes.
@@ -247,7 +247,7 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
                 case 1:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -258,7 +258,7 @@ namespace Message.Server
                     value.PcUid = (int)(source.ReadInt32());
                     break;
                 default: {
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -267,7 +267,7 @@ namespace Message.Server
                     source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
                 break; }
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -278,9 +278,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS), value.GetType());
             }
             // IsGetAll is an int on the wire, not a bool. Any 32-bit value round-trips, not just 0
             // and 1.
@@ -301,7 +301,7 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
                 case 1:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -310,7 +310,7 @@ namespace Message.Server
                     value.IsGetAll = (int)(source.ReadInt32());
                     break;
                 case 2:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -321,7 +321,7 @@ namespace Message.Server
                     value.ItemUid = (ulong)(source.ReadUInt64());
                     break;
                 default: {
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -330,7 +330,7 @@ namespace Message.Server
                     source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
                 break; }
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -341,9 +341,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE), value.GetType());
             }
             // Stage is written first as field 1 and Page second as field 2. Both are always
             // emitted, even when zero.
@@ -362,7 +362,7 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
                 case 1:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -373,7 +373,7 @@ namespace Message.Server
                     value.Stage = (int)(source.ReadInt32());
                     break;
                 case 2:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -382,7 +382,7 @@ namespace Message.Server
                     value.Page = (int)(source.ReadInt32());
                     break;
                 default: {
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -391,7 +391,7 @@ namespace Message.Server
                     source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
                 break; }
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -402,9 +402,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST), value.GetType());
             }
             // This is the only known field of this message. It is always emitted as field 1, even
             // when zero.
@@ -420,7 +420,7 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
                 case 1:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -429,7 +429,7 @@ namespace Message.Server
                     value.Stage = (int)(source.ReadInt32());
                     break;
                 default: {
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -438,7 +438,7 @@ namespace Message.Server
                     source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
                 break; }
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -449,9 +449,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO), value.GetType());
             }
             // This message has no known fields. Only kept unknown fields are written, so a fresh
             // instance encodes to zero bytes.
@@ -463,7 +463,7 @@ namespace Message.Server
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                if(((object)value) == null)
+                if(value == null)
                 {
                     global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO();
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -471,7 +471,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -482,9 +482,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD), value.GetType());
             }
             // Stage is always emitted as field 1, even when zero.
             int aa = (int)((int)(value.Stage));
@@ -499,7 +499,7 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
                 case 1:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -508,7 +508,7 @@ namespace Message.Server
                     value.Stage = (int)(source.ReadInt32());
                     break;
                 default: {
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -517,7 +517,7 @@ namespace Message.Server
                     source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
                 break; }
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -528,9 +528,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE), value.GetType());
             }
             // Stage is always emitted as field 1, even when zero.
             int aa = (int)((int)(value.Stage));
@@ -545,7 +545,7 @@ namespace Message.Server
             while ((num = source.ReadFieldHeader()) > 0)
             switch (num) {
                 case 1:
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -554,7 +554,7 @@ namespace Message.Server
                     value.Stage = (int)(source.ReadInt32());
                     break;
                 default: {
-                    if(((object)value) == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE();
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -563,7 +563,7 @@ namespace Message.Server
                     source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
                 break; }
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -574,9 +574,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD), value.GetType());
             }
             // This message has no known fields. Any content on the wire comes from fields kept on
             // read.
@@ -588,7 +588,7 @@ namespace Message.Server
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                if(((object)value) == null)
+                if(value == null)
                 {
                     global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD();
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -596,7 +596,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
             }
-            if(((object)value) == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD __pbn__item = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD();
                 ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
@@ -607,9 +607,9 @@ namespace Message.Server
         
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_SEVEN_DAILY value, ProtoBuf.ProtoWriter dest)
         {
-            if ((object)((object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_SEVEN_DAILY))
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_SEVEN_DAILY))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_SEVEN_DAILY), ((object)value).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_SEVEN_DAILY), value.GetType());
             }
             // This message has no known fields. A new instance writes nothing, and a decoded one
             // writes back exactly its kept fields.

@@ -14,8 +14,8 @@ namespace Message.Server {
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_SELL value, ProtoWriter writer) {
             // Only the exact type is written. A subclass could carry members this method does not
             // know, so it is rejected with an exception instead of being written without them.
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_SELL)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_SELL), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_SELL)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_SELL), value.GetType());
             }
             // A null list and an empty list both write nothing, so after a round trip they cannot
             // be told apart. Each entry is written unpacked with its own header byte 08 (field 1,
@@ -108,8 +108,8 @@ namespace Message.Server {
         /// and the peer's definition of the message.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_UNRAVEL value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_UNRAVEL)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_UNRAVEL), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_UNRAVEL)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_UNRAVEL), value.GetType());
             }
             // Scalar fields are written even when they hold 0, so every known field always appears
             // on the wire. The header bytes are 08 for field 1 and 10 for field 2.
@@ -171,8 +171,8 @@ namespace Message.Server {
         /// 18.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_USE value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_USE)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_USE), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_USE)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_USE), value.GetType());
             }
             System.UInt64 uid = value.Uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -241,8 +241,8 @@ namespace Message.Server {
         /// say which of the two was sent.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_BUY_CHALLENGE value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_BUY_CHALLENGE)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_BUY_CHALLENGE), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_BUY_CHALLENGE)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_BUY_CHALLENGE), value.GetType());
             }
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -299,8 +299,8 @@ namespace Message.Server {
         /// exact layout.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_FINISH value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_FINISH)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_FINISH), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_FINISH)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_FINISH), value.GetType());
             }
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -344,8 +344,8 @@ namespace Message.Server {
         /// as field 2.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW), value.GetType());
             }
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -397,8 +397,8 @@ namespace Message.Server {
         /// values only up to 2147483647.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_PC value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_PC)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_PC), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_PC)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_PC), value.GetType());
             }
             int challengeUid = value.challenge_uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -440,8 +440,8 @@ namespace Message.Server {
         /// Uses the same one-field layout as PKS_CZ_JJC_CHALLENGE_FINISH.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE), value.GetType());
             }
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -480,8 +480,8 @@ namespace Message.Server {
         /// Uses the same one-field layout as PKS_CZ_JJC_CHALLENGE_FINISH.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER), value.GetType());
             }
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -520,8 +520,8 @@ namespace Message.Server {
         /// Uses the same one-field layout as PKS_CZ_JJC_CHALLENGE_FINISH.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER), value.GetType());
             }
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -561,8 +561,8 @@ namespace Message.Server {
         /// entries, and their order is preserved.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SAVE_SKILL value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SAVE_SKILL)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SAVE_SKILL), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SAVE_SKILL)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SAVE_SKILL), value.GetType());
             }
             if ((value.Skills != null)) {
                 List<System.Int32> skills = value.Skills;
@@ -629,8 +629,8 @@ namespace Message.Server {
         /// Uses the same one-field layout as PKS_CZ_JJC_CHALLENGE_FINISH.
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SHOW_RANK value, ProtoWriter writer) {
-            if ((object)(((object)(value))).GetType() != (object)typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SHOW_RANK)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SHOW_RANK), (((object)(value))).GetType());
+            if (value.GetType() != typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SHOW_RANK)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SHOW_RANK), value.GetType());
             }
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

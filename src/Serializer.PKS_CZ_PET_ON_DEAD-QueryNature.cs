@@ -10,7 +10,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass could carry members this writer does not
             // know, so it throws instead of silently dropping them.
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_ON_DEAD)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_ON_DEAD), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_ON_DEAD)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_ON_DEAD), obj.GetType());
             ulong local0 = obj.Uid;
             // Field 1 is written even when Uid is 0, because there is no default-value skip. Every
             // message is therefore at least two bytes. Uid 300 encodes as 08 AC 02.
@@ -72,7 +72,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_RAISE_STAR obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_RAISE_STAR)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_RAISE_STAR), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_RAISE_STAR)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_RAISE_STAR), obj.GetType());
             ulong local0 = obj.Uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(local0, dest);
@@ -118,7 +118,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REINCARNATION obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REINCARNATION)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REINCARNATION), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REINCARNATION)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REINCARNATION), obj.GetType());
             ulong local0 = obj.Uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(local0, dest);
@@ -160,7 +160,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REVIVE obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REVIVE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REVIVE), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REVIVE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REVIVE), obj.GetType());
             ulong local0 = obj.Uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteUInt64(local0, dest);
@@ -219,7 +219,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_TREASURE obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_TREASURE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_TREASURE), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_TREASURE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PET_TREASURE), obj.GetType());
             // BuyNum is a signed int32 varint. A value from 0 to 127 takes one byte, while a
             // negative count is sign-extended and takes ten.
             int local0 = obj.BuyNum;
@@ -291,7 +291,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PetGetResource obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PetGetResource)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PetGetResource), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PetGetResource)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PetGetResource), obj.GetType());
             // num goes out as field 1 even when 0, so the reader always sees an explicit count.
             int local0 = obj.num;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -334,7 +334,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PICKUP_ATTACHMENT obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PICKUP_ATTACHMENT)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PICKUP_ATTACHMENT), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PICKUP_ATTACHMENT)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PICKUP_ATTACHMENT), obj.GetType());
             // This Uid is a signed 32-bit value, unlike the unsigned 64-bit Uid of the pet
             // messages. A negative value still takes ten bytes because int32 varints are
             // sign-extended.
@@ -379,7 +379,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_DETAIL_INFO obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_DETAIL_INFO)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_DETAIL_INFO), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_DETAIL_INFO)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_DETAIL_INFO), obj.GetType());
             // uid is a signed 32-bit value written as field 1, with the same encoding as the
             // attachment Uid.
             int local0 = obj.uid;
@@ -425,7 +425,7 @@ namespace Message.Server
         {
             // This message declares no fields, so only extension data is written. A fresh instance
             // serialises to zero bytes.
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_NEARBY)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_NEARBY), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_NEARBY)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_NEARBY), obj.GetType());
             ProtoWriter.AppendExtensionData(obj, dest);
         }
 
@@ -453,7 +453,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_POSE obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_POSE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_POSE), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_POSE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_POSE), obj.GetType());
             // pose_id is always written, so pose 0 is sent explicitly rather than omitted.
             int local0 = obj.pose_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -496,7 +496,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PUBLISH_TEAM obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PUBLISH_TEAM)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PUBLISH_TEAM), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PUBLISH_TEAM)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PUBLISH_TEAM), obj.GetType());
             // teamType is always written, so type 0 is sent explicitly rather than omitted.
             int local0 = obj.teamType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -539,7 +539,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_PVP_CHALLENGE obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PVP_CHALLENGE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PVP_CHALLENGE), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PVP_CHALLENGE)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_PVP_CHALLENGE), obj.GetType());
             // destUid is a signed 32-bit field 1. A value of 0 is still sent, so the reader cannot
             // treat absence as "no target".
             int local0 = obj.destUid;
@@ -583,7 +583,7 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.CZ.PKS_CZ_QueryNature obj, ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_QueryNature)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_QueryNature), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_QueryNature)) ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.CZ.PKS_CZ_QueryNature), obj.GetType());
             // instanceID is written before any NatureID entries. Readers match by field number, so
             // this order is convention rather than a requirement.
             int local0 = obj.instanceID;

@@ -44,12 +44,12 @@ namespace Message.Server
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
                         obj.WatchId = reader.ReadInt32();
                         break;
                     case 2:
                         {
-                            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
+                            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
                             Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN target = obj;
                             string str = reader.ReadString();
                             // A field that is not present leaves the existing value untouched,
@@ -61,14 +61,14 @@ namespace Message.Server
                         }
                         break;
                     default:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
                         // Fields numbered outside 1 and 2 are kept as extension data instead of
                         // being dropped, so a later Write sends them on.
                         reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
+            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
             return obj;
         }
 
@@ -124,54 +124,54 @@ namespace Message.Server
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.first = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.second = reader.ReadInt32();
                         break;
                     case 3:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.third = reader.ReadInt32();
                         break;
                     case 4:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.fourth = reader.ReadInt32();
                         break;
                     case 5:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.fifth = reader.ReadInt32();
                         break;
                     case 6:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.sixth = reader.ReadInt32();
                         break;
                     case 7:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.seven = reader.ReadInt32();
                         break;
                     case 8:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.eighth = reader.ReadInt32();
                         break;
                     case 9:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.ninth = reader.ReadInt32();
                         break;
                     case 10:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         obj.success = reader.ReadBoolean();
                         break;
                     // Any field number above 10, or an unexpected one, is preserved for re-sending
                     // rather than treated as an error.
                     default:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
                         reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
-            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
+            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
             return obj;
         }
 
@@ -258,12 +258,12 @@ namespace Message.Server
                 switch (field)
                 {
                     case 1:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
                         obj.positionid = reader.ReadInt32();
                         break;
                     case 2:
                         {
-                            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+                            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
                             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook target = obj;
                             // The existing attribute is passed in so the nested read merges into
                             // it. If obj.A1 was null, Read creates a fresh instance, which is then
@@ -284,7 +284,7 @@ namespace Message.Server
                         break;
                     case 3:
                         {
-                            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+                            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
                             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook target = obj;
                             Message.Server.Game.Protocol.ZC.PKS_ZC_AbiltyAttribute current = obj.A2;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -298,7 +298,7 @@ namespace Message.Server
                         break;
                     case 4:
                         {
-                            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+                            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
                             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook target = obj;
                             Message.Server.Game.Protocol.ZC.PKS_ZC_AbiltyAttribute current = obj.A3;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -311,12 +311,12 @@ namespace Message.Server
                         }
                         break;
                     case 5:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
                         obj.recastResultNum = reader.ReadInt32();
                         break;
                     case 6:
                         {
-                            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+                            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
                             Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook target = obj;
                             int value = reader.ReadInt32();
                             switch (value)
@@ -347,14 +347,14 @@ namespace Message.Server
                         }
                         break;
                     default:
-                        if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+                        if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
                         reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
                         break;
                 }
             }
             // An empty payload still yields a default instance rather than null, matching the
             // other readers.
-            if ((object)obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
+            if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
             return obj;
         }
 

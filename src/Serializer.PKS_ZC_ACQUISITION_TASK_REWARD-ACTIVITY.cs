@@ -137,8 +137,8 @@ namespace Message.Server {
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATE_MOUNTS instance, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. An instance of a derived type throws before any
             // byte is written, because this writer handles only the declared fields.
-            if (((object)instance).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATE_MOUNTS)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATE_MOUNTS), ((object)instance).GetType());
+            if (instance.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATE_MOUNTS)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATE_MOUNTS), instance.GetType());
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATE_MOUNTS.RESULT val = instance.Result;
             // The header is written unconditionally, so even FAIL is sent. Field 1 as a varint
@@ -393,8 +393,8 @@ namespace Message.Server {
 
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATION_CODE instance, ProtoBuf.ProtoWriter dest) {
             // A derived instance throws here, before the header for field 1 reaches dest.
-            if (((object)instance).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATION_CODE)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATION_CODE), ((object)instance).GetType());
+            if (instance.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATION_CODE)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATION_CODE), instance.GetType());
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVATION_CODE.RESULT val = instance.Result;
             // Written even for FAILED, giving 0x08 0x00. SERVER_ERROR gives 0x08 followed by ten
@@ -645,8 +645,8 @@ namespace Message.Server {
 
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVITY instance, ProtoBuf.ProtoWriter dest) {
             // The exact-type check runs first, so a derived instance writes nothing.
-            if (((object)instance).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVITY)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVITY), ((object)instance).GetType());
+            if (instance.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVITY)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVITY), instance.GetType());
             }
             // Both fields are always written, defaults included. Id 0 with isStart false still
             // produces 0x08 0x00 0x10 0x00. Id is a plain int32, so a negative Id takes ten bytes.

@@ -11,9 +11,9 @@ namespace Message.Server
     {
       // Only the exact type is accepted. A derived instance throws here rather than being written
       // with just the base fields.
-      if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF))
+      if (obj.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF), ((object) obj).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF), obj.GetType());
       }
       uint buffInstanceId = obj.buff_instanceid;
       // Every scalar is written unconditionally, zeros included. With all fields zero, the message
@@ -67,7 +67,7 @@ namespace Message.Server
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
               // The new instance is registered with the reader before any field is stored on it.
               // Every creation point below does the same.
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             obj.buff_instanceid = reader.ReadUInt32();
@@ -76,7 +76,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             obj.owner_instance_id = reader.ReadInt32();
@@ -85,7 +85,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             obj.id = reader.ReadInt32();
@@ -94,7 +94,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             obj.level = reader.ReadInt32();
@@ -103,7 +103,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             obj.caster_instance_id = reader.ReadInt32();
@@ -112,7 +112,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             obj.remnanttime = reader.ReadSingle();
@@ -121,7 +121,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             obj.hold_time = reader.ReadSingle();
@@ -130,7 +130,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-              ProtoReader.NoteObject((object) pksZcBuff, reader);
+              ProtoReader.NoteObject(pksZcBuff, reader);
               obj = pksZcBuff;
             }
             // Unknown field numbers are stored on the instance rather than skipped, so the writer
@@ -143,7 +143,7 @@ namespace Message.Server
       if (obj == null)
       {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF pksZcBuff = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF();
-        ProtoReader.NoteObject((object) pksZcBuff, reader);
+        ProtoReader.NoteObject(pksZcBuff, reader);
         obj = pksZcBuff;
       }
       return obj;
@@ -155,9 +155,9 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM))
+      if (obj.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM), ((object) obj).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM), obj.GetType());
       }
       uint uid = obj.Uid;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -188,7 +188,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM pksZcBuffItem = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM();
-              ProtoReader.NoteObject((object) pksZcBuffItem, reader);
+              ProtoReader.NoteObject(pksZcBuffItem, reader);
               obj = pksZcBuffItem;
             }
             obj.Uid = reader.ReadUInt32();
@@ -197,7 +197,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM pksZcBuffItem = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM();
-              ProtoReader.NoteObject((object) pksZcBuffItem, reader);
+              ProtoReader.NoteObject(pksZcBuffItem, reader);
               obj = pksZcBuffItem;
             }
             obj.Time = reader.ReadSingle();
@@ -206,7 +206,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM pksZcBuffItem = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM();
-              ProtoReader.NoteObject((object) pksZcBuffItem, reader);
+              ProtoReader.NoteObject(pksZcBuffItem, reader);
               obj = pksZcBuffItem;
             }
             obj.Id = reader.ReadInt32();
@@ -215,7 +215,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM pksZcBuffItem = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM();
-              ProtoReader.NoteObject((object) pksZcBuffItem, reader);
+              ProtoReader.NoteObject(pksZcBuffItem, reader);
               obj = pksZcBuffItem;
             }
             obj.Count = reader.ReadInt32();
@@ -224,7 +224,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM pksZcBuffItem = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM();
-              ProtoReader.NoteObject((object) pksZcBuffItem, reader);
+              ProtoReader.NoteObject(pksZcBuffItem, reader);
               obj = pksZcBuffItem;
             }
             obj.HoldingTime = reader.ReadSingle();
@@ -233,7 +233,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM pksZcBuffItem = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM();
-              ProtoReader.NoteObject((object) pksZcBuffItem, reader);
+              ProtoReader.NoteObject(pksZcBuffItem, reader);
               obj = pksZcBuffItem;
             }
             reader.AppendExtensionData((IExtensible) obj);
@@ -243,7 +243,7 @@ namespace Message.Server
       if (obj == null)
       {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM pksZcBuffItem = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM();
-        ProtoReader.NoteObject((object) pksZcBuffItem, reader);
+        ProtoReader.NoteObject(pksZcBuffItem, reader);
         obj = pksZcBuffItem;
       }
       return obj;
@@ -254,9 +254,9 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS))
+      if (obj.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS), ((object) obj).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS), obj.GetType());
       }
       int ownerId = obj.OwnerId;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -293,7 +293,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS pksZcBuffs = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS();
-              ProtoReader.NoteObject((object) pksZcBuffs, reader);
+              ProtoReader.NoteObject(pksZcBuffs, reader);
               obj = pksZcBuffs;
             }
             obj.OwnerId = reader.ReadInt32();
@@ -302,7 +302,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS pksZcBuffs = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS();
-              ProtoReader.NoteObject((object) pksZcBuffs, reader);
+              ProtoReader.NoteObject(pksZcBuffs, reader);
               obj = pksZcBuffs;
             }
             List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM> pksZcBuffItemList = obj.Buffs;
@@ -326,7 +326,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS pksZcBuffs = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS();
-              ProtoReader.NoteObject((object) pksZcBuffs, reader);
+              ProtoReader.NoteObject(pksZcBuffs, reader);
               obj = pksZcBuffs;
             }
             reader.AppendExtensionData((IExtensible) obj);
@@ -336,7 +336,7 @@ namespace Message.Server
       if (obj == null)
       {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS pksZcBuffs = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS();
-        ProtoReader.NoteObject((object) pksZcBuffs, reader);
+        ProtoReader.NoteObject(pksZcBuffs, reader);
         obj = pksZcBuffs;
       }
       return obj;
@@ -348,9 +348,9 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST))
+      if (obj.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST), ((object) obj).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST), obj.GetType());
       }
       List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS> list = obj.list;
       if (list != null)
@@ -379,7 +379,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST pksZcBuffsBroadcast = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST();
-              ProtoReader.NoteObject((object) pksZcBuffsBroadcast, reader);
+              ProtoReader.NoteObject(pksZcBuffsBroadcast, reader);
               obj = pksZcBuffsBroadcast;
             }
             List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS> pksZcBuffsList = obj.list;
@@ -400,7 +400,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST pksZcBuffsBroadcast = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST();
-              ProtoReader.NoteObject((object) pksZcBuffsBroadcast, reader);
+              ProtoReader.NoteObject(pksZcBuffsBroadcast, reader);
               obj = pksZcBuffsBroadcast;
             }
             reader.AppendExtensionData((IExtensible) obj);
@@ -410,7 +410,7 @@ namespace Message.Server
       if (obj == null)
       {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST pksZcBuffsBroadcast = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST();
-        ProtoReader.NoteObject((object) pksZcBuffsBroadcast, reader);
+        ProtoReader.NoteObject(pksZcBuffsBroadcast, reader);
         obj = pksZcBuffsBroadcast;
       }
       return obj;
@@ -422,8 +422,8 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT), ((object) obj).GetType());
+      if (obj.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT), obj.GetType());
       int dungeonType = obj.dungeonType;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(dungeonType, writer);
@@ -466,7 +466,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT pksZcBuyBenefitDugeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT();
-              ProtoReader.NoteObject((object) pksZcBuyBenefitDugeonCount, reader);
+              ProtoReader.NoteObject(pksZcBuyBenefitDugeonCount, reader);
               obj = pksZcBuyBenefitDugeonCount;
             }
             obj.dungeonType = reader.ReadInt32();
@@ -475,7 +475,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT pksZcBuyBenefitDugeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT();
-              ProtoReader.NoteObject((object) pksZcBuyBenefitDugeonCount, reader);
+              ProtoReader.NoteObject(pksZcBuyBenefitDugeonCount, reader);
               obj = pksZcBuyBenefitDugeonCount;
             }
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT pksZcBuyBenefitDugeonCount1 = obj;
@@ -505,7 +505,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT pksZcBuyBenefitDugeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT();
-              ProtoReader.NoteObject((object) pksZcBuyBenefitDugeonCount, reader);
+              ProtoReader.NoteObject(pksZcBuyBenefitDugeonCount, reader);
               obj = pksZcBuyBenefitDugeonCount;
             }
             reader.AppendExtensionData((IExtensible) obj);
@@ -515,7 +515,7 @@ namespace Message.Server
       if (obj == null)
       {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT pksZcBuyBenefitDugeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT();
-        ProtoReader.NoteObject((object) pksZcBuyBenefitDugeonCount, reader);
+        ProtoReader.NoteObject(pksZcBuyBenefitDugeonCount, reader);
         obj = pksZcBuyBenefitDugeonCount;
       }
       return obj;
@@ -579,8 +579,8 @@ namespace Message.Server
     /// </summary>
     private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT))
-        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT), ((object) obj).GetType());
+      if (obj.GetType() != typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT))
+        TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT), obj.GetType());
       int dungeonType = obj.dungeonType;
       ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(dungeonType, writer);
@@ -616,7 +616,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT pksZcBuyFamilyDungeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT();
-              ProtoReader.NoteObject((object) pksZcBuyFamilyDungeonCount, reader);
+              ProtoReader.NoteObject(pksZcBuyFamilyDungeonCount, reader);
               obj = pksZcBuyFamilyDungeonCount;
             }
             obj.dungeonType = reader.ReadInt32();
@@ -625,7 +625,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT pksZcBuyFamilyDungeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT();
-              ProtoReader.NoteObject((object) pksZcBuyFamilyDungeonCount, reader);
+              ProtoReader.NoteObject(pksZcBuyFamilyDungeonCount, reader);
               obj = pksZcBuyFamilyDungeonCount;
             }
             // The target instance is captured here, so the code read below is stored on the same
@@ -654,7 +654,7 @@ namespace Message.Server
             if (obj == null)
             {
               global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT pksZcBuyFamilyDungeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT();
-              ProtoReader.NoteObject((object) pksZcBuyFamilyDungeonCount, reader);
+              ProtoReader.NoteObject(pksZcBuyFamilyDungeonCount, reader);
               obj = pksZcBuyFamilyDungeonCount;
             }
             reader.AppendExtensionData((IExtensible) obj);
@@ -664,7 +664,7 @@ namespace Message.Server
       if (obj == null)
       {
         global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT pksZcBuyFamilyDungeonCount = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT();
-        ProtoReader.NoteObject((object) pksZcBuyFamilyDungeonCount, reader);
+        ProtoReader.NoteObject(pksZcBuyFamilyDungeonCount, reader);
         obj = pksZcBuyFamilyDungeonCount;
       }
       return obj;

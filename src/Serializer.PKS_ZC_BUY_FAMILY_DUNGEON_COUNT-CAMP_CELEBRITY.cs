@@ -68,9 +68,9 @@ namespace Message.Server
             // Only the exact message type is accepted. A subclass instance is rejected instead of
             // being written with just the base-class fields, because its extra members would be
             // silently lost on the wire.
-            if ((object)((object)message).GetType() != (object)typeof(PKS_ZC_BUY_GIFT_SHOP))
+            if (message.GetType() != typeof(PKS_ZC_BUY_GIFT_SHOP))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_BUY_GIFT_SHOP), ((object)message).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_BUY_GIFT_SHOP), message.GetType());
             }
             PKS_ZC_BUY_GIFT_SHOP.RESULT result = message.Result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -118,7 +118,7 @@ namespace Message.Server
                         // The object is created lazily, at the first field that needs it. When a
                         // caller passes an existing instance, fields are merged into it rather
                         // than into a fresh object.
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_BUY_GIFT_SHOP created = new PKS_ZC_BUY_GIFT_SHOP();
                             // The new object is registered with the reader as soon as it is
@@ -152,7 +152,7 @@ namespace Message.Server
                         message.Result = result;
                         break;
                     case 2:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_BUY_GIFT_SHOP created = new PKS_ZC_BUY_GIFT_SHOP();
                             ProtoReader.NoteObject(created, reader);
@@ -163,7 +163,7 @@ namespace Message.Server
                     // Unknown field numbers are kept as extension data instead of being dropped. A
                     // later Write sends them back out through AppendExtensionData.
                     default:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_BUY_GIFT_SHOP created = new PKS_ZC_BUY_GIFT_SHOP();
                             ProtoReader.NoteObject(created, reader);
@@ -175,7 +175,7 @@ namespace Message.Server
             }
             // An empty stream still yields a fresh instance, so callers never get null back from
             // this method.
-            if ((object)message == null)
+            if (message == null)
             {
                 PKS_ZC_BUY_GIFT_SHOP created = new PKS_ZC_BUY_GIFT_SHOP();
                 ProtoReader.NoteObject(created, reader);
@@ -242,9 +242,9 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_BUY_TEAM_DUNGEON_COUNT message, ProtoWriter writer)
         {
-            if ((object)((object)message).GetType() != (object)typeof(PKS_ZC_BUY_TEAM_DUNGEON_COUNT))
+            if (message.GetType() != typeof(PKS_ZC_BUY_TEAM_DUNGEON_COUNT))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_BUY_TEAM_DUNGEON_COUNT), ((object)message).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_BUY_TEAM_DUNGEON_COUNT), message.GetType());
             }
             // Field 1 is the dungeon type and field 2 is the result. This is the opposite order
             // from the gift shop reply, where field 1 holds the result.
@@ -284,7 +284,7 @@ namespace Message.Server
                 switch (field)
                 {
                     case 1:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_BUY_TEAM_DUNGEON_COUNT created = new PKS_ZC_BUY_TEAM_DUNGEON_COUNT();
                             ProtoReader.NoteObject(created, reader);
@@ -293,7 +293,7 @@ namespace Message.Server
                         message.dungeonType = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_BUY_TEAM_DUNGEON_COUNT created = new PKS_ZC_BUY_TEAM_DUNGEON_COUNT();
                             ProtoReader.NoteObject(created, reader);
@@ -320,7 +320,7 @@ namespace Message.Server
                         message.result = result;
                         break;
                     default:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_BUY_TEAM_DUNGEON_COUNT created = new PKS_ZC_BUY_TEAM_DUNGEON_COUNT();
                             ProtoReader.NoteObject(created, reader);
@@ -330,7 +330,7 @@ namespace Message.Server
                         break;
                 }
             }
-            if ((object)message == null)
+            if (message == null)
             {
                 PKS_ZC_BUY_TEAM_DUNGEON_COUNT created = new PKS_ZC_BUY_TEAM_DUNGEON_COUNT();
                 ProtoReader.NoteObject(created, reader);
@@ -387,9 +387,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_CAMP_CANDIDATES message, ProtoWriter writer)
         {
-            if ((object)((object)message).GetType() != (object)typeof(PKS_ZC_CAMP_CANDIDATES))
+            if (message.GetType() != typeof(PKS_ZC_CAMP_CANDIDATES))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMP_CANDIDATES), ((object)message).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMP_CANDIDATES), message.GetType());
             }
             // Every numeric field is written unconditionally, zero included. So a reader always
             // sees fields 1 and 4 to 6 and 8 to 15, even when a value equals its default.
@@ -400,13 +400,13 @@ namespace Message.Server
             // A null string is left out of the stream completely, not sent as an empty string.
             // After a round trip through Read, the field keeps whatever value the new object's
             // constructor gave it.
-            if ((object)name != null)
+            if (name != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                 ProtoWriter.WriteString(name, writer);
             }
             string jobId = message.jobId;
-            if ((object)jobId != null)
+            if (jobId != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 ProtoWriter.WriteString(jobId, writer);
@@ -421,7 +421,7 @@ namespace Message.Server
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(votes, writer);
             string family = message.Family;
-            if ((object)family != null)
+            if (family != null)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
                 ProtoWriter.WriteString(family, writer);
@@ -466,7 +466,7 @@ namespace Message.Server
                 switch (field)
                 {
                     case 1:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -475,7 +475,7 @@ namespace Message.Server
                         message.uid = reader.ReadInt32();
                         break;
                     case 2:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -490,7 +490,7 @@ namespace Message.Server
                         }
                         break;
                     case 3:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -503,7 +503,7 @@ namespace Message.Server
                         }
                         break;
                     case 4:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -512,7 +512,7 @@ namespace Message.Server
                         message.power = reader.ReadInt32();
                         break;
                     case 5:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -521,7 +521,7 @@ namespace Message.Server
                         message.level = reader.ReadInt32();
                         break;
                     case 6:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -530,7 +530,7 @@ namespace Message.Server
                         message.Votes = reader.ReadInt32();
                         break;
                     case 7:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -543,7 +543,7 @@ namespace Message.Server
                         }
                         break;
                     case 8:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -552,7 +552,7 @@ namespace Message.Server
                         message.campId = reader.ReadInt32();
                         break;
                     case 9:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -561,7 +561,7 @@ namespace Message.Server
                         message.prestige = reader.ReadInt32();
                         break;
                     case 10:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -570,7 +570,7 @@ namespace Message.Server
                         message.dummyBLWeapon = reader.ReadInt32();
                         break;
                     case 11:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -579,7 +579,7 @@ namespace Message.Server
                         message.dummyHeadTop = reader.ReadInt32();
                         break;
                     case 12:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -588,7 +588,7 @@ namespace Message.Server
                         message.dummyHeadMiddle = reader.ReadInt32();
                         break;
                     case 13:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -597,7 +597,7 @@ namespace Message.Server
                         message.dummyMount = reader.ReadInt32();
                         break;
                     case 14:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -606,7 +606,7 @@ namespace Message.Server
                         message.dummyRoot = reader.ReadInt32();
                         break;
                     case 15:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -615,7 +615,7 @@ namespace Message.Server
                         message.rank = reader.ReadInt32();
                         break;
                     default:
-                        if ((object)message == null)
+                        if (message == null)
                         {
                             PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                             ProtoReader.NoteObject(created, reader);
@@ -625,7 +625,7 @@ namespace Message.Server
                         break;
                 }
             }
-            if ((object)message == null)
+            if (message == null)
             {
                 PKS_ZC_CAMP_CANDIDATES created = new PKS_ZC_CAMP_CANDIDATES();
                 ProtoReader.NoteObject(created, reader);
@@ -641,9 +641,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_CAMP_CELEBRITY message, ProtoWriter writer)
         {
-            if ((object)((object)message).GetType() != (object)typeof(PKS_ZC_CAMP_CELEBRITY))
+            if (message.GetType() != typeof(PKS_ZC_CAMP_CELEBRITY))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMP_CELEBRITY), ((object)message).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CAMP_CELEBRITY), message.GetType());
             }
             PKS_ZC_CAMP_CELEBRITY.RESULT result = message.Result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -32,7 +32,7 @@ namespace Message.Server
                     // The instance is created only when the first field arrives, so an object
                     // passed in by the caller is filled in place. NoteObject registers the new
                     // object with the reader before any of its fields are read.
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -42,7 +42,7 @@ namespace Message.Server
                     continue;
                 }
                 case 2: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -52,7 +52,7 @@ namespace Message.Server
                     continue;
                 }
                 case 3: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -62,7 +62,7 @@ namespace Message.Server
                     continue;
                 }
                 case 4: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -72,7 +72,7 @@ namespace Message.Server
                     continue;
                 }
                 default: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -87,7 +87,7 @@ namespace Message.Server
             }
             // A message with no fields at all still yields an instance, so Read never returns
             // null. An empty payload gives an object with every field at its default.
-            if((object)value == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_KILL();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -100,9 +100,9 @@ namespace Message.Server
             // Only the exact type is accepted. A subclass could carry members this writer does not
             // know, so it fails in ThrowUnexpectedSubtype instead of being written with only these
             // fields.
-            if((object)((global::ProtoBuf.IExtensible)(object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER))
+            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER), ((global::ProtoBuf.IExtensible)(object)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER), ((global::ProtoBuf.IExtensible)value).GetType());
             }
             // Scalars are written even when zero, so a default winner still costs two bytes: tag
             // 0x08 (field 1 << 3 | wire type 0), then 0x00. A winner of 300 encodes as 08 AC 02. A
@@ -122,7 +122,7 @@ namespace Message.Server
                 switch(num)
                 {
                 case 1: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -132,7 +132,7 @@ namespace Message.Server
                     continue;
                 }
                 default: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -142,7 +142,7 @@ namespace Message.Server
                     continue;
                 }}
             }
-            if((object)value == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -152,9 +152,9 @@ namespace Message.Server
         }
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN value, global::ProtoBuf.ProtoWriter writer)
         {
-            if((object)((global::ProtoBuf.IExtensible)(object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN))
+            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN), ((global::ProtoBuf.IExtensible)(object)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN), ((global::ProtoBuf.IExtensible)value).GetType());
             }
             int num = value.uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -169,7 +169,7 @@ namespace Message.Server
                 switch(num)
                 {
                 case 1: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -179,7 +179,7 @@ namespace Message.Server
                     continue;
                 }
                 default: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -189,7 +189,7 @@ namespace Message.Server
                     continue;
                 }}
             }
-            if((object)value == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -199,9 +199,9 @@ namespace Message.Server
         }
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD value, global::ProtoBuf.ProtoWriter writer)
         {
-            if((object)((global::ProtoBuf.IExtensible)(object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD))
+            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD), ((global::ProtoBuf.IExtensible)(object)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD), ((global::ProtoBuf.IExtensible)value).GetType());
             }
             // Fields go out in ascending number order, 1 to 6. Read does not depend on this order,
             // since its loop dispatches on each field header.
@@ -254,7 +254,7 @@ namespace Message.Server
                 switch(num)
                 {
                 case 1: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -264,7 +264,7 @@ namespace Message.Server
                     continue;
                 }
                 case 2: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -274,7 +274,7 @@ namespace Message.Server
                     continue;
                 }
                 case 3: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -284,7 +284,7 @@ namespace Message.Server
                     continue;
                 }
                 case 4: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -294,7 +294,7 @@ namespace Message.Server
                     continue;
                 }
                 case 5: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -304,7 +304,7 @@ namespace Message.Server
                     continue;
                 }
                 case 6: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -333,7 +333,7 @@ namespace Message.Server
                     continue;
                 }
                 default: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -343,7 +343,7 @@ namespace Message.Server
                     continue;
                 }}
             }
-            if((object)value == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -357,9 +357,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD value, global::ProtoBuf.ProtoWriter writer)
         {
-            if((object)((global::ProtoBuf.IExtensible)(object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD))
+            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD), ((global::ProtoBuf.IExtensible)(object)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD), ((global::ProtoBuf.IExtensible)value).GetType());
             }
             // Same repeated-field rule as the card properties: one length-delimited entry per item
             // under field 1 (tag 0x0A), and nothing at all for a null or empty list.
@@ -386,7 +386,7 @@ namespace Message.Server
                 switch(num)
                 {
                 case 1: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -409,7 +409,7 @@ namespace Message.Server
                     continue;
                 }
                 default: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -419,7 +419,7 @@ namespace Message.Server
                     continue;
                 }}
             }
-            if((object)value == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -432,9 +432,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL value, global::ProtoBuf.ProtoWriter writer)
         {
-            if((object)((global::ProtoBuf.IExtensible)(object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL))
+            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL), ((global::ProtoBuf.IExtensible)(object)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL), ((global::ProtoBuf.IExtensible)value).GetType());
             }
             // The header is written before the switch, so an undefined RESULT value throws after
             // field 1's tag is already in the output.
@@ -479,7 +479,7 @@ namespace Message.Server
                 switch(num)
                 {
                 case 1: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -511,7 +511,7 @@ namespace Message.Server
                     continue;
                 }
                 case 2: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -521,7 +521,7 @@ namespace Message.Server
                     continue;
                 }
                 default: {
-                    if((object)value == null)
+                    if(value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL();
                         global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -531,7 +531,7 @@ namespace Message.Server
                     continue;
                 }}
             }
-            if((object)value == null)
+            if(value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -604,9 +604,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP value, global::ProtoBuf.ProtoWriter writer)
         {
-            if((object)((global::ProtoBuf.IExtensible)(object)value).GetType() != (object)typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP))
+            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP), ((global::ProtoBuf.IExtensible)(object)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP), ((global::ProtoBuf.IExtensible)value).GetType());
             }
             // card_uid is an unsigned 64-bit varint, unlike the int32 uid of PKS_ZC_CARD. Values
             // above the int32 range are written in full here.

@@ -109,7 +109,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass instance throws rather than being
             // written with its extra members lost.
-            if(!(((object) obj).GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_ALL_INFO))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_ALL_INFO), ((object) obj).GetType());
+            if(!(obj.GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_ALL_INFO))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_ALL_INFO), obj.GetType());
             {
                 int __pbn__score = obj.score;
                 // Integer fields are written even when zero, so a reader always sees them.
@@ -193,7 +193,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(!(((object) obj).GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END), ((object) obj).GetType());
+            if(!(obj.GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END), obj.GetType());
             {
                 int __pbn__freedomScore = obj.freedomScore;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -314,7 +314,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END.RankInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(!(((object) obj).GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END.RankInfo))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END.RankInfo), ((object) obj).GetType());
+            if(!(obj.GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END.RankInfo))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_END.RankInfo), obj.GetType());
             {
                 string __pbn__name = obj.name;
                 if(__pbn__name != null)
@@ -375,7 +375,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(!(((object) obj).GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY), ((object) obj).GetType());
+            if(!(obj.GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY), obj.GetType());
             {
                 int __pbn__freedomKillCnt = obj.freedomKillCnt;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -451,7 +451,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY.RankInfo obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if(!(((object) obj).GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY.RankInfo))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY.RankInfo), ((object) obj).GetType());
+            if(!(obj.GetType() == typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY.RankInfo))) TypeModel.ThrowUnexpectedSubtype(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_HONOR_BATTLE_NOTIFY.RankInfo), obj.GetType());
             {
                 int __pbn__camp = obj.camp;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

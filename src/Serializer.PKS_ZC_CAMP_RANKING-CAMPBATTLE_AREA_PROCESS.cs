@@ -75,9 +75,9 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass may carry members this writer does not
             // know, so it is rejected before anything is written.
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR))
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR), ((object)instance).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RUNFOR), instance.GetType());
             }
             var __enum = instance.Result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -207,9 +207,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE))
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE), ((object)instance).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE), instance.GetType());
             }
             var __enum = instance.Result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -311,9 +311,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP))
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP), ((object)instance).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP), instance.GetType());
             }
             var __enum = instance.Result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -408,9 +408,9 @@ namespace Message.Server
         }
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_ALLDONE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_ALLDONE))
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_ALLDONE))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_ALLDONE), ((object)instance).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_ALLDONE), instance.GetType());
             }
             // owner is written even when it is 0, so the field is always on the wire. With owner 0
             // the body is 2 bytes, one header byte and one value byte, before extension data.
@@ -452,9 +452,9 @@ namespace Message.Server
         }
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_CHANGE instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_CHANGE))
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_CHANGE))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_CHANGE), ((object)instance).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_CHANGE), instance.GetType());
             }
             // Field number 1 for areaID and 2 for owner must match the cases in the Read method
             // below, or values land in the wrong member.
@@ -513,9 +513,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_PROCESS instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_PROCESS))
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_PROCESS))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_PROCESS), ((object)instance).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_PROCESS), instance.GetType());
             }
             int num1 = instance.areaID;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

@@ -128,7 +128,7 @@ namespace Message.Server
         {
             // This writer handles only the exact type. A subclass would lose its extra members
             // here, so it is rejected with an exception instead.
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_CHANGEJOB_BROADCAST)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_CHANGEJOB_BROADCAST), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_CHANGEJOB_BROADCAST)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_CHANGEJOB_BROADCAST), instance.GetType());
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO value = instance.info;
             // A null info is omitted entirely. Reading such a message leaves info at its default.
             if (value != null)
@@ -199,7 +199,7 @@ namespace Message.Server
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTER instance, ProtoBuf.ProtoWriter dest)
         {
             // Only the exact type is accepted, for the same reason as in the other writers.
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTER)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTER), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTER)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTER), instance.GetType());
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_INFO value = instance.info;
             if (value != null)
             {
@@ -340,7 +340,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTERList instance, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTERList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTERList), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTERList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTERList), instance.GetType());
             var list = instance.character_list;
             // A null list and an empty list both write no field-1 entries, so the two look the
             // same on the wire.
@@ -419,7 +419,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_EP instance, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_EP)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_EP), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_EP)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_EP), instance.GetType());
             // WriteInt32 uses a plain varint without zigzag. A negative value takes 10 bytes,
             // against 1 to 5 for non-negative values.
             int value = instance.instance_id;
@@ -504,7 +504,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted, so a subclass cannot be written with missing
             // members.
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP), instance.GetType());
             int value = instance.instance_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
@@ -583,7 +583,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP_BROADCAST instance, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP_BROADCAST)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP_BROADCAST), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP_BROADCAST)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP_BROADCAST), instance.GetType());
             var list = instance.list;
             // A null list and an empty list write the same bytes: only the extension data, if any.
             if (list != null)

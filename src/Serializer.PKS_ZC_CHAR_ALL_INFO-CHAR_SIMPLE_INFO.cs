@@ -27,7 +27,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.characterUid = reader.ReadInt32();
                         continue;
@@ -37,7 +37,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         string tmpValue;
                         // A null string leaves the existing value in place instead of clearing it.
@@ -53,7 +53,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.level = reader.ReadInt32();
                         continue;
@@ -63,7 +63,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         string tmpValue;
                         if ((tmpValue = reader.ReadString()) != null)
@@ -77,7 +77,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.power = reader.ReadInt32();
                         continue;
@@ -87,7 +87,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.dummyBLWeapon = reader.ReadInt32();
                         continue;
@@ -97,7 +97,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.dummyHeadTop = reader.ReadInt32();
                         continue;
@@ -107,7 +107,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.dummyHeadMiddle = reader.ReadInt32();
                         continue;
@@ -117,7 +117,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.dummyMount = reader.ReadInt32();
                         continue;
@@ -127,7 +127,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.dummyRoot = reader.ReadInt32();
                         continue;
@@ -137,7 +137,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         string tmpValue;
                         if ((tmpValue = reader.ReadString()) != null)
@@ -151,7 +151,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         List<PKS_ZC_ITEM> tmpValue;
                         SubItemToken tmpToken;
@@ -183,7 +183,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         List<PKS_ZC_PET> tmpValue;
                         SubItemToken tmpToken;
@@ -207,7 +207,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         List<PKS_ZC_CHAR_ALL_INFO.SKILL_INFO> tmpValue;
                         SubItemToken tmpToken;
@@ -231,7 +231,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.prestige = reader.ReadInt32();
                         continue;
@@ -241,7 +241,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         // A single nested message, unlike the lists, is read once per header.
                         PKS_ZC_PET_MOUNTS_STRENGTHEN tmpValue;
@@ -264,7 +264,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         string tmpValue;
                         if ((tmpValue = reader.ReadString()) != null)
@@ -278,7 +278,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         List<PKS_ZC_MOUNT_PET> tmpValue;
                         SubItemToken tmpToken;
@@ -302,7 +302,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.Camp = reader.ReadInt32();
                         continue;
@@ -312,7 +312,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.Totem1 = reader.ReadInt32();
                         continue;
@@ -322,7 +322,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.Totem2 = reader.ReadInt32();
                         continue;
@@ -332,7 +332,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.Totem3 = reader.ReadInt32();
                         continue;
@@ -342,7 +342,7 @@ namespace Message.Server
                         if ((object)message == (object)(null))
                         {
                             message = new PKS_ZC_CHAR_ALL_INFO();
-                            ProtoReader.NoteObject((object)message, reader);
+                            ProtoReader.NoteObject(message, reader);
                         }
                         message.Totem4 = reader.ReadInt32();
                         continue;
@@ -354,7 +354,7 @@ namespace Message.Server
                 if ((object)message == (object)(null))
                 {
                     message = new PKS_ZC_CHAR_ALL_INFO();
-                    ProtoReader.NoteObject((object)message, reader);
+                    ProtoReader.NoteObject(message, reader);
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
             }
@@ -363,7 +363,7 @@ namespace Message.Server
             if ((object)message == (object)(null))
             {
                 message = new PKS_ZC_CHAR_ALL_INFO();
-                ProtoReader.NoteObject((object)message, reader);
+                ProtoReader.NoteObject(message, reader);
             }
             return message;
         }
@@ -371,7 +371,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass would have members this method does not
             // write, so it is rejected instead of being truncated silently.
-            if ((object)message.GetType() != (object)typeof(PKS_ZC_CHAR_ALL_INFO.SKILL_INFO))
+            if (message.GetType() != typeof(PKS_ZC_CHAR_ALL_INFO.SKILL_INFO))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CHAR_ALL_INFO.SKILL_INFO), message.GetType());
             }
@@ -404,7 +404,7 @@ namespace Message.Server
                             if ((object)message == (object)(null))
                             {
                                 message = new PKS_ZC_CHAR_ALL_INFO.SKILL_INFO();
-                                ProtoReader.NoteObject((object)message, reader);
+                                ProtoReader.NoteObject(message, reader);
                             }
                             message.skillId = reader.ReadInt32();
                             continue;
@@ -414,7 +414,7 @@ namespace Message.Server
                             if ((object)message == (object)(null))
                             {
                                 message = new PKS_ZC_CHAR_ALL_INFO.SKILL_INFO();
-                                ProtoReader.NoteObject((object)message, reader);
+                                ProtoReader.NoteObject(message, reader);
                             }
                             message.skillLevel = reader.ReadInt32();
                             continue;
@@ -423,14 +423,14 @@ namespace Message.Server
                 if ((object)message == (object)(null))
                 {
                     message = new PKS_ZC_CHAR_ALL_INFO.SKILL_INFO();
-                    ProtoReader.NoteObject((object)message, reader);
+                    ProtoReader.NoteObject(message, reader);
                 }
                 reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
             }
             if ((object)message == (object)(null))
             {
                 message = new PKS_ZC_CHAR_ALL_INFO.SKILL_INFO();
-                ProtoReader.NoteObject((object)message, reader);
+                ProtoReader.NoteObject(message, reader);
             }
             return message;
         }
@@ -440,7 +440,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_CHAR_SIMPLE_INFO message, ProtoWriter writer)
         {
-            if ((object)message.GetType() != (object)typeof(PKS_ZC_CHAR_SIMPLE_INFO))
+            if (message.GetType() != typeof(PKS_ZC_CHAR_SIMPLE_INFO))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_CHAR_SIMPLE_INFO), message.GetType());
             }

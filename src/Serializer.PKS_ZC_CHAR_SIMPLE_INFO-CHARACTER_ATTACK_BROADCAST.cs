@@ -290,9 +290,9 @@ private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SI
 {
 	// This exact-type check makes a subclass throw, since this writer knows only this type's
 	// fields and would silently lose the extra members.
-	if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO_BROADCAST))
+	if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO_BROADCAST))
 	{
-		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO_BROADCAST), ((object)instance).GetType());
+		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO_BROADCAST), instance.GetType());
 	}
 	global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO> list = instance.list;
 	if (list != null)
@@ -370,9 +370,9 @@ private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO_B
 
 private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO.MOVE_INFO instance, global::ProtoBuf.ProtoWriter dest)
 {
-	if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO.MOVE_INFO))
+	if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO.MOVE_INFO))
 	{
-		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO.MOVE_INFO), ((object)instance).GetType());
+		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO.MOVE_INFO), instance.GetType());
 	}
 	float value = instance.destX;
 	// Every MOVE_INFO field is written even when zero, so default values always reach the wire. A
@@ -495,9 +495,9 @@ private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAR_SIMPLE_INFO.M
 /// </summary>
 private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK instance, global::ProtoBuf.ProtoWriter dest)
 {
-	if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK))
+	if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK))
 	{
-		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK), ((object)instance).GetType());
+		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK), instance.GetType());
 	}
 	int value = instance.attacker_id;
 	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -596,9 +596,9 @@ private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK R
 
 private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK_BROADCAST instance, global::ProtoBuf.ProtoWriter dest)
 {
-	if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK_BROADCAST))
+	if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK_BROADCAST))
 	{
-		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK_BROADCAST), ((object)instance).GetType());
+		global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK_BROADCAST), instance.GetType());
 	}
 	global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ATTACK> list = instance.list;
 	if (list != null)

@@ -9,7 +9,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass would carry members this hand-written
             // layout never writes, so it is rejected rather than silently truncated.
-            if (((object)((object)value).GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES))))
+            if ((value.GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES))))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES), (((object)value)
                         .GetType()));
@@ -94,7 +94,7 @@ namespace Message.Server
             {
                 if ((c == 1))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
                         // The new instance is registered with the reader as soon as it exists,
@@ -133,7 +133,7 @@ namespace Message.Server
                 }
                 if ((c == 2))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES j = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
                         global::ProtoBuf.ProtoReader.NoteObject(j, source);
@@ -161,7 +161,7 @@ namespace Message.Server
                 }
                 if ((c == 3))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES q = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
                         global::ProtoBuf.ProtoReader.NoteObject(q, source);
@@ -189,7 +189,7 @@ namespace Message.Server
                 }
                 // Any field number not handled above is stored in the instance's extension data
                 // rather than dropped. A later Write then emits it again via AppendExtensionData.
-                if (((object)value) == null)
+                if (value == null)
                 {
                     global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES w = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
                     global::ProtoBuf.ProtoReader.NoteObject(w, source);
@@ -199,7 +199,7 @@ namespace Message.Server
             }
             // A message with zero fields still reaches here with `a` null. An instance is created
             // so callers never get null back for an empty message.
-            if (((object)value) == null)
+            if (value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
                 global::ProtoBuf.ProtoReader.NoteObject(x, source);
@@ -213,7 +213,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)((object)value).GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward))))
+            if ((value.GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward))))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward), (((object)value)
                         .GetType()));
@@ -238,7 +238,7 @@ namespace Message.Server
             {
                 if ((c == 1))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
@@ -249,7 +249,7 @@ namespace Message.Server
                 }
                 if ((c == 2))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
@@ -258,7 +258,7 @@ namespace Message.Server
                     ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)value).step = source.ReadInt32();
                     continue;
                 }
-                if (((object)value) == null)
+                if (value == null)
                 {
                     global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
                     global::ProtoBuf.ProtoReader.NoteObject(f, source);
@@ -266,7 +266,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward g = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
                 global::ProtoBuf.ProtoReader.NoteObject(g, source);
@@ -281,7 +281,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)((object)value).GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM))))
+            if ((value.GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM))))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM), (((object)value).GetType
 
@@ -345,7 +345,7 @@ namespace Message.Server
             {
                 if ((c == 1))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
@@ -356,7 +356,7 @@ namespace Message.Server
                 }
                 if ((c == 2))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
@@ -367,7 +367,7 @@ namespace Message.Server
                 }
                 if ((c == 3))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(f, source);
@@ -384,7 +384,7 @@ namespace Message.Server
                 }
                 if ((c == 4))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM i = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(i, source);
@@ -401,7 +401,7 @@ namespace Message.Server
                 }
                 if ((c == 5))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM l = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(l, source);
@@ -419,7 +419,7 @@ namespace Message.Server
                 }
                 if ((c == 6))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM o = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(o, source);
@@ -434,7 +434,7 @@ namespace Message.Server
                     }
                     continue;
                 }
-                if (((object)value) == null)
+                if (value == null)
                 {
                     global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM r = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                     global::ProtoBuf.ProtoReader.NoteObject(r, source);
@@ -442,7 +442,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM s = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
                 global::ProtoBuf.ProtoReader.NoteObject(s, source);
@@ -456,7 +456,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)((object)value).GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX))))
+            if ((value.GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX))))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX), (((object)value
                         ).GetType()));
@@ -489,7 +489,7 @@ namespace Message.Server
             {
                 if ((c == 1))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
@@ -519,7 +519,7 @@ namespace Message.Server
                     while (source.TryReadFieldHeader(f));
                     continue;
                 }
-                if (((object)value) == null)
+                if (value == null)
                 {
                     global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX j = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
                     global::ProtoBuf.ProtoReader.NoteObject(j, source);
@@ -527,7 +527,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX k = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
                 global::ProtoBuf.ProtoReader.NoteObject(k, source);
@@ -540,7 +540,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)((object)value).GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ))))
+            if ((value.GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ))))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ), (((object)value).GetType
 
@@ -569,7 +569,7 @@ namespace Message.Server
             {
                 if ((c == 1))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
@@ -580,7 +580,7 @@ namespace Message.Server
                 }
                 if ((c == 2))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
@@ -595,7 +595,7 @@ namespace Message.Server
                     }
                     continue;
                 }
-                if (((object)value) == null)
+                if (value == null)
                 {
                     global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ h = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
                     global::ProtoBuf.ProtoReader.NoteObject(h, source);
@@ -603,7 +603,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ i = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
                 global::ProtoBuf.ProtoReader.NoteObject(i, source);
@@ -616,7 +616,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)((object)value).GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND))))
+            if ((value.GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND))))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND), (((object)value).
                         GetType()));
@@ -633,7 +633,7 @@ namespace Message.Server
             {
                 if ((c == 1))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
@@ -642,7 +642,7 @@ namespace Message.Server
                     ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND)value).IsNew = source.ReadInt32();
                     continue;
                 }
-                if (((object)value) == null)
+                if (value == null)
                 {
                     global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
                     global::ProtoBuf.ProtoReader.NoteObject(e, source);
@@ -650,7 +650,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
                 global::ProtoBuf.ProtoReader.NoteObject(f, source);
@@ -663,7 +663,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM value, global::ProtoBuf.ProtoWriter dest)
         {
-            if (((object)((object)value).GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM))))
+            if ((value.GetType() != (object)(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM))))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM), (((object)value).GetType
 
@@ -705,7 +705,7 @@ namespace Message.Server
             {
                 if ((c == 1))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
@@ -716,7 +716,7 @@ namespace Message.Server
                 }
                 if ((c == 2))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
@@ -727,7 +727,7 @@ namespace Message.Server
                 }
                 if ((c == 3))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(f, source);
@@ -738,7 +738,7 @@ namespace Message.Server
                 }
                 if ((c == 4))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM g = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(g, source);
@@ -749,7 +749,7 @@ namespace Message.Server
                 }
                 if ((c == 5))
                 {
-                    if (((object)value) == null)
+                    if (value == null)
                     {
                         global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM h = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
                         global::ProtoBuf.ProtoReader.NoteObject(h, source);
@@ -763,7 +763,7 @@ namespace Message.Server
                     }
                     continue;
                 }
-                if (((object)value) == null)
+                if (value == null)
                 {
                     global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM k = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
                     global::ProtoBuf.ProtoReader.NoteObject(k, source);
@@ -771,7 +771,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
             }
-            if (((object)value) == null)
+            if (value == null)
             {
                 global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM l = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
                 global::ProtoBuf.ProtoReader.NoteObject(l, source);

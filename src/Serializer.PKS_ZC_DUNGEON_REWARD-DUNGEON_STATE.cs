@@ -88,7 +88,7 @@ namespace Message.Server
                             // The message is created on the first field seen and registered with
                             // the reader through NoteObject. Every case repeats this because any
                             // field may arrive first.
-                            if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); }
+                            if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); }
                             PKS_ZC_DUNGEON_REWARD target = message; int rawResult = reader.ReadInt32();
                             switch (rawResult)
                             {
@@ -132,21 +132,21 @@ namespace Message.Server
                     // Entries separated by other fields re-enter this case and start again from
                     // message.Rewards.
                     case 2:
-                        { if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } List<PKS_ZC_REWARD_ITEM> field = message.Rewards; if (field == null) field = new List<PKS_ZC_REWARD_ITEM>(); fieldNumber = reader.FieldNumber; do { List<PKS_ZC_REWARD_ITEM> list = field; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_REWARD_ITEM item = Read((PKS_ZC_REWARD_ITEM)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); continue; }
-                    case 3: if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } message.StarCount = reader.ReadInt32(); continue;
+                        { if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } List<PKS_ZC_REWARD_ITEM> field = message.Rewards; if (field == null) field = new List<PKS_ZC_REWARD_ITEM>(); fieldNumber = reader.FieldNumber; do { List<PKS_ZC_REWARD_ITEM> list = field; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_REWARD_ITEM item = Read((PKS_ZC_REWARD_ITEM)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); continue; }
+                    case 3: if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } message.StarCount = reader.ReadInt32(); continue;
                     // A null string leaves any existing StarState in place.
-                    case 4: { if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_REWARD target = message; string starState = reader.ReadString(); if (starState != null) target.StarState = starState; continue; }
-                    case 5: if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } message.PrayCount = reader.ReadInt32(); continue;
+                    case 4: { if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_REWARD target = message; string starState = reader.ReadString(); if (starState != null) target.StarState = starState; continue; }
+                    case 5: if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } message.PrayCount = reader.ReadInt32(); continue;
                     // A repeated field 6 is merged into the existing teamBossReward instead of
                     // replacing it, following protobuf merge rules for embedded messages.
-                    case 6: { if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_REWARD target = message; PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD existing = message.teamBossReward; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD teamBossReward = Read(existing, reader); ProtoReader.EndSubItem(token, reader); if (teamBossReward != null) { target.teamBossReward = teamBossReward; } continue; }
+                    case 6: { if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_REWARD target = message; PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD existing = message.teamBossReward; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD teamBossReward = Read(existing, reader); ProtoReader.EndSubItem(token, reader); if (teamBossReward != null) { target.teamBossReward = teamBossReward; } continue; }
                     // Unknown field numbers are kept as extension data so that Write can emit them
                     // again.
-                    default: if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } reader.AppendExtensionData(message); continue;
+                    default: if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); } reader.AppendExtensionData(message); continue;
                 }
             // Input with no fields still yields a new default message, so this method never
             // returns null.
-            if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); }
+            if (message == null) { message = new PKS_ZC_DUNGEON_REWARD(); ProtoReader.NoteObject(message, reader); }
             return message;
         }
         /// <summary>
@@ -256,21 +256,21 @@ namespace Message.Server
             // Absent fields keep the values of a passed-in instance.
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
-                    case 1: if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } message.rank = reader.ReadInt32(); continue;
+                    case 1: if (message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } message.rank = reader.ReadInt32(); continue;
                     case 2:
-                        { if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD target = message; string heroName = reader.ReadString(); if (heroName != null) target.heroName = heroName; continue; }
+                        { if (message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD target = message; string heroName = reader.ReadString(); if (heroName != null) target.heroName = heroName; continue; }
                     // Consecutive field 3 entries are read in one pass. Later, separated entries
                     // come back here and start again from message.Rewards.
                     case 3:
-                        { if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } List<PKS_ZC_REWARD_ITEM> field = message.Rewards; if (field == null) field = new List<PKS_ZC_REWARD_ITEM>(); fieldNumber = reader.FieldNumber; do { List<PKS_ZC_REWARD_ITEM> list = field; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_REWARD_ITEM item = Read((PKS_ZC_REWARD_ITEM)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); continue; }
+                        { if (message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } List<PKS_ZC_REWARD_ITEM> field = message.Rewards; if (field == null) field = new List<PKS_ZC_REWARD_ITEM>(); fieldNumber = reader.FieldNumber; do { List<PKS_ZC_REWARD_ITEM> list = field; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_REWARD_ITEM item = Read((PKS_ZC_REWARD_ITEM)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); continue; }
                     // Consecutive field 4 entries are read in one pass. Later, separated entries
                     // come back here and start again from message.rankList.
                     case 4:
-                        { if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } List<PKS_ZC_DAMAGE_RANK> field = message.rankList; if (field == null) field = new List<PKS_ZC_DAMAGE_RANK>(); fieldNumber = reader.FieldNumber; do { List<PKS_ZC_DAMAGE_RANK> list = field; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_DAMAGE_RANK item = Read((PKS_ZC_DAMAGE_RANK)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); continue; }
-                    default: if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } reader.AppendExtensionData(message); continue;
+                        { if (message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } List<PKS_ZC_DAMAGE_RANK> field = message.rankList; if (field == null) field = new List<PKS_ZC_DAMAGE_RANK>(); fieldNumber = reader.FieldNumber; do { List<PKS_ZC_DAMAGE_RANK> list = field; SubItemToken token = ProtoReader.StartSubItem(reader); PKS_ZC_DAMAGE_RANK item = Read((PKS_ZC_DAMAGE_RANK)null, reader); ProtoReader.EndSubItem(token, reader); list.Add(item); } while (reader.TryReadFieldHeader(fieldNumber)); continue; }
+                    default: if (message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); } reader.AppendExtensionData(message); continue;
                 }
             // An empty sub-message still produces a default instance rather than null.
-            if ((object)message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); }
+            if (message == null) { message = new PKS_ZC_DUNGEON_REWARD.TEAM_BOSS_EXT_REWARD(); ProtoReader.NoteObject(message, reader); }
             return message;
         }
         #endregion
@@ -301,17 +301,17 @@ namespace Message.Server
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
-                    case 1: if ((object)message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.DungeonUid = reader.ReadInt32(); continue;
-                    case 2: if ((object)message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.CurrentNumber = reader.ReadInt32(); continue;
-                    case 3: if ((object)message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.StarCount = reader.ReadInt32(); continue;
+                    case 1: if (message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.DungeonUid = reader.ReadInt32(); continue;
+                    case 2: if (message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.CurrentNumber = reader.ReadInt32(); continue;
+                    case 3: if (message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.StarCount = reader.ReadInt32(); continue;
                     // A null string leaves any existing StarState in place.
-                    case 4: { if ((object)message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_STATE target = message; string starState = reader.ReadString(); if (starState != null) target.StarState = starState; continue; }
-                    case 5: if ((object)message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.ResetNum = reader.ReadInt32(); continue;
+                    case 4: { if (message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } PKS_ZC_DUNGEON_STATE target = message; string starState = reader.ReadString(); if (starState != null) target.StarState = starState; continue; }
+                    case 5: if (message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } message.ResetNum = reader.ReadInt32(); continue;
                     // Unknown field numbers are preserved as extension data so that Write sends
                     // them back unchanged.
-                    default: if ((object)message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } reader.AppendExtensionData(message); continue;
+                    default: if (message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); } reader.AppendExtensionData(message); continue;
                 }
-            if ((object)message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); }
+            if (message == null) { message = new PKS_ZC_DUNGEON_STATE(); ProtoReader.NoteObject(message, reader); }
             return message;
         }
         #endregion

@@ -10,7 +10,7 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass throws because this method knows only
             // the base fields and would drop the rest.
-            if (((object)(obj).GetType()) != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICON))
+            if ((obj.GetType()) != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICON))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICON), (obj).GetType());
             }
@@ -72,7 +72,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICONLIST obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)(obj).GetType()) != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICONLIST))
+            if ((obj.GetType()) != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICONLIST))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICONLIST), (obj).GetType());
             }
@@ -144,7 +144,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if (((object)(obj).GetType()) != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON))
+            if ((obj.GetType()) != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON), (obj).GetType());
             }

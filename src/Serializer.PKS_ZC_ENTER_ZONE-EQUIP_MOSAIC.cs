@@ -51,9 +51,9 @@ namespace Message.Server
         {
             // Only this exact type is accepted. A subclass could carry fields this writer cannot
             // see, so it throws rather than dropping them silently.
-            if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EnterWordAbilityBooksInfo))
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EnterWordAbilityBooksInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EnterWordAbilityBooksInfo), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EnterWordAbilityBooksInfo), obj.GetType());
             }
             // A null list writes nothing, and so does an empty one, so the wire form cannot tell
             // the two apart.
@@ -140,9 +140,9 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_EXCISE obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_EXCISE))
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_EXCISE))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_EXCISE), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_EXCISE), obj.GetType());
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_EXCISE.RESULT result = obj.Result;
             // Every field is written even when it holds zero or false, so a message with all
@@ -319,9 +319,9 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_INTENSIFY_REFINING obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_INTENSIFY_REFINING))
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_INTENSIFY_REFINING))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_INTENSIFY_REFINING), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_INTENSIFY_REFINING), obj.GetType());
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_INTENSIFY_REFINING.RESULT result = obj.Result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -494,9 +494,9 @@ namespace Message.Server
 
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_MOSAIC obj, ProtoBuf.ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_MOSAIC))
+            if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_MOSAIC))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_MOSAIC), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_MOSAIC), obj.GetType());
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_EQUIP_MOSAIC.RESULT result = obj.Result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

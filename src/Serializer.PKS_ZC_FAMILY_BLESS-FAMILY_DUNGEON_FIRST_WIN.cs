@@ -62,8 +62,8 @@ namespace Message.Server {
         static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT instance, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass would carry members this writer never
             // emits, so it fails instead of being silently truncated.
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT)) {
-              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT)) {
+              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT), instance.GetType());
             }
             // Int fields are always written, zero included. A reader therefore gets fields 1 and 2
             // even when they hold their default.
@@ -130,8 +130,8 @@ namespace Message.Server {
             return instance;
         }
         static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO instance, ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO)) {
-              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO)) {
+              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO), instance.GetType());
             }
             int num = instance.uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -318,8 +318,8 @@ namespace Message.Server {
         static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST instance, ProtoBuf.ProtoWriter dest) {
             // The same exact-type rule applies. Nested damage entries go through their own Write
             // and its own check.
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST)) {
-              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST)) {
+              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST), instance.GetType());
             }
             int num = instance.uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -442,8 +442,8 @@ namespace Message.Server {
             return instance;
         }
         static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN instance, ProtoBuf.ProtoWriter dest) {
-            if (((object)instance).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN)) {
-              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN), ((object)instance).GetType());
+            if (instance.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN)) {
+              ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN), instance.GetType());
             }
             // fid is always written. The three strings are independent, and each one is skipped
             // only when it is null.

@@ -109,9 +109,9 @@ namespace Message.Server
 		{
 			// Only the exact type is accepted. A subclass would lose any members this method does
 			// not know, so ThrowUnexpectedSubtype throws instead.
-			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN_LIST))
+			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN_LIST))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN_LIST), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_FIRST_WIN_LIST), obj.GetType());
 			}
 			int uid = obj.uid;
 			// Numeric fields are written even when zero, so a reader always receives an explicit
@@ -209,9 +209,9 @@ namespace Message.Server
 
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_KILL_REWARD obj, ProtoBuf.ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_KILL_REWARD))
+			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_KILL_REWARD))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_KILL_REWARD), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_KILL_REWARD), obj.GetType());
 			}
 			List<Message.Server.Game.Protocol.ZC.PKS_ZC_REWARD_ITEM> rewards = obj.Rewards;
 			if (rewards != null)
@@ -284,9 +284,9 @@ namespace Message.Server
 
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_LEAVE_REWARD obj, ProtoBuf.ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_LEAVE_REWARD))
+			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_LEAVE_REWARD))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_LEAVE_REWARD), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_LEAVE_REWARD), obj.GetType());
 			}
 			int pcUid = obj.PcUid;
 			// A negative int32 is sign-extended to 64 bits in the varint and takes ten bytes on
@@ -435,9 +435,9 @@ namespace Message.Server
 
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_PC obj, ProtoBuf.ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_PC))
+			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_PC))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_PC), ((object)obj).GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_PC), obj.GetType());
 			}
 			int uid = obj.uid;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -100,8 +100,8 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass could carry members this writer never
             // emits, so it is rejected with an exception instead of being written partially.
-            if ((object) value.GetType() !=
-                (object) typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_LIST))
+            if (value.GetType() !=
+                typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_LIST))
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_LIST),
                     value.GetType());
             // Int fields are written even when zero, so zero values appear on the wire. For
@@ -219,8 +219,8 @@ namespace Message.Server
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_MEMBER_INFO value,
           ProtoBuf.ProtoWriter dest)
         {
-            if ((object) value.GetType() !=
-                (object) typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_MEMBER_INFO))
+            if (value.GetType() !=
+                typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_MEMBER_INFO))
                 TypeModel.ThrowUnexpectedSubtype(
                     typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_MEMBER_INFO), value.GetType());
             int uid = value.uid;
@@ -394,8 +394,8 @@ namespace Message.Server
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_NOTIFY value,
           ProtoBuf.ProtoWriter dest)
         {
-            if ((object) value.GetType() !=
-                (object) typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_NOTIFY))
+            if (value.GetType() !=
+                typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_NOTIFY))
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_NOTIFY),
                     value.GetType());
             // fild is field 1 on the wire. The member name is used as it stands, and the number,
@@ -524,8 +524,8 @@ namespace Message.Server
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE value,
           ProtoBuf.ProtoWriter dest)
         {
-            if ((object) value.GetType() !=
-                (object) typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE))
+            if (value.GetType() !=
+                typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE))
                 TypeModel.ThrowUnexpectedSubtype(
                     typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE), value.GetType());
             // Field numbers 1 to 4 here must stay in step with the cases in the matching Read
@@ -614,8 +614,8 @@ namespace Message.Server
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE_INFO value,
           ProtoBuf.ProtoWriter dest)
         {
-            if ((object) value.GetType() !=
-                (object) typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE_INFO))
+            if (value.GetType() !=
+                typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE_INFO))
                 TypeModel.ThrowUnexpectedSubtype(
                     typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE_INFO), value.GetType());
             List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE_INFO.PRACTICE_INFO> list =

@@ -10,7 +10,7 @@ namespace Message.Server
 		{
 			// Only the exact type is accepted. A subclass would otherwise be written with just the
 			// declared fields and lose its own.
-			if((object) obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_MOVE))
+			if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_MOVE))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_MOVE), obj.GetType());
 			}
@@ -253,7 +253,7 @@ namespace Message.Server
 		}
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_MOVE_BROADCAST obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object) obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_MOVE_BROADCAST))
+			if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_MOVE_BROADCAST))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_MOVE_BROADCAST), obj.GetType());
 			}
@@ -378,7 +378,7 @@ namespace Message.Server
 		}
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_Position obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object) obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_Position))
+			if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_Position))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FieldObject_Position), obj.GetType());
 			}
@@ -449,7 +449,7 @@ namespace Message.Server
 		}
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FIRST_SEVEN_DAILY obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object) obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FIRST_SEVEN_DAILY))
+			if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FIRST_SEVEN_DAILY))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FIRST_SEVEN_DAILY), obj.GetType());
 			}
@@ -531,7 +531,7 @@ namespace Message.Server
 		}
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FOLLOW_CAPTAIN obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object) obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FOLLOW_CAPTAIN))
+			if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FOLLOW_CAPTAIN))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FOLLOW_CAPTAIN), obj.GetType());
 			}
@@ -597,7 +597,7 @@ namespace Message.Server
 		}
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_FRIEND_CHALLENGE obj, ProtoBuf.ProtoWriter writer)
 		{
-			if((object) obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FRIEND_CHALLENGE))
+			if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FRIEND_CHALLENGE))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_FRIEND_CHALLENGE), obj.GetType());
 			}

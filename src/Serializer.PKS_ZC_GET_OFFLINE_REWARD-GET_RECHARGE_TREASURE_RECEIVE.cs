@@ -18,7 +18,7 @@ namespace Message.Server
 		{
 			// Only the exact type is accepted. A subclass instance fails here, before anything is
 			// written.
-			if(((object)obj).GetType()!=typeof(PKS_ZC_GET_OFFLINE_REWARD))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_OFFLINE_REWARD), ((object)obj).GetType());
+			if(obj.GetType()!=typeof(PKS_ZC_GET_OFFLINE_REWARD))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_OFFLINE_REWARD), obj.GetType());
 			int result;
 			result=obj.result;
 			// Field 1 is written even when result is 0, so the reader always sees an explicit
@@ -64,7 +64,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(PKS_ZC_GET_PRAYER obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if(((object)obj).GetType()!=typeof(PKS_ZC_GET_PRAYER))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_PRAYER), ((object)obj).GetType());
+			if(obj.GetType()!=typeof(PKS_ZC_GET_PRAYER))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_PRAYER), obj.GetType());
 			PKS_ZC_GET_PRAYER.RESULT result = obj.Result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(result)
@@ -207,7 +207,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(PKS_ZC_GET_PRIVILEGE_GIFT_REWARD obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if(((object)obj).GetType()!=typeof(PKS_ZC_GET_PRIVILEGE_GIFT_REWARD))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_PRIVILEGE_GIFT_REWARD), ((object)obj).GetType());
+			if(obj.GetType()!=typeof(PKS_ZC_GET_PRIVILEGE_GIFT_REWARD))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_PRIVILEGE_GIFT_REWARD), obj.GetType());
 			PKS_ZC_GET_PRIVILEGE_GIFT_REWARD.RESULT result = obj.Result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(result)
@@ -385,7 +385,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(PKS_ZC_GET_RECHARGE_TREASURE_DAYS obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if(((object)obj).GetType()!=typeof(PKS_ZC_GET_RECHARGE_TREASURE_DAYS))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_RECHARGE_TREASURE_DAYS), ((object)obj).GetType());
+			if(obj.GetType()!=typeof(PKS_ZC_GET_RECHARGE_TREASURE_DAYS))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_RECHARGE_TREASURE_DAYS), obj.GetType());
 			PKS_ZC_GET_RECHARGE_TREASURE_DAYS.RESULT result = obj.Result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(result)
@@ -542,7 +542,7 @@ namespace Message.Server
 		/// </summary>
 		private static void Write(PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE obj, global::ProtoBuf.ProtoWriter writer)
 		{
-			if(((object)obj).GetType()!=typeof(PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE), ((object)obj).GetType());
+			if(obj.GetType()!=typeof(PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE))ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE), obj.GetType());
 			PKS_ZC_GET_RECHARGE_TREASURE_RECEIVE.RESULT result = obj.Result;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(result)

@@ -11,7 +11,7 @@ namespace Message.Server
 		{
 			// Only the exact type is written; a subclass would need its own contract, so it is
 			// rejected.
-			if (((object)instance).GetType() != typeof(PKS_ZC_GET_SANTO_FUND)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_SANTO_FUND), ((object)instance).GetType());
+			if (instance.GetType() != typeof(PKS_ZC_GET_SANTO_FUND)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_SANTO_FUND), instance.GetType());
 			PKS_ZC_GET_SANTO_FUND.RESULT result = instance.Result;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Maps OK to 0 and FAIL to 1 on the wire. Any other value, for example one cast from

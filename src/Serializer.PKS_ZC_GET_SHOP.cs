@@ -10,7 +10,7 @@ namespace Message.Server
 		private static void Write(PKS_ZC_GET_SHOP instance, ProtoWriter dest)
 		{
 			// The exact-type check keeps subclasses from being written as this message.
-			if (((object)instance).GetType() != typeof(PKS_ZC_GET_SHOP)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_SHOP), ((object)instance).GetType());
+			if (instance.GetType() != typeof(PKS_ZC_GET_SHOP)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_SHOP), instance.GetType());
 			// shop_type is always written, even when it is 0, so a reader always sees field 1.
 			global::System.Int32 shop_type = instance.shop_type;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

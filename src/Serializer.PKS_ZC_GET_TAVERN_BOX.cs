@@ -8,7 +8,7 @@ namespace Message.Server
 	{
 		private static void Write(PKS_ZC_GET_TAVERN_BOX instance, ProtoWriter dest)
 		{
-			if (((object)instance).GetType() != typeof(PKS_ZC_GET_TAVERN_BOX)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_TAVERN_BOX), ((object)instance).GetType());
+			if (instance.GetType() != typeof(PKS_ZC_GET_TAVERN_BOX)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_TAVERN_BOX), instance.GetType());
 			// Wire codes are OK=0, NOT_ENOUGH_DIA=1, NOT_ENOUGH_AP=2 and TWENTY_WHITE=3. Changing
 			// one breaks agreement with the reader below and with the peer.
 			PKS_ZC_GET_TAVERN_BOX.RESULT result = instance.Result;

@@ -9,7 +9,7 @@ namespace Message.Server
 		private static void Write(PKS_ZC_GET_TURNTABLE_REWARD instance, ProtoWriter dest)
 		{
 			// Only the exact message type is serialised; subtypes throw.
-			if (((object)instance).GetType() != typeof(PKS_ZC_GET_TURNTABLE_REWARD)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_TURNTABLE_REWARD), ((object)instance).GetType());
+			if (instance.GetType() != typeof(PKS_ZC_GET_TURNTABLE_REWARD)) TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_GET_TURNTABLE_REWARD), instance.GetType());
 			PKS_ZC_GET_TURNTABLE_REWARD.RESULT result = instance.Result;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Wire codes are Success=0 and Item1=1. Other values throw.

@@ -21,16 +21,16 @@ namespace Message.Server {
       switch (field)
       {
         case 1:
-          if((object)(obj) == null) {
+          if(obj == null) {
           // The instance is created on the first field that arrives, and registered with the
           // reader before its fields are filled, so reference tracking sees it.
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
           }
           obj.receivedHeart = source.ReadInt32();
           continue;
         case 2:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
           }
           var heartList = obj.heartList;
           if (heartList == null) heartList = new System.Collections.Generic.List<Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo>();
@@ -49,24 +49,24 @@ namespace Message.Server {
           continue;
 
         case 3:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
           }
           obj.uid = source.ReadInt32();
           continue;
         // Unknown field numbers are kept as extension data instead of being skipped, so that Write
         // can emit them again.
         default:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
           }
           source.AppendExtensionData(obj);
           continue;
       }
       // A message with no fields at all still yields a new instance, so callers never get null
       // back from a read.
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST()), source);
       }
       return obj;
     }
@@ -108,14 +108,14 @@ namespace Message.Server {
       switch (field)
       {
         case 1:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
           }
           obj.uid = source.ReadInt32();
           continue;
         case 2:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
           }
           string name = source.ReadString();
           // ReadString is only assigned when it is non-null, so an existing value is kept in that
@@ -123,26 +123,26 @@ namespace Message.Server {
           if (name != null) obj.name = name;
           continue;
         case 3:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
           }
           obj.received = source.ReadBoolean();
           continue;
         case 4:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
           }
           obj.sentBack = source.ReadBoolean();
           continue;
         default:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
           }
           source.AppendExtensionData(obj);
           continue;
       }
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEART_LIST.HeartInfo()), source);
       }
       return obj;
     }
@@ -164,13 +164,13 @@ namespace Message.Server {
       // data rather than dropped.
       while ((field = source.ReadFieldHeader()) > 0)
       {
-        if((object)(obj) == null) {
-        ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT()), source);
+        if(obj == null) {
+        ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT()), source);
         }
         source.AppendExtensionData(obj);
       }
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HEARTBEAT()), source);
       }
       return obj;
     }
@@ -193,20 +193,20 @@ namespace Message.Server {
       switch (field)
       {
         case 1:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER()), source);
           }
           obj.result = source.ReadInt32();
           continue;
         default:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER()), source);
           }
           source.AppendExtensionData(obj);
           continue;
       }
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_HELP_FAMILY_MEMBER()), source);
       }
       return obj;
     }
@@ -251,8 +251,8 @@ namespace Message.Server {
       switch (field)
       {
         case 1:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE()), source);
           }
           var instanceList = obj.instanceList;
           if (instanceList == null) instanceList = new System.Collections.Generic.List<System.Int32>();
@@ -273,14 +273,14 @@ instanceList.Add(source.ReadInt32());
           }
           continue;
         default:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE()), source);
           }
           source.AppendExtensionData(obj);
           continue;
       }
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INSTANCES_REMOVE()), source);
       }
       return obj;
     }
@@ -318,46 +318,46 @@ instanceList.Add(source.ReadInt32());
       switch (field)
       {
         case 1:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
           }
           obj.sender_instance_id = source.ReadInt32();
           continue;
         case 2:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
           }
           string message = source.ReadString();
           if (message != null) obj.message = message;
           continue;
         case 3:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
           }
           string argString = source.ReadString();
           if (argString != null) obj.argString = argString;
           continue;
         case 4:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
           }
           obj.argInt = source.ReadInt32();
           continue;
         case 5:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
           }
           obj.argFloat = source.ReadSingle();
           continue;
         default:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
           }
           source.AppendExtensionData(obj);
           continue;
       }
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION()), source);
       }
       return obj;
     }
@@ -387,8 +387,8 @@ instanceList.Add(source.ReadInt32());
       switch (field)
       {
         case 1:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST()), source);
           }
           // Reading into the existing interaction gives protobuf merge semantics. If field 1
           // appears more than once, later occurrences overwrite or extend the same object instead
@@ -406,14 +406,14 @@ instanceList.Add(source.ReadInt32());
           }
           continue;
         default:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST()), source);
           }
           source.AppendExtensionData(obj);
           continue;
       }
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_BROADCAST()), source);
       }
       return obj;
     }
@@ -479,14 +479,14 @@ instanceList.Add(source.ReadInt32());
       switch (field)
       {
         case 1:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
           }
           obj.id = source.ReadInt32();
           continue;
         case 2:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
           }
           var RewardIds = obj.RewardIds;
           if (RewardIds == null) RewardIds = new System.Collections.Generic.List<System.Int32>();
@@ -506,8 +506,8 @@ RewardIds.Add(source.ReadInt32());
           }
           continue;
         case 3:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
           }
           var RewardNums = obj.RewardNums;
           if (RewardNums == null) RewardNums = new System.Collections.Generic.List<System.Int32>();
@@ -526,14 +526,14 @@ RewardNums.Add(source.ReadInt32());
           }
           continue;
         default:
-          if((object)(obj) == null) {
-          ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
+          if(obj == null) {
+          ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
           }
           source.AppendExtensionData(obj);
           continue;
       }
-      if((object)(obj) == null) {
-      ProtoBuf.ProtoReader.NoteObject((object)(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
+      if(obj == null) {
+      ProtoBuf.ProtoReader.NoteObject((obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_INTERACTION_UIOPEN()), source);
       }
       return obj;
     }

@@ -18,7 +18,7 @@ namespace Message.Server
 			while ((field = reader.ReadFieldHeader()) > 0) switch (field)
 			{
 				case 1:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
 						// Registering the new instance with the reader before filling it lets
@@ -57,7 +57,7 @@ namespace Message.Server
 					argsa.result = result;
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -66,7 +66,7 @@ namespace Message.Server
 					obj.TypeId = reader.ReadInt32();
 					break;
 				case 3:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -75,7 +75,7 @@ namespace Message.Server
 					obj.Num = reader.ReadInt32();
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -86,7 +86,7 @@ namespace Message.Server
 					reader.AppendExtensionData(obj); break;
 			}
 			// An empty stream still yields a fresh, registered instance and never null.
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
 				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
@@ -162,7 +162,7 @@ namespace Message.Server
 		{
 			// Only the exact type is accepted. A derived instance throws, because this writer
 			// knows nothing of subtype fields.
-			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE), obj.GetType());
 
 			List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> argsa = obj.items_list;
 			// A null list writes nothing, so on the wire it looks the same as an empty list.
@@ -193,7 +193,7 @@ namespace Message.Server
 			while ((field = reader.ReadFieldHeader()) > 0) switch (field)
 			{
 				case 1:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -217,7 +217,7 @@ namespace Message.Server
 					while (reader.TryReadFieldHeader(argsb));
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -226,7 +226,7 @@ namespace Message.Server
 					obj.ItemType = reader.ReadInt32();
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -234,7 +234,7 @@ namespace Message.Server
 					}
 					reader.AppendExtensionData(obj); break;
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
 				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
@@ -247,7 +247,7 @@ namespace Message.Server
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact type is accepted, as with PKS_ZC_ITEM_UPDATE.
-			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE), obj.GetType());
 
 			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT arg0 = obj.result;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -329,7 +329,7 @@ namespace Message.Server
 			while ((field = reader.ReadFieldHeader()) > 0) switch (field)
 			{
 				case 1:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -364,7 +364,7 @@ namespace Message.Server
 					argsa.result = result;
 					break;
 				case 2:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -379,13 +379,13 @@ namespace Message.Server
 					ProtoBuf.ProtoReader.EndSubItem(args1, reader);
 					// The card is assigned only when the nested read returns an instance, so a
 					// non-null card is never cleared here.
-					if ((object)args2 != null)
+					if (args2 != null)
 					{
 						argsa0.card = args2;
 					}
 					break;
 				case 3:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -419,7 +419,7 @@ namespace Message.Server
 
 					break;
 				case 4:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -428,7 +428,7 @@ namespace Message.Server
 					obj.left_gold = reader.ReadInt32();
 					break;
 				case 5:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -437,7 +437,7 @@ namespace Message.Server
 					obj.cost = reader.ReadInt32();
 					break;
 				case 6:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -452,7 +452,7 @@ namespace Message.Server
 					}
 					break;
 				default:
-					if ((object)obj == null)
+					if (obj == null)
 					{
 						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
@@ -460,7 +460,7 @@ namespace Message.Server
 					}
 					reader.AppendExtensionData(obj); break;
 			}
-			if ((object)obj == null)
+			if (obj == null)
 			{
 				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
 				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
@@ -540,7 +540,7 @@ namespace Message.Server
 		private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact type is accepted. Derived instances throw.
-			if (((object)obj).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE), ((object)obj).GetType());
+			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE), obj.GetType());
 
 			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT arg0 = obj.Result;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

@@ -219,8 +219,8 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is accepted. A derived type is rejected so that its extra members are
     // not silently lost on the wire.
-    if (!((object) obj).GetType().Equals(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_BUY_CHALLENGE)))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_BUY_CHALLENGE), ((object) obj).GetType());
+    if (!obj.GetType().Equals(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_BUY_CHALLENGE)))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_BUY_CHALLENGE), obj.GetType());
     // The result is always written, even when it equals the default, so the reader always receives
     // field 1.
     global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_BUY_CHALLENGE.RESULT result = obj.result;
@@ -344,8 +344,8 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_NOW obj, global::ProtoBuf.ProtoWriter dest)
   {
     // The exact-type check rejects subclasses, as for the other messages.
-    if (!((object) obj).GetType().Equals(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_NOW)))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_NOW), ((object) obj).GetType());
+    if (!obj.GetType().Equals(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_NOW)))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_NOW), obj.GetType());
     global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_NOW.RESULT result = obj.result;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     // The wire numbers 0 to 2 must stay in step with the reader below.
@@ -452,8 +452,8 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC obj, global::ProtoBuf.ProtoWriter dest)
   {
     // Exact-type check, the same as for the other message writers.
-    if (!((object) obj).GetType().Equals(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC)))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC), ((object) obj).GetType());
+    if (!obj.GetType().Equals(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC)))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC), obj.GetType());
     global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT result = obj.result;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     // The wire numbers 0 to 5 here must agree with whatever reader handles this message.

@@ -208,7 +208,7 @@ namespace Message.Server
             // Only the exact type is accepted, so a subclass instance throws here. value must be
             // non-null, because GetType on null throws NullReferenceException before any byte is
             // written.
-            if (((object)(value).GetType()) != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT))
+            if ((value.GetType()) != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT), (value).GetType());
             Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT enumVal0 = value.result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -525,7 +525,7 @@ namespace Message.Server
         /// </summary>
         static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGER value, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)(value).GetType()) != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGER))
+            if ((value.GetType()) != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGER))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGER), (value).GetType());
             if (value.challenge_pc1 != null)
             {

@@ -16,7 +16,7 @@ namespace Message.Server
     {
       // Only the exact type is serialized. A subclass is refused rather than written without its
       // extra members.
-      if ((object) value.GetType() != (object) typeof (PKS_ZC_JJC_SHOW_RANK))
+      if (value.GetType() != typeof (PKS_ZC_JJC_SHOW_RANK))
         ThrowUnexpectedSubtype(typeof (PKS_ZC_JJC_SHOW_RANK), value.GetType());
       if (value.rank_info_list != null)
       {
@@ -55,7 +55,7 @@ namespace Message.Server
             // NoteObject registers the new instance with the reader before any field is read into
             // it. Every lazy creation below repeats this pair, and the two steps must stay
             // together.
-            ProtoReader.NoteObject((object) showRank, source);
+            ProtoReader.NoteObject(showRank, source);
             value = showRank;
           }
           // Unknown field numbers are stored on the object rather than skipped. Write appends them
@@ -68,7 +68,7 @@ namespace Message.Server
           if (value == null)
           {
             PKS_ZC_JJC_SHOW_RANK showRank = new PKS_ZC_JJC_SHOW_RANK();
-            ProtoReader.NoteObject((object) showRank, source);
+            ProtoReader.NoteObject(showRank, source);
             value = showRank;
           }
           // Entries are added in wire order, so the list keeps the sender's ranking order.
@@ -92,7 +92,7 @@ namespace Message.Server
       if (value == null)
       {
         PKS_ZC_JJC_SHOW_RANK showRank = new PKS_ZC_JJC_SHOW_RANK();
-        ProtoReader.NoteObject((object) showRank, source);
+        ProtoReader.NoteObject(showRank, source);
         value = showRank;
       }
       return value;
@@ -100,7 +100,7 @@ namespace Message.Server
 
     private static void Write(PKS_ZC_JJC_SHOW_VS_RECORD value, ProtoWriter dest)
     {
-      if ((object) value.GetType() != (object) typeof (PKS_ZC_JJC_SHOW_VS_RECORD))
+      if (value.GetType() != typeof (PKS_ZC_JJC_SHOW_VS_RECORD))
         ThrowUnexpectedSubtype(typeof (PKS_ZC_JJC_SHOW_VS_RECORD), value.GetType());
       int uid = value.uid;
       // Ints are written even when zero, so uid 0 still costs two bytes: tag 0x08 and value 0x00.
@@ -132,7 +132,7 @@ namespace Message.Server
             if (value == null)
             {
               PKS_ZC_JJC_SHOW_VS_RECORD vsRecord = new PKS_ZC_JJC_SHOW_VS_RECORD();
-              ProtoReader.NoteObject((object) vsRecord, source);
+              ProtoReader.NoteObject(vsRecord, source);
               value = vsRecord;
             }
             source.AppendExtensionData((IExtensible) value);
@@ -142,7 +142,7 @@ namespace Message.Server
             if (value == null)
             {
               PKS_ZC_JJC_SHOW_VS_RECORD vsRecord = new PKS_ZC_JJC_SHOW_VS_RECORD();
-              ProtoReader.NoteObject((object) vsRecord, source);
+              ProtoReader.NoteObject(vsRecord, source);
               value = vsRecord;
             }
             List<PKS_ZC_JJC_SHOW_VS_RECORD.Record> recordList = value.recordList;
@@ -165,7 +165,7 @@ namespace Message.Server
           if (value == null)
           {
             PKS_ZC_JJC_SHOW_VS_RECORD vsRecord = new PKS_ZC_JJC_SHOW_VS_RECORD();
-            ProtoReader.NoteObject((object) vsRecord, source);
+            ProtoReader.NoteObject(vsRecord, source);
             value = vsRecord;
           }
           // uid is overwritten each time field 1 appears, so the last occurrence wins.
@@ -175,7 +175,7 @@ namespace Message.Server
       if (value == null)
       {
         PKS_ZC_JJC_SHOW_VS_RECORD vsRecord = new PKS_ZC_JJC_SHOW_VS_RECORD();
-        ProtoReader.NoteObject((object) vsRecord, source);
+        ProtoReader.NoteObject(vsRecord, source);
         value = vsRecord;
       }
       return value;
@@ -183,7 +183,7 @@ namespace Message.Server
 
     private static void Write(PKS_ZC_JJC_SHOW_VS_RECORD.Record value, ProtoWriter dest)
     {
-      if ((object) value.GetType() != (object) typeof (PKS_ZC_JJC_SHOW_VS_RECORD.Record))
+      if (value.GetType() != typeof (PKS_ZC_JJC_SHOW_VS_RECORD.Record))
         ThrowUnexpectedSubtype(typeof (PKS_ZC_JJC_SHOW_VS_RECORD.Record), value.GetType());
       // Field numbers 1 to 8 must match the cases in Read below. Changing a number here without
       // changing it there moves that value into the unknown-field data.
@@ -250,7 +250,7 @@ namespace Message.Server
                         if (value == null)
                         {
                           PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-                          ProtoReader.NoteObject((object) record, source);
+                          ProtoReader.NoteObject(record, source);
                           value = record;
                         }
                         source.AppendExtensionData((IExtensible) value);
@@ -260,7 +260,7 @@ namespace Message.Server
                         if (value == null)
                         {
                           PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-                          ProtoReader.NoteObject((object) record, source);
+                          ProtoReader.NoteObject(record, source);
                           value = record;
                         }
                         value.uid = source.ReadInt32();
@@ -271,7 +271,7 @@ namespace Message.Server
                       if (value == null)
                       {
                         PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-                        ProtoReader.NoteObject((object) record, source);
+                        ProtoReader.NoteObject(record, source);
                         value = record;
                       }
                       // The null check keeps any value already on the object instead of
@@ -286,7 +286,7 @@ namespace Message.Server
                     if (value == null)
                     {
                       PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-                      ProtoReader.NoteObject((object) record, source);
+                      ProtoReader.NoteObject(record, source);
                       value = record;
                     }
                     value.root = source.ReadInt32();
@@ -297,7 +297,7 @@ namespace Message.Server
                   if (value == null)
                   {
                     PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-                    ProtoReader.NoteObject((object) record, source);
+                    ProtoReader.NoteObject(record, source);
                     value = record;
                   }
                   value.rankChange = source.ReadInt32();
@@ -308,7 +308,7 @@ namespace Message.Server
                 if (value == null)
                 {
                   PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-                  ProtoReader.NoteObject((object) record, source);
+                  ProtoReader.NoteObject(record, source);
                   value = record;
                 }
                 string str = source.ReadString();
@@ -321,7 +321,7 @@ namespace Message.Server
               if (value == null)
               {
                 PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-                ProtoReader.NoteObject((object) record, source);
+                ProtoReader.NoteObject(record, source);
                 value = record;
               }
               string str = source.ReadString();
@@ -334,7 +334,7 @@ namespace Message.Server
             if (value == null)
             {
               PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-              ProtoReader.NoteObject((object) record, source);
+              ProtoReader.NoteObject(record, source);
               value = record;
             }
             value.level = source.ReadInt32();
@@ -345,7 +345,7 @@ namespace Message.Server
           if (value == null)
           {
             PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-            ProtoReader.NoteObject((object) record, source);
+            ProtoReader.NoteObject(record, source);
             value = record;
           }
           value.index = source.ReadInt32();
@@ -354,7 +354,7 @@ namespace Message.Server
       if (value == null)
       {
         PKS_ZC_JJC_SHOW_VS_RECORD.Record record = new PKS_ZC_JJC_SHOW_VS_RECORD.Record();
-        ProtoReader.NoteObject((object) record, source);
+        ProtoReader.NoteObject(record, source);
         value = record;
       }
       return value;
@@ -362,7 +362,7 @@ namespace Message.Server
 
     private static void Write(PKS_ZC_JJC_SKILL value, ProtoWriter dest)
     {
-      if ((object) value.GetType() != (object) typeof (PKS_ZC_JJC_SKILL))
+      if (value.GetType() != typeof (PKS_ZC_JJC_SKILL))
         ThrowUnexpectedSubtype(typeof (PKS_ZC_JJC_SKILL), value.GetType());
       if (value.Skills != null)
       {
@@ -387,7 +387,7 @@ namespace Message.Server
           if (value == null)
           {
             PKS_ZC_JJC_SKILL pksZcJjcSkill = new PKS_ZC_JJC_SKILL();
-            ProtoReader.NoteObject((object) pksZcJjcSkill, source);
+            ProtoReader.NoteObject(pksZcJjcSkill, source);
             value = pksZcJjcSkill;
           }
           source.AppendExtensionData((IExtensible) value);
@@ -397,7 +397,7 @@ namespace Message.Server
           if (value == null)
           {
             PKS_ZC_JJC_SKILL pksZcJjcSkill = new PKS_ZC_JJC_SKILL();
-            ProtoReader.NoteObject((object) pksZcJjcSkill, source);
+            ProtoReader.NoteObject(pksZcJjcSkill, source);
             value = pksZcJjcSkill;
           }
           List<int> skills = value.Skills;
@@ -431,7 +431,7 @@ namespace Message.Server
       if (value == null)
       {
         PKS_ZC_JJC_SKILL pksZcJjcSkill = new PKS_ZC_JJC_SKILL();
-        ProtoReader.NoteObject((object) pksZcJjcSkill, source);
+        ProtoReader.NoteObject(pksZcJjcSkill, source);
         value = pksZcJjcSkill;
       }
       return value;
@@ -439,7 +439,7 @@ namespace Message.Server
 
     private static void Write(PKS_ZC_JJC_TOP3 value, ProtoWriter dest)
     {
-      if ((object) value.GetType() != (object) typeof (PKS_ZC_JJC_TOP3))
+      if (value.GetType() != typeof (PKS_ZC_JJC_TOP3))
         ThrowUnexpectedSubtype(typeof (PKS_ZC_JJC_TOP3), value.GetType());
       // Each of the three places has its own field number, 1 to 3. A null place is left out, not
       // written empty, so reading leaves that property as it was.
@@ -484,7 +484,7 @@ namespace Message.Server
               if (value == null)
               {
                 PKS_ZC_JJC_TOP3 pksZcJjcTop3 = new PKS_ZC_JJC_TOP3();
-                ProtoReader.NoteObject((object) pksZcJjcTop3, source);
+                ProtoReader.NoteObject(pksZcJjcTop3, source);
                 value = pksZcJjcTop3;
               }
               source.AppendExtensionData((IExtensible) value);
@@ -494,7 +494,7 @@ namespace Message.Server
               if (value == null)
               {
                 PKS_ZC_JJC_TOP3 pksZcJjcTop3 = new PKS_ZC_JJC_TOP3();
-                ProtoReader.NoteObject((object) pksZcJjcTop3, source);
+                ProtoReader.NoteObject(pksZcJjcTop3, source);
                 value = pksZcJjcTop3;
               }
               PKS_ZC_JJC_TOP3 pksZcJjcTop = value;
@@ -515,7 +515,7 @@ namespace Message.Server
             if (value == null)
             {
               PKS_ZC_JJC_TOP3 pksZcJjcTop3 = new PKS_ZC_JJC_TOP3();
-              ProtoReader.NoteObject((object) pksZcJjcTop3, source);
+              ProtoReader.NoteObject(pksZcJjcTop3, source);
               value = pksZcJjcTop3;
             }
             PKS_ZC_JJC_TOP3 pksZcJjcTop = value;
@@ -533,7 +533,7 @@ namespace Message.Server
           if (value == null)
           {
             PKS_ZC_JJC_TOP3 pksZcJjcTop3 = new PKS_ZC_JJC_TOP3();
-            ProtoReader.NoteObject((object) pksZcJjcTop3, source);
+            ProtoReader.NoteObject(pksZcJjcTop3, source);
             value = pksZcJjcTop3;
           }
           PKS_ZC_JJC_TOP3 pksZcJjcTop = value;
@@ -549,7 +549,7 @@ namespace Message.Server
       if (value == null)
       {
         PKS_ZC_JJC_TOP3 pksZcJjcTop3 = new PKS_ZC_JJC_TOP3();
-        ProtoReader.NoteObject((object) pksZcJjcTop3, source);
+        ProtoReader.NoteObject(pksZcJjcTop3, source);
         value = pksZcJjcTop3;
       }
       return value;
@@ -557,7 +557,7 @@ namespace Message.Server
 
     private static void Write(PKS_ZC_JJC_VIDEO value, ProtoWriter dest)
     {
-      if ((object) value.GetType() != (object) typeof (PKS_ZC_JJC_VIDEO))
+      if (value.GetType() != typeof (PKS_ZC_JJC_VIDEO))
         ThrowUnexpectedSubtype(typeof (PKS_ZC_JJC_VIDEO), value.GetType());
       // The four strings are written only when non-null. An absent field leaves the property
       // unchanged on read, so null and absent look the same to a reader.
@@ -600,7 +600,7 @@ namespace Message.Server
                 if (value == null)
                 {
                   PKS_ZC_JJC_VIDEO pksZcJjcVideo = new PKS_ZC_JJC_VIDEO();
-                  ProtoReader.NoteObject((object) pksZcJjcVideo, source);
+                  ProtoReader.NoteObject(pksZcJjcVideo, source);
                   value = pksZcJjcVideo;
                 }
                 source.AppendExtensionData((IExtensible) value);
@@ -610,7 +610,7 @@ namespace Message.Server
                 if (value == null)
                 {
                   PKS_ZC_JJC_VIDEO pksZcJjcVideo = new PKS_ZC_JJC_VIDEO();
-                  ProtoReader.NoteObject((object) pksZcJjcVideo, source);
+                  ProtoReader.NoteObject(pksZcJjcVideo, source);
                   value = pksZcJjcVideo;
                 }
                 string str = source.ReadString();
@@ -623,7 +623,7 @@ namespace Message.Server
               if (value == null)
               {
                 PKS_ZC_JJC_VIDEO pksZcJjcVideo = new PKS_ZC_JJC_VIDEO();
-                ProtoReader.NoteObject((object) pksZcJjcVideo, source);
+                ProtoReader.NoteObject(pksZcJjcVideo, source);
                 value = pksZcJjcVideo;
               }
               string str = source.ReadString();
@@ -636,7 +636,7 @@ namespace Message.Server
             if (value == null)
             {
               PKS_ZC_JJC_VIDEO pksZcJjcVideo = new PKS_ZC_JJC_VIDEO();
-              ProtoReader.NoteObject((object) pksZcJjcVideo, source);
+              ProtoReader.NoteObject(pksZcJjcVideo, source);
               value = pksZcJjcVideo;
             }
             string str = source.ReadString();
@@ -649,7 +649,7 @@ namespace Message.Server
           if (value == null)
           {
             PKS_ZC_JJC_VIDEO pksZcJjcVideo = new PKS_ZC_JJC_VIDEO();
-            ProtoReader.NoteObject((object) pksZcJjcVideo, source);
+            ProtoReader.NoteObject(pksZcJjcVideo, source);
             value = pksZcJjcVideo;
           }
           string str = source.ReadString();
@@ -660,7 +660,7 @@ namespace Message.Server
       if (value == null)
       {
         PKS_ZC_JJC_VIDEO pksZcJjcVideo = new PKS_ZC_JJC_VIDEO();
-        ProtoReader.NoteObject((object) pksZcJjcVideo, source);
+        ProtoReader.NoteObject(pksZcJjcVideo, source);
         value = pksZcJjcVideo;
       }
       return value;
@@ -668,7 +668,7 @@ namespace Message.Server
 
     private static void Write(PKS_ZC_JOIN_FAMILIES value, ProtoWriter dest)
     {
-      if ((object) value.GetType() != (object) typeof (PKS_ZC_JOIN_FAMILIES))
+      if (value.GetType() != typeof (PKS_ZC_JOIN_FAMILIES))
         ThrowUnexpectedSubtype(typeof (PKS_ZC_JOIN_FAMILIES), value.GetType());
       if (value.list != null)
       {

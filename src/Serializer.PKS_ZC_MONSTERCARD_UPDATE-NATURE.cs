@@ -16,7 +16,7 @@ namespace Message.Server
     {
       // Only the exact type is accepted. A subclass would lose its extra members, so it throws
       // instead.
-      if ((object) @this.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE))
+      if (@this.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE))
         TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE), @this.GetType());
       if (@this.CardList != null)
       {
@@ -82,7 +82,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject((object) protocZcMonstercardUpdate, reader);
+              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
               @this = protocZcMonstercardUpdate;
             }
             List<Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_ITEM> cardList = @this.CardList;
@@ -109,7 +109,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject((object) protocZcMonstercardUpdate, reader);
+              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
               @this = protocZcMonstercardUpdate;
             }
             List<Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_ITEM> equipList = @this.EquipList;
@@ -129,7 +129,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject((object) protocZcMonstercardUpdate, reader);
+              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
               @this = protocZcMonstercardUpdate;
             }
             List<int> cardRemoveList = @this.CardRemoveList;
@@ -159,7 +159,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject((object) protocZcMonstercardUpdate, reader);
+              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
               @this = protocZcMonstercardUpdate;
             }
             List<int> equipRemoveList = @this.EquipRemoveList;
@@ -187,7 +187,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject((object) protocZcMonstercardUpdate, reader);
+              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
               @this = protocZcMonstercardUpdate;
             }
             reader.AppendExtensionData((IExtensible) @this);
@@ -199,7 +199,7 @@ namespace Message.Server
       if (@this == null)
       {
         Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-        ProtoReader.NoteObject((object) protocZcMonstercardUpdate, reader);
+        ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
         @this = protocZcMonstercardUpdate;
       }
       return @this;
@@ -210,7 +210,7 @@ namespace Message.Server
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET @this, ProtoWriter writer)
     {
-      if ((object) @this.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET))
+      if (@this.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET))
         TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET), @this.GetType());
       int typeId = @this.TypeId;
       // The header byte for field 1 as a Variant is (1 << 3) | 0 = 8.
@@ -239,7 +239,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject((object) protocZcMountPet, reader);
+              ProtoReader.NoteObject(protocZcMountPet, reader);
               @this = protocZcMountPet;
             }
             @this.TypeId = reader.ReadInt32();
@@ -248,7 +248,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject((object) protocZcMountPet, reader);
+              ProtoReader.NoteObject(protocZcMountPet, reader);
               @this = protocZcMountPet;
             }
             @this.EquipIndex = reader.ReadInt32();
@@ -257,7 +257,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject((object) protocZcMountPet, reader);
+              ProtoReader.NoteObject(protocZcMountPet, reader);
               @this = protocZcMountPet;
             }
             @this.Level = reader.ReadInt32();
@@ -266,7 +266,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject((object) protocZcMountPet, reader);
+              ProtoReader.NoteObject(protocZcMountPet, reader);
               @this = protocZcMountPet;
             }
             reader.AppendExtensionData((IExtensible) @this);
@@ -276,7 +276,7 @@ namespace Message.Server
       if (@this == null)
       {
         Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-        ProtoReader.NoteObject((object) protocZcMountPet, reader);
+        ProtoReader.NoteObject(protocZcMountPet, reader);
         @this = protocZcMountPet;
       }
       return @this;
@@ -288,7 +288,7 @@ namespace Message.Server
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL @this, ProtoWriter writer)
     {
-      if ((object) @this.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL))
+      if (@this.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL))
         TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL), @this.GetType());
       Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL.RESULT result = @this.Result;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -329,7 +329,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL strengthenLevel = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL();
-              ProtoReader.NoteObject((object) strengthenLevel, reader);
+              ProtoReader.NoteObject(strengthenLevel, reader);
               @this = strengthenLevel;
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL strengthenLevel1 = @this;
@@ -354,7 +354,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL strengthenLevel = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL();
-              ProtoReader.NoteObject((object) strengthenLevel, reader);
+              ProtoReader.NoteObject(strengthenLevel, reader);
               @this = strengthenLevel;
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL strengthenLevel2 = @this;
@@ -372,7 +372,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL strengthenLevel = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL();
-              ProtoReader.NoteObject((object) strengthenLevel, reader);
+              ProtoReader.NoteObject(strengthenLevel, reader);
               @this = strengthenLevel;
             }
             reader.AppendExtensionData((IExtensible) @this);
@@ -382,7 +382,7 @@ namespace Message.Server
       if (@this == null)
       {
         Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL strengthenLevel = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_LEVEL();
-        ProtoReader.NoteObject((object) strengthenLevel, reader);
+        ProtoReader.NoteObject(strengthenLevel, reader);
         @this = strengthenLevel;
       }
       return @this;
@@ -432,7 +432,7 @@ namespace Message.Server
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR @this, ProtoWriter writer)
     {
-      if ((object) @this.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR))
+      if (@this.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR))
         TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR), @this.GetType());
       Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR.RESULT result = @this.Result;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -472,7 +472,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR mountsStrengthenStar = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR();
-              ProtoReader.NoteObject((object) mountsStrengthenStar, reader);
+              ProtoReader.NoteObject(mountsStrengthenStar, reader);
               @this = mountsStrengthenStar;
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR mountsStrengthenStar1 = @this;
@@ -497,7 +497,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR mountsStrengthenStar = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR();
-              ProtoReader.NoteObject((object) mountsStrengthenStar, reader);
+              ProtoReader.NoteObject(mountsStrengthenStar, reader);
               @this = mountsStrengthenStar;
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR mountsStrengthenStar2 = @this;
@@ -512,7 +512,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR mountsStrengthenStar = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR();
-              ProtoReader.NoteObject((object) mountsStrengthenStar, reader);
+              ProtoReader.NoteObject(mountsStrengthenStar, reader);
               @this = mountsStrengthenStar;
             }
             reader.AppendExtensionData((IExtensible) @this);
@@ -522,7 +522,7 @@ namespace Message.Server
       if (@this == null)
       {
         Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR mountsStrengthenStar = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNTS_STRENGTHEN_STAR();
-        ProtoReader.NoteObject((object) mountsStrengthenStar, reader);
+        ProtoReader.NoteObject(mountsStrengthenStar, reader);
         @this = mountsStrengthenStar;
       }
       return @this;
@@ -570,7 +570,7 @@ namespace Message.Server
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE @this, ProtoWriter writer)
     {
-      if ((object) @this.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE))
+      if (@this.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE))
         TypeModel.ThrowUnexpectedSubtype(typeof (Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE), @this.GetType());
       int key = @this.key;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -596,7 +596,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE pksZcNature = new Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE();
-              ProtoReader.NoteObject((object) pksZcNature, reader);
+              ProtoReader.NoteObject(pksZcNature, reader);
               @this = pksZcNature;
             }
             @this.key = reader.ReadInt32();
@@ -605,7 +605,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE pksZcNature = new Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE();
-              ProtoReader.NoteObject((object) pksZcNature, reader);
+              ProtoReader.NoteObject(pksZcNature, reader);
               @this = pksZcNature;
             }
             @this.value = reader.ReadInt32();
@@ -614,7 +614,7 @@ namespace Message.Server
             if (@this == null)
             {
               Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE pksZcNature = new Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE();
-              ProtoReader.NoteObject((object) pksZcNature, reader);
+              ProtoReader.NoteObject(pksZcNature, reader);
               @this = pksZcNature;
             }
             reader.AppendExtensionData((IExtensible) @this);
@@ -624,7 +624,7 @@ namespace Message.Server
       if (@this == null)
       {
         Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE pksZcNature = new Message.Server.Game.Protocol.ZC.PKS_ZC_NATURE();
-        ProtoReader.NoteObject((object) pksZcNature, reader);
+        ProtoReader.NoteObject(pksZcNature, reader);
         @this = pksZcNature;
       }
       return @this;

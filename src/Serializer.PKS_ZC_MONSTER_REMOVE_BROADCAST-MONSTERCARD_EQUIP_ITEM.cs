@@ -87,9 +87,9 @@ namespace Message.Server
         {
             // Only the exact type is accepted. A subclass is rejected because only the fields
             // declared here would reach the wire.
-            if (((object)value).GetType() != typeof(PKS_ZC_MONSTER_SIMPLE_INFO))
+            if (value.GetType() != typeof(PKS_ZC_MONSTER_SIMPLE_INFO))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTER_SIMPLE_INFO), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTER_SIMPLE_INFO), value.GetType());
             }
             PKS_ZC_MONSTER_INFO monsterInfo = value.monsterInfo;
             // A null monster info writes nothing, so a reader merging into an existing snapshot
@@ -207,9 +207,9 @@ namespace Message.Server
         }
         private static void Write(PKS_ZC_MONSTER_SIMPLE_INFO_BROADCAST value, ProtoWriter writer)
         {
-            if (((object)value).GetType() != typeof(PKS_ZC_MONSTER_SIMPLE_INFO_BROADCAST))
+            if (value.GetType() != typeof(PKS_ZC_MONSTER_SIMPLE_INFO_BROADCAST))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTER_SIMPLE_INFO_BROADCAST), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTER_SIMPLE_INFO_BROADCAST), value.GetType());
             }
             // Each element becomes its own field 1 entry and the list itself leaves no marker. A
             // null list and an empty list therefore both write nothing.
@@ -281,9 +281,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_MONSTER_SIMPLE_INFO.MOVE_INFO value, ProtoWriter writer)
         {
-            if (((object)value).GetType() != typeof(PKS_ZC_MONSTER_SIMPLE_INFO.MOVE_INFO))
+            if (value.GetType() != typeof(PKS_ZC_MONSTER_SIMPLE_INFO.MOVE_INFO))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTER_SIMPLE_INFO.MOVE_INFO), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTER_SIMPLE_INFO.MOVE_INFO), value.GetType());
             }
             float destX = value.destX;
             // The header byte here is 13: field 1 shifted left by three, plus wire type 5 for
@@ -421,9 +421,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_MONSTERCARD_COMBIN value, ProtoWriter writer)
         {
-            if (((object)value).GetType() != typeof(PKS_ZC_MONSTERCARD_COMBIN))
+            if (value.GetType() != typeof(PKS_ZC_MONSTERCARD_COMBIN))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTERCARD_COMBIN), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTERCARD_COMBIN), value.GetType());
             }
             PKS_ZC_MONSTERCARD_COMBIN.RESULT result = value.Result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -565,9 +565,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_MONSTERCARD_EQUIP value, ProtoWriter writer)
         {
-            if (((object)value).GetType() != typeof(PKS_ZC_MONSTERCARD_EQUIP))
+            if (value.GetType() != typeof(PKS_ZC_MONSTERCARD_EQUIP))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTERCARD_EQUIP), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTERCARD_EQUIP), value.GetType());
             }
             PKS_ZC_MONSTERCARD_EQUIP.RESULT result = value.Result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -654,9 +654,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(PKS_ZC_MONSTERCARD_EQUIP_ITEM value, ProtoWriter writer)
         {
-            if (((object)value).GetType() != typeof(PKS_ZC_MONSTERCARD_EQUIP_ITEM))
+            if (value.GetType() != typeof(PKS_ZC_MONSTERCARD_EQUIP_ITEM))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTERCARD_EQUIP_ITEM), ((object)value).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_MONSTERCARD_EQUIP_ITEM), value.GetType());
             }
             int cardId = value.CardId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

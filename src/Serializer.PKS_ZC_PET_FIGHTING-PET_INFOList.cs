@@ -51,8 +51,8 @@ namespace Message.Server {
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_EXP value, ProtoWriter writer) {
             // Only the exact type is accepted. A subclass would carry members this writer never
             // emits, so it throws instead of silently dropping them.
-            if ((((object)(value)).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_EXP))) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_EXP), ((object)(value)).GetType());
+            if ((value.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_EXP))) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_EXP), value.GetType());
             }
             // Field 1 always uses the same 0/1 mapping as the standalone RESULT writer. Changing
             // one without the other breaks round trips.
@@ -182,8 +182,8 @@ namespace Message.Server {
         /// always written, in that order.
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_REINFORCE_EXP value, ProtoWriter writer) {
-            if ((((object)(value)).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_REINFORCE_EXP))) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_REINFORCE_EXP), ((object)(value)).GetType());
+            if ((value.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_REINFORCE_EXP))) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_REINFORCE_EXP), value.GetType());
             }
             Message.Server.Game.Protocol.ZC.PKS_ZC_PET_GAIN_REINFORCE_EXP.RESULT result = value.Result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -307,8 +307,8 @@ namespace Message.Server {
         /// reusing one breaks older peers. Scalars are always written, zeros included.
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFO value, ProtoWriter writer) {
-            if ((((object)(value)).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFO))) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFO), ((object)(value)).GetType());
+            if ((value.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFO))) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFO), value.GetType());
             }
             int instance_id = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -524,8 +524,8 @@ namespace Message.Server {
         /// null or empty list writes nothing except extension data.
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFOList value, ProtoWriter writer) {
-            if ((((object)(value)).GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFOList))) {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFOList), ((object)(value)).GetType());
+            if ((value.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFOList))) {
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_PET_INFOList), value.GetType());
             }
             System.Collections.Generic.List<Message.Server.Game.Protocol.ZC.PKS_ZC_PET_SIMPLE_INFO> pet_list = value.pet_list;
             if ((pet_list != null)) {

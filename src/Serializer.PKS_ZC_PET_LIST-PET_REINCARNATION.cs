@@ -13,8 +13,8 @@ namespace Message.Server {
     private static void Write(PKS_ZC_PET_LIST message, ProtoWriter writer) {
       // Only the exact type is accepted, so a derived instance makes this method throw rather than
       // lose the subclass's fields.
-      if (((object)message).GetType() != typeof(PKS_ZC_PET_LIST))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_LIST), ((object)message).GetType());
+      if (message.GetType() != typeof(PKS_ZC_PET_LIST))
+        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_LIST), message.GetType());
       int pcUid = message.PcUid;
       // Int32 fields are always written, even when zero, so a reader sees every counter
       // explicitly. A negative value is sign-extended and takes ten bytes as a varint, while 300
@@ -209,8 +209,8 @@ namespace Message.Server {
     /// the message is complete.
     /// </summary>
     private static void Write(PKS_ZC_PET_MOUNTS message, ProtoWriter writer) {
-      if (((object)message).GetType() != typeof(PKS_ZC_PET_MOUNTS))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_MOUNTS), ((object)message).GetType());
+      if (message.GetType() != typeof(PKS_ZC_PET_MOUNTS))
+        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_MOUNTS), message.GetType());
       PKS_ZC_PET_MOUNTS.RESULT result = message.Result;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {
@@ -256,8 +256,8 @@ namespace Message.Server {
     /// Exp, Level and StarLevel are always written, even when zero.
     /// </summary>
     private static void Write(PKS_ZC_PET_MOUNTS_STRENGTHEN message, ProtoWriter writer) {
-      if (((object)message).GetType() != typeof(PKS_ZC_PET_MOUNTS_STRENGTHEN))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_MOUNTS_STRENGTHEN), ((object)message).GetType());
+      if (message.GetType() != typeof(PKS_ZC_PET_MOUNTS_STRENGTHEN))
+        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_MOUNTS_STRENGTHEN), message.GetType());
       int exp = message.Exp;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(exp, writer);
@@ -328,8 +328,8 @@ namespace Message.Server {
     /// Result is field 1 and Num is field 2. Num is written even when the result is FAIL.
     /// </summary>
     private static void Write(PKS_ZC_PET_RAISE_STAR message, ProtoWriter writer) {
-      if (((object)message).GetType() != typeof(PKS_ZC_PET_RAISE_STAR))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_RAISE_STAR), ((object)message).GetType());
+      if (message.GetType() != typeof(PKS_ZC_PET_RAISE_STAR))
+        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_RAISE_STAR), message.GetType());
       PKS_ZC_PET_RAISE_STAR.RESULT result = message.Result;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {
@@ -401,8 +401,8 @@ namespace Message.Server {
     /// unknown fields that were kept.
     /// </summary>
     private static void Write(PKS_ZC_PET_REINCARNATION message, ProtoWriter writer) {
-      if (((object)message).GetType() != typeof(PKS_ZC_PET_REINCARNATION))
-        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_REINCARNATION), ((object)message).GetType());
+      if (message.GetType() != typeof(PKS_ZC_PET_REINCARNATION))
+        TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PET_REINCARNATION), message.GetType());
       PKS_ZC_PET_REINCARNATION.RESULT result = message.Result;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (result) {

@@ -14,7 +14,7 @@ namespace Message.Server {
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND obj, ProtoBuf.ProtoWriter writer) {
       // The type check is exact, so a subclass is rejected instead of being written with only the
       // base fields.
-      if((object) obj.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND), obj.GetType());
+      if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND), obj.GetType());
       {
         int commandID = (int)obj.commandID;
         // commandID is written even when it is zero, so the reader always receives field 1.
@@ -148,7 +148,7 @@ namespace Message.Server {
     /// values.
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND_HEART obj, ProtoBuf.ProtoWriter writer) {
-      if((object) obj.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND_HEART)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND_HEART), obj.GetType());
+      if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND_HEART)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SEND_HEART), obj.GetType());
       {
         Message.Server.Game.Protocol.ZC.PKS_ZC_SEND_HEART.RESULT result = obj.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -293,7 +293,7 @@ namespace Message.Server {
     /// Writes the level and card id under fields 1 and 2, even when they are zero.
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_CARD obj, ProtoBuf.ProtoWriter writer) {
-      if((object) obj.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_CARD)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_CARD), obj.GetType());
+      if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_CARD)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_CARD), obj.GetType());
       {
         int openLevel = (int)obj.open_level;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -340,7 +340,7 @@ namespace Message.Server {
     /// This has the same layout as the shop card message, but field 2 holds an item type id.
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_ITEM obj, ProtoBuf.ProtoWriter writer) {
-      if((object) obj.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_ITEM)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_ITEM), obj.GetType());
+      if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_ITEM)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_ITEM), obj.GetType());
       {
         int openLevel = (int)obj.open_level;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -384,7 +384,7 @@ namespace Message.Server {
       return obj;
     }
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_LIST obj, ProtoBuf.ProtoWriter writer) {
-      if((object) obj.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_LIST), obj.GetType());
+      if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_LIST)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_LIST), obj.GetType());
       // Each shop is written as its own length-delimited sub-message under field 1. StartSubItem
       // and EndSubItem must be paired so that the length prefix is correct.
       if(obj.ShopList != null) {
@@ -431,7 +431,7 @@ namespace Message.Server {
     /// All four sign-in values are written every time, in field order 1 to 4, including zeros.
     /// </summary>
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_SIGNING_DAILY obj, ProtoBuf.ProtoWriter writer) {
-      if((object) obj.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SIGNING_DAILY)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SIGNING_DAILY), obj.GetType());
+      if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SIGNING_DAILY)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SIGNING_DAILY), obj.GetType());
       {
         int maxDay = (int)obj.MaxDay;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -503,7 +503,7 @@ namespace Message.Server {
       return obj;
     }
     private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_SILENCE obj, ProtoBuf.ProtoWriter writer) {
-      if((object) obj.GetType() != (object) typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SILENCE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SILENCE), obj.GetType());
+      if(obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SILENCE)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_SILENCE), obj.GetType());
       // A null reason or time is left out, so the reader keeps whatever value its object already
       // holds.
       if(obj.reason != null) {

@@ -79,7 +79,7 @@ namespace Message.Server
                             // The instance is created on the first field and registered with the
                             // reader through NoteObject before any member is set. Any field may
                             // come first, so every case repeats this guard.
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_BREAKTHROUGH();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -89,7 +89,7 @@ namespace Message.Server
                         }
                     case 2:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_BREAKTHROUGH();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -99,7 +99,7 @@ namespace Message.Server
                         }
                     case 3:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_BREAKTHROUGH();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -127,7 +127,7 @@ namespace Message.Server
                         }
                     default:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_BREAKTHROUGH();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -142,7 +142,7 @@ namespace Message.Server
 
             // A message with no fields still yields a new instance, so this method never returns
             // null.
-            if((object)obj == null)
+            if(obj == null)
             {
                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_BREAKTHROUGH();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -237,7 +237,7 @@ namespace Message.Server
                 {
                     case 1:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_EW();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -247,7 +247,7 @@ namespace Message.Server
                         }
                     case 2:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_EW();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -267,7 +267,7 @@ namespace Message.Server
                         }
                     case 3:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_EW();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -277,7 +277,7 @@ namespace Message.Server
                         }
                     default:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_EW();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -288,7 +288,7 @@ namespace Message.Server
                 }
             }
 
-            if((object)obj == null)
+            if(obj == null)
             {
                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_EW();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -338,7 +338,7 @@ namespace Message.Server
                 {
                     case 1:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -348,7 +348,7 @@ namespace Message.Server
                         }
                     case 2:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -358,7 +358,7 @@ namespace Message.Server
                         }
                     case 3:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -368,7 +368,7 @@ namespace Message.Server
                         }
                     case 4:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -378,7 +378,7 @@ namespace Message.Server
                         }
                     case 5:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -388,7 +388,7 @@ namespace Message.Server
                         }
                     case 6:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -398,7 +398,7 @@ namespace Message.Server
                         }
                     default:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -409,7 +409,7 @@ namespace Message.Server
                 }
             }
 
-            if((object)obj == null)
+            if(obj == null)
             {
                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_LIST();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -461,7 +461,7 @@ namespace Message.Server
                 {
                     case 1:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_SKILLPROCESS();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -471,7 +471,7 @@ namespace Message.Server
                         }
                     case 2:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_SKILLPROCESS();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -481,7 +481,7 @@ namespace Message.Server
                         }
                     case 3:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_SKILLPROCESS();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -491,7 +491,7 @@ namespace Message.Server
                         }
                     case 4:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_SKILLPROCESS();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -501,7 +501,7 @@ namespace Message.Server
                         }
                     case 5:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_SKILLPROCESS();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -511,7 +511,7 @@ namespace Message.Server
                         }
                     default:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_SKILLPROCESS();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -522,7 +522,7 @@ namespace Message.Server
                 }
             }
 
-            if((object)obj == null)
+            if(obj == null)
             {
                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_SKILLPROCESS();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -591,7 +591,7 @@ namespace Message.Server
                 {
                     case 1:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLBIND();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -601,7 +601,7 @@ namespace Message.Server
                         }
                     case 2:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLBIND();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -611,7 +611,7 @@ namespace Message.Server
                         }
                     case 3:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLBIND();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -621,7 +621,7 @@ namespace Message.Server
                         }
                     case 4:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLBIND();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -652,7 +652,7 @@ namespace Message.Server
                         }
                     default:
                         {
-                            if((object)obj == null)
+                            if(obj == null)
                             {
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLBIND();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -663,7 +663,7 @@ namespace Message.Server
                 }
             }
 
-            if((object)obj == null)
+            if(obj == null)
             {
                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLBIND();
                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);

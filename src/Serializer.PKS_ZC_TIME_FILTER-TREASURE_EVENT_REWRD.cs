@@ -36,7 +36,7 @@ namespace Message.Server
                 PKS_ZC_TIME_FILTER pksZcTimeFilter = new PKS_ZC_TIME_FILTER();
                 // The new object is registered with the reader before its fields are filled, so
                 // reference tracking can resolve it.
-                ProtoReader.NoteObject((object) pksZcTimeFilter, source);
+                ProtoReader.NoteObject(pksZcTimeFilter, source);
                 instance = pksZcTimeFilter;
               }
               PKS_ZC_TIME_FILTER typeTarget = instance;
@@ -64,7 +64,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TIME_FILTER pksZcTimeFilter = new PKS_ZC_TIME_FILTER();
-                ProtoReader.NoteObject((object) pksZcTimeFilter, source);
+                ProtoReader.NoteObject(pksZcTimeFilter, source);
                 instance = pksZcTimeFilter;
               }
               PKS_ZC_TIME_FILTER resultTarget = instance;
@@ -87,7 +87,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TIME_FILTER pksZcTimeFilter = new PKS_ZC_TIME_FILTER();
-                ProtoReader.NoteObject((object) pksZcTimeFilter, source);
+                ProtoReader.NoteObject(pksZcTimeFilter, source);
                 instance = pksZcTimeFilter;
               }
               instance.BoolResult = source.ReadBoolean();
@@ -96,7 +96,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TIME_FILTER pksZcTimeFilter = new PKS_ZC_TIME_FILTER();
-                ProtoReader.NoteObject((object) pksZcTimeFilter, source);
+                ProtoReader.NoteObject(pksZcTimeFilter, source);
                 instance = pksZcTimeFilter;
               }
               PKS_ZC_TIME_FILTER dayTarget = instance;
@@ -111,7 +111,7 @@ namespace Message.Server
           if (instance == null)
           {
             PKS_ZC_TIME_FILTER pksZcTimeFilter = new PKS_ZC_TIME_FILTER();
-            ProtoReader.NoteObject((object) pksZcTimeFilter, source);
+            ProtoReader.NoteObject(pksZcTimeFilter, source);
             instance = pksZcTimeFilter;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -121,7 +121,7 @@ namespace Message.Server
         if (instance == null)
         {
           PKS_ZC_TIME_FILTER pksZcTimeFilter = new PKS_ZC_TIME_FILTER();
-          ProtoReader.NoteObject((object) pksZcTimeFilter, source);
+          ProtoReader.NoteObject(pksZcTimeFilter, source);
           instance = pksZcTimeFilter;
         }
         return instance;
@@ -216,8 +216,8 @@ namespace Message.Server
       {
         // Only the exact type is accepted. A derived instance throws here instead of being written
         // as its base type.
-        if (((object) instance).GetType() != typeof (PKS_ZC_TITLE_INFO))
-          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TITLE_INFO), ((object) instance).GetType());
+        if (instance.GetType() != typeof (PKS_ZC_TITLE_INFO))
+          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TITLE_INFO), instance.GetType());
         // Fields are written even when zero, so every encoded message carries fields 1 and 2.
         int id = instance.Id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -241,7 +241,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TITLE_INFO pksZcTitleInfo = new PKS_ZC_TITLE_INFO();
-                ProtoReader.NoteObject((object) pksZcTitleInfo, source);
+                ProtoReader.NoteObject(pksZcTitleInfo, source);
                 instance = pksZcTitleInfo;
               }
               instance.Id = source.ReadInt32();
@@ -250,7 +250,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TITLE_INFO pksZcTitleInfo = new PKS_ZC_TITLE_INFO();
-                ProtoReader.NoteObject((object) pksZcTitleInfo, source);
+                ProtoReader.NoteObject(pksZcTitleInfo, source);
                 instance = pksZcTitleInfo;
               }
               instance.EquipIndex = source.ReadInt32();
@@ -259,7 +259,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TITLE_INFO pksZcTitleInfo = new PKS_ZC_TITLE_INFO();
-                ProtoReader.NoteObject((object) pksZcTitleInfo, source);
+                ProtoReader.NoteObject(pksZcTitleInfo, source);
                 instance = pksZcTitleInfo;
               }
               source.AppendExtensionData((IExtensible) instance);
@@ -269,7 +269,7 @@ namespace Message.Server
         if (instance == null)
         {
           PKS_ZC_TITLE_INFO pksZcTitleInfo = new PKS_ZC_TITLE_INFO();
-          ProtoReader.NoteObject((object) pksZcTitleInfo, source);
+          ProtoReader.NoteObject(pksZcTitleInfo, source);
           instance = pksZcTitleInfo;
         }
         return instance;
@@ -277,8 +277,8 @@ namespace Message.Server
 
       private static void Write(PKS_ZC_TITLE_LIST instance, ProtoWriter dest)
       {
-        if (((object) instance).GetType() != typeof (PKS_ZC_TITLE_LIST))
-          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TITLE_LIST), ((object) instance).GetType());
+        if (instance.GetType() != typeof (PKS_ZC_TITLE_LIST))
+          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TITLE_LIST), instance.GetType());
         // A null list writes nothing, exactly like an empty one.
         List<PKS_ZC_TITLE_INFO> titles = instance.Titles;
         if (titles != null)
@@ -311,7 +311,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TITLE_LIST pksZcTitleList = new PKS_ZC_TITLE_LIST();
-                ProtoReader.NoteObject((object) pksZcTitleList, source);
+                ProtoReader.NoteObject(pksZcTitleList, source);
                 instance = pksZcTitleList;
               }
               List<PKS_ZC_TITLE_INFO> titles = instance.Titles;
@@ -338,7 +338,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TITLE_LIST pksZcTitleList = new PKS_ZC_TITLE_LIST();
-                ProtoReader.NoteObject((object) pksZcTitleList, source);
+                ProtoReader.NoteObject(pksZcTitleList, source);
                 instance = pksZcTitleList;
               }
               source.AppendExtensionData((IExtensible) instance);
@@ -348,7 +348,7 @@ namespace Message.Server
         if (instance == null)
         {
           PKS_ZC_TITLE_LIST pksZcTitleList = new PKS_ZC_TITLE_LIST();
-          ProtoReader.NoteObject((object) pksZcTitleList, source);
+          ProtoReader.NoteObject(pksZcTitleList, source);
           instance = pksZcTitleList;
         }
         return instance;
@@ -356,8 +356,8 @@ namespace Message.Server
 
       private static void Write(PKS_ZC_TOTEM_CHARGED instance, ProtoWriter dest)
       {
-        if (((object) instance).GetType() != typeof (PKS_ZC_TOTEM_CHARGED))
-          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TOTEM_CHARGED), ((object) instance).GetType());
+        if (instance.GetType() != typeof (PKS_ZC_TOTEM_CHARGED))
+          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TOTEM_CHARGED), instance.GetType());
         PKS_ZC_TOTEM_CHARGED.RESULT result = instance.Result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Result is encoded inline as field 1, with the same 0/1/2 mapping as the Read switch.
@@ -402,7 +402,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TOTEM_CHARGED pksZcTotemCharged = new PKS_ZC_TOTEM_CHARGED();
-                ProtoReader.NoteObject((object) pksZcTotemCharged, source);
+                ProtoReader.NoteObject(pksZcTotemCharged, source);
                 instance = pksZcTotemCharged;
               }
               PKS_ZC_TOTEM_CHARGED resultTarget = instance;
@@ -428,7 +428,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TOTEM_CHARGED pksZcTotemCharged = new PKS_ZC_TOTEM_CHARGED();
-                ProtoReader.NoteObject((object) pksZcTotemCharged, source);
+                ProtoReader.NoteObject(pksZcTotemCharged, source);
                 instance = pksZcTotemCharged;
               }
               instance.TotemId = source.ReadInt32();
@@ -437,7 +437,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TOTEM_CHARGED pksZcTotemCharged = new PKS_ZC_TOTEM_CHARGED();
-                ProtoReader.NoteObject((object) pksZcTotemCharged, source);
+                ProtoReader.NoteObject(pksZcTotemCharged, source);
                 instance = pksZcTotemCharged;
               }
               instance.Num = source.ReadInt32();
@@ -446,7 +446,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TOTEM_CHARGED pksZcTotemCharged = new PKS_ZC_TOTEM_CHARGED();
-                ProtoReader.NoteObject((object) pksZcTotemCharged, source);
+                ProtoReader.NoteObject(pksZcTotemCharged, source);
                 instance = pksZcTotemCharged;
               }
               source.AppendExtensionData((IExtensible) instance);
@@ -456,7 +456,7 @@ namespace Message.Server
         if (instance == null)
         {
           PKS_ZC_TOTEM_CHARGED pksZcTotemCharged = new PKS_ZC_TOTEM_CHARGED();
-          ProtoReader.NoteObject((object) pksZcTotemCharged, source);
+          ProtoReader.NoteObject(pksZcTotemCharged, source);
           instance = pksZcTotemCharged;
         }
         return instance;
@@ -508,8 +508,8 @@ namespace Message.Server
 
       private static void Write(PKS_ZC_TRANSFER_CAPTAIN instance, ProtoWriter dest)
       {
-        if (((object) instance).GetType() != typeof (PKS_ZC_TRANSFER_CAPTAIN))
-          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TRANSFER_CAPTAIN), ((object) instance).GetType());
+        if (instance.GetType() != typeof (PKS_ZC_TRANSFER_CAPTAIN))
+          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TRANSFER_CAPTAIN), instance.GetType());
         // result is a plain int here, not an enum, so no range check applies on either side.
         int result = instance.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -535,7 +535,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TRANSFER_CAPTAIN pksZcTransferCaptain = new PKS_ZC_TRANSFER_CAPTAIN();
-                ProtoReader.NoteObject((object) pksZcTransferCaptain, source);
+                ProtoReader.NoteObject(pksZcTransferCaptain, source);
                 instance = pksZcTransferCaptain;
               }
               instance.result = source.ReadInt32();
@@ -544,7 +544,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TRANSFER_CAPTAIN pksZcTransferCaptain = new PKS_ZC_TRANSFER_CAPTAIN();
-                ProtoReader.NoteObject((object) pksZcTransferCaptain, source);
+                ProtoReader.NoteObject(pksZcTransferCaptain, source);
                 instance = pksZcTransferCaptain;
               }
               instance.newCaptainUid = source.ReadInt32();
@@ -553,7 +553,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TRANSFER_CAPTAIN pksZcTransferCaptain = new PKS_ZC_TRANSFER_CAPTAIN();
-                ProtoReader.NoteObject((object) pksZcTransferCaptain, source);
+                ProtoReader.NoteObject(pksZcTransferCaptain, source);
                 instance = pksZcTransferCaptain;
               }
               source.AppendExtensionData((IExtensible) instance);
@@ -563,7 +563,7 @@ namespace Message.Server
         if (instance == null)
         {
           PKS_ZC_TRANSFER_CAPTAIN pksZcTransferCaptain = new PKS_ZC_TRANSFER_CAPTAIN();
-          ProtoReader.NoteObject((object) pksZcTransferCaptain, source);
+          ProtoReader.NoteObject(pksZcTransferCaptain, source);
           instance = pksZcTransferCaptain;
         }
         return instance;
@@ -571,8 +571,8 @@ namespace Message.Server
 
       private static void Write(PKS_ZC_TREASURE_EVENT_REWRD instance, ProtoWriter dest)
       {
-        if (((object) instance).GetType() != typeof (PKS_ZC_TREASURE_EVENT_REWRD))
-          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TREASURE_EVENT_REWRD), ((object) instance).GetType());
+        if (instance.GetType() != typeof (PKS_ZC_TREASURE_EVENT_REWRD))
+          TypeModel.ThrowUnexpectedSubtype(typeof (PKS_ZC_TREASURE_EVENT_REWRD), instance.GetType());
         // Type is always written, and then each list element follows under its own header.
         int type = instance.Type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -618,7 +618,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TREASURE_EVENT_REWRD eventRewrd = new PKS_ZC_TREASURE_EVENT_REWRD();
-                ProtoReader.NoteObject((object) eventRewrd, source);
+                ProtoReader.NoteObject(eventRewrd, source);
                 instance = eventRewrd;
               }
               instance.Type = source.ReadInt32();
@@ -627,7 +627,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TREASURE_EVENT_REWRD eventRewrd = new PKS_ZC_TREASURE_EVENT_REWRD();
-                ProtoReader.NoteObject((object) eventRewrd, source);
+                ProtoReader.NoteObject(eventRewrd, source);
                 instance = eventRewrd;
               }
               nums = instance.Ids;
@@ -661,7 +661,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TREASURE_EVENT_REWRD eventRewrd = new PKS_ZC_TREASURE_EVENT_REWRD();
-                ProtoReader.NoteObject((object) eventRewrd, source);
+                ProtoReader.NoteObject(eventRewrd, source);
                 instance = eventRewrd;
               }
               nums = instance.Nums;
@@ -687,7 +687,7 @@ namespace Message.Server
               if (instance == null)
               {
                 PKS_ZC_TREASURE_EVENT_REWRD eventRewrd = new PKS_ZC_TREASURE_EVENT_REWRD();
-                ProtoReader.NoteObject((object) eventRewrd, source);
+                ProtoReader.NoteObject(eventRewrd, source);
                 instance = eventRewrd;
               }
               source.AppendExtensionData((IExtensible) instance);
@@ -697,7 +697,7 @@ namespace Message.Server
         if (instance == null)
         {
           PKS_ZC_TREASURE_EVENT_REWRD eventRewrd = new PKS_ZC_TREASURE_EVENT_REWRD();
-          ProtoReader.NoteObject((object) eventRewrd, source);
+          ProtoReader.NoteObject(eventRewrd, source);
           instance = eventRewrd;
         }
         return instance;

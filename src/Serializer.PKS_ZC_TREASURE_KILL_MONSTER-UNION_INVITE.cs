@@ -12,9 +12,8 @@ namespace Message.Server
         private static void Write(PKS_ZC_TREASURE_KILL_MONSTER value, ProtoWriter writer)
         {
             // Only fields declared on this exact type are written, so a derived instance would
-            // lose its own data; anything but the exact type throws. The object cast makes this a
-            // reference comparison of the Type objects.
-            if ((object) value.GetType() != typeof(PKS_ZC_TREASURE_KILL_MONSTER)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TREASURE_KILL_MONSTER), value.GetType());
+            // lose its own data; anything but the exact type throws.
+            if (value.GetType() != typeof(PKS_ZC_TREASURE_KILL_MONSTER)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TREASURE_KILL_MONSTER), value.GetType());
             int num = value.MonsterId;
             // Field numbers 1 to 3 are the wire contract with the peer. Renumbering one breaks
             // decoding of messages built with the old numbers.
@@ -78,7 +77,7 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_TREASURE_TEAM_DUNGEON value, ProtoWriter writer)
         {
-            if ((object) value.GetType() != typeof(PKS_ZC_TREASURE_TEAM_DUNGEON)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TREASURE_TEAM_DUNGEON), value.GetType());
+            if (value.GetType() != typeof(PKS_ZC_TREASURE_TEAM_DUNGEON)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TREASURE_TEAM_DUNGEON), value.GetType());
             int num = value.DungeonId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
@@ -110,7 +109,7 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_TURNTABLE_HISTORY value, ProtoWriter writer)
         {
-            if ((object) value.GetType() != typeof(PKS_ZC_TURNTABLE_HISTORY)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TURNTABLE_HISTORY), value.GetType());
+            if (value.GetType() != typeof(PKS_ZC_TURNTABLE_HISTORY)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TURNTABLE_HISTORY), value.GetType());
             // Infos is written first as field 1, then the scalar fields. A reader matches on field
             // numbers, not on this order.
             List<PKS_ZC_TURNTABLE_ITEM> l = value.Infos;
@@ -191,7 +190,7 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_TURNTABLE_ITEM value, ProtoWriter writer)
         {
-            if ((object) value.GetType() != typeof(PKS_ZC_TURNTABLE_ITEM)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TURNTABLE_ITEM), value.GetType());
+            if (value.GetType() != typeof(PKS_ZC_TURNTABLE_ITEM)) ThrowUnexpectedSubtype(typeof(PKS_ZC_TURNTABLE_ITEM), value.GetType());
             string s = value.Name;
             // A null Name is left out entirely, so the reader sees no field 1 and keeps its own
             // default for Name.
@@ -248,7 +247,7 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION value, ProtoWriter writer)
         {
-            if ((object) value.GetType() != typeof(PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION), value.GetType());
+            if (value.GetType() != typeof(PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION), value.GetType());
             // result is a plain int here, so unlike the union results, any value is written and
             // read without a range check.
             int num = value.result;
@@ -291,7 +290,7 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_UNION_ADD value, ProtoWriter writer)
         {
-            if ((object) value.GetType() != typeof(PKS_ZC_UNION_ADD)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNION_ADD), value.GetType());
+            if (value.GetType() != typeof(PKS_ZC_UNION_ADD)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNION_ADD), value.GetType());
             PKS_ZC_UNION_ADD.RESULT num = value.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The enum is mapped to explicit wire numbers (SUCCESS 0, FAIL 1) instead of being
@@ -424,7 +423,7 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_UNION_APPLY value, ProtoWriter writer)
         {
-            if ((object) value.GetType() != typeof(PKS_ZC_UNION_APPLY)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNION_APPLY), value.GetType());
+            if (value.GetType() != typeof(PKS_ZC_UNION_APPLY)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNION_APPLY), value.GetType());
             PKS_ZC_UNION_APPLY.RESULT num = value.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (num)
@@ -571,7 +570,7 @@ namespace Message.Server
         
         private static void Write(PKS_ZC_UNION_INVITE value, ProtoWriter writer)
         {
-            if ((object) value.GetType() != typeof(PKS_ZC_UNION_INVITE)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNION_INVITE), value.GetType());
+            if (value.GetType() != typeof(PKS_ZC_UNION_INVITE)) ThrowUnexpectedSubtype(typeof(PKS_ZC_UNION_INVITE), value.GetType());
             // Invite results use the same 0 to 2 mapping as apply results. Values outside it throw
             // before anything further is written.
             PKS_ZC_UNION_INVITE.RESULT num = value.result;

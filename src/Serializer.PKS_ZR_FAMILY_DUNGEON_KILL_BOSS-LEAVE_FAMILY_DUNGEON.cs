@@ -24,7 +24,7 @@ namespace Message.Server
                     {
                         // The instance is created at the first field seen, not before the loop, so
                         // every case repeats this null check before it touches message.
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS();
                             // The new instance is registered with the reader before any field is
@@ -40,7 +40,7 @@ namespace Message.Server
                     }
                     case 2:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS();
                             ProtoReader.NoteObject(created, reader);
@@ -51,7 +51,7 @@ namespace Message.Server
                     }
                     case 3:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS();
                             ProtoReader.NoteObject(created, reader);
@@ -62,7 +62,7 @@ namespace Message.Server
                     }
                     default:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS();
                             ProtoReader.NoteObject(created, reader);
@@ -77,7 +77,7 @@ namespace Message.Server
                 }
             }
             // An empty payload still yields a fresh instance, so this method never returns null.
-            if ((System.Object)message == null)
+            if (message == null)
             {
                 var empty = new Message.Server.Relation.Protocol.RZ.PKS_ZR_FAMILY_DUNGEON_KILL_BOSS();
                 ProtoReader.NoteObject(empty, reader);
@@ -127,7 +127,7 @@ namespace Message.Server
                 {
                     case 1:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_ACCUMULATE();
                             ProtoReader.NoteObject(created, reader);
@@ -138,7 +138,7 @@ namespace Message.Server
                     }
                     case 2:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_ACCUMULATE();
                             ProtoReader.NoteObject(created, reader);
@@ -149,7 +149,7 @@ namespace Message.Server
                     }
                     case 3:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_ACCUMULATE();
                             ProtoReader.NoteObject(created, reader);
@@ -160,7 +160,7 @@ namespace Message.Server
                     }
                     default:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_ACCUMULATE();
                             ProtoReader.NoteObject(created, reader);
@@ -171,7 +171,7 @@ namespace Message.Server
                     }
                 }
             }
-            if ((System.Object)message == null)
+            if (message == null)
             {
                 var empty = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_ACCUMULATE();
                 ProtoReader.NoteObject(empty, reader);
@@ -209,7 +209,7 @@ namespace Message.Server
                 {
                     case 1:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_FIRST();
                             ProtoReader.NoteObject(created, reader);
@@ -220,7 +220,7 @@ namespace Message.Server
                     }
                     case 2:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_FIRST();
                             ProtoReader.NoteObject(created, reader);
@@ -231,7 +231,7 @@ namespace Message.Server
                     }
                     default:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_FIRST();
                             ProtoReader.NoteObject(created, reader);
@@ -242,7 +242,7 @@ namespace Message.Server
                     }
                 }
             }
-            if ((System.Object)message == null)
+            if (message == null)
             {
                 var empty = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_FIRST();
                 ProtoReader.NoteObject(empty, reader);
@@ -277,7 +277,7 @@ namespace Message.Server
                 {
                     case 1:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_INFO();
                             ProtoReader.NoteObject(created, reader);
@@ -288,7 +288,7 @@ namespace Message.Server
                     }
                     default:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_INFO();
                             ProtoReader.NoteObject(created, reader);
@@ -299,7 +299,7 @@ namespace Message.Server
                     }
                 }
             }
-            if ((System.Object)message == null)
+            if (message == null)
             {
                 var empty = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_INFO();
                 ProtoReader.NoteObject(empty, reader);
@@ -336,7 +336,7 @@ namespace Message.Server
                 {
                     case 1:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_REWARD();
                             ProtoReader.NoteObject(created, reader);
@@ -347,7 +347,7 @@ namespace Message.Server
                     }
                     case 2:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_REWARD();
                             ProtoReader.NoteObject(created, reader);
@@ -358,7 +358,7 @@ namespace Message.Server
                     }
                     default:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_REWARD();
                             ProtoReader.NoteObject(created, reader);
@@ -369,7 +369,7 @@ namespace Message.Server
                     }
                 }
             }
-            if ((System.Object)message == null)
+            if (message == null)
             {
                 var empty = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_REWARD();
                 ProtoReader.NoteObject(empty, reader);
@@ -406,7 +406,7 @@ namespace Message.Server
                 {
                     case 1:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_SINGLE();
                             ProtoReader.NoteObject(created, reader);
@@ -417,7 +417,7 @@ namespace Message.Server
                     }
                     case 2:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_SINGLE();
                             ProtoReader.NoteObject(created, reader);
@@ -428,7 +428,7 @@ namespace Message.Server
                     }
                     default:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_SINGLE();
                             ProtoReader.NoteObject(created, reader);
@@ -439,7 +439,7 @@ namespace Message.Server
                     }
                 }
             }
-            if ((System.Object)message == null)
+            if (message == null)
             {
                 var empty = new Message.Server.Relation.Protocol.RZ.PKS_ZR_GET_FAMILY_DUNGEON_SINGLE();
                 ProtoReader.NoteObject(empty, reader);
@@ -488,7 +488,7 @@ namespace Message.Server
                 {
                     case 1:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_LEAVE_FAMILY_DUNGEON();
                             ProtoReader.NoteObject(created, reader);
@@ -499,7 +499,7 @@ namespace Message.Server
                     }
                     case 2:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_LEAVE_FAMILY_DUNGEON();
                             ProtoReader.NoteObject(created, reader);
@@ -510,7 +510,7 @@ namespace Message.Server
                     }
                     case 3:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_LEAVE_FAMILY_DUNGEON();
                             ProtoReader.NoteObject(created, reader);
@@ -521,7 +521,7 @@ namespace Message.Server
                     }
                     case 4:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_LEAVE_FAMILY_DUNGEON();
                             ProtoReader.NoteObject(created, reader);
@@ -532,7 +532,7 @@ namespace Message.Server
                     }
                     default:
                     {
-                        if ((System.Object)message == null)
+                        if (message == null)
                         {
                             var created = new Message.Server.Relation.Protocol.RZ.PKS_ZR_LEAVE_FAMILY_DUNGEON();
                             ProtoReader.NoteObject(created, reader);
@@ -543,7 +543,7 @@ namespace Message.Server
                     }
                 }
             }
-            if ((System.Object)message == null)
+            if (message == null)
             {
                 var empty = new Message.Server.Relation.Protocol.RZ.PKS_ZR_LEAVE_FAMILY_DUNGEON();
                 ProtoReader.NoteObject(empty, reader);
