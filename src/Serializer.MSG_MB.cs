@@ -48,7 +48,7 @@ namespace Message.Server
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         private static Message.Server.Manager.Protocol.MZ.MSG_MZ_CREATE_DUNGEON Read(Message.Server.Manager.Protocol.MZ.MSG_MZ_CREATE_DUNGEON param, ProtoReader source)
@@ -114,7 +114,7 @@ namespace Message.Server
                         while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     default:
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -134,7 +134,7 @@ namespace Message.Server
             ProtoWriter.WriteInt32(param.ownerUid, dest);
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(param.dungeonId, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         private static Message.Server.Manager.Protocol.MZ.MSG_MZ_CREATE_TEAM_BOSS_DUNGEON Read(Message.Server.Manager.Protocol.MZ.MSG_MZ_CREATE_TEAM_BOSS_DUNGEON param, ProtoReader source)
@@ -156,7 +156,7 @@ namespace Message.Server
                         param.dungeonId = source.ReadInt32();
                         break;
                     default:
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -180,7 +180,7 @@ namespace Message.Server
             ProtoWriter.WriteInt32(param.mapId, dest);
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(param.channel, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         private static Message.Server.Manager.Protocol.MZ.MSG_MZ_ENTER_FAMILY_BAR Read(Message.Server.Manager.Protocol.MZ.MSG_MZ_ENTER_FAMILY_BAR param, ProtoReader source)
@@ -208,7 +208,7 @@ namespace Message.Server
                         param.channel = source.ReadInt32();
                         break;
                     default:
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -237,7 +237,7 @@ namespace Message.Server
             ProtoWriter.WriteInt32(param.channel, dest);
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(param.dungeonId, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         private static Message.Server.Manager.Protocol.MZ.MSG_MZ_FAMILY_BOSS_DUNGEON Read(Message.Server.Manager.Protocol.MZ.MSG_MZ_FAMILY_BOSS_DUNGEON param, ProtoReader source)
@@ -268,7 +268,7 @@ namespace Message.Server
                         param.dungeonId = source.ReadInt32();
                         break;
                     default:
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -286,7 +286,7 @@ namespace Message.Server
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_MZ_KICK_CLIENT), param.GetType());
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(param.characterUid, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         private static void Write(Message.Server.Manager.Protocol.MZ.MSG_MZ_FAMILY_BOSS_DUNGEON.RESULT value, ProtoWriter dest)

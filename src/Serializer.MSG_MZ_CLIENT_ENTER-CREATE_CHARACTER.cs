@@ -94,7 +94,7 @@ namespace Message.Server
             // Unknown fields kept by Read are re-emitted after all known fields, so a message can
             // pass through this side without losing data. The cast requires the message type to
             // implement IExtensible, or it throws InvalidCastException.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace Message.Server
                 // An unrecognised field number is stored on the message as extension data rather
                 // than skipped. The message is created first, so even a payload of only unknown
                 // fields produces an instance to hold them.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
             // Empty input (no field headers at all) still yields a new instance. Read never
             // returns null, and any fields not on the wire keep their constructor values.
@@ -370,7 +370,7 @@ namespace Message.Server
             {
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace Message.Server
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
             if (message == null)
             {
@@ -491,7 +491,7 @@ namespace Message.Server
             int mapId = message.mapId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(mapId, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
 
         /// <summary>
@@ -519,7 +519,7 @@ namespace Message.Server
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
             if (message == null)
             {
@@ -584,7 +584,7 @@ namespace Message.Server
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(channelName, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
 
         /// <summary>
@@ -719,7 +719,7 @@ namespace Message.Server
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
             if (message == null)
             {

@@ -43,7 +43,7 @@ namespace Message.Server
                         // Unknown field numbers are kept as extension data rather than dropped.
                         // Write re-emits them through AppendExtensionData, so a message from a
                         // peer with a newer layout survives a decode and re-encode.
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -74,7 +74,7 @@ namespace Message.Server
             ProtoWriter.WriteInt32(num1, dest);
             // Extension data from an earlier Read is appended after the known fields, so unknown
             // fields always follow field numbers 1..n in the output.
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Message.Server
                             param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_KICK_PLAYER();
                             ProtoReader.NoteObject(param, source);
                         }
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -141,7 +141,7 @@ namespace Message.Server
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace Message.Server
                             param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_MAP_CHANNEL_COUNT();
                             ProtoReader.NoteObject(param, source);
                         }
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -222,7 +222,7 @@ namespace Message.Server
             float num4 = param.posY;
             ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num4, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace Message.Server
                             param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_MOVE_PLAYER();
                             ProtoReader.NoteObject(param, source);
                         }
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -301,7 +301,7 @@ namespace Message.Server
             int num2 = param.tag;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -337,7 +337,7 @@ namespace Message.Server
                             param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_NEED_TRANSFORM_DATA_TAG();
                             ProtoReader.NoteObject(param, source);
                         }
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -367,7 +367,7 @@ namespace Message.Server
             int num3 = param.winner;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace Message.Server
                             param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_NOTIFY_CAMPBATTLE_RESULT();
                             ProtoReader.NoteObject(param, source);
                         }
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -452,7 +452,7 @@ namespace Message.Server
             int num5 = param.channel;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -520,7 +520,7 @@ namespace Message.Server
                             param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_PULL_PLAYER();
                             ProtoReader.NoteObject(param, source);
                         }
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -557,7 +557,7 @@ namespace Message.Server
             int num5 = param.errorUid;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -616,7 +616,7 @@ namespace Message.Server
                             param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_REQUIRE_TEAM_BOSS();
                             ProtoReader.NoteObject(param, source);
                         }
-                        source.AppendExtensionData((IExtensible)param);
+                        source.AppendExtensionData(param);
                         break;
                 }
             }
@@ -637,7 +637,7 @@ namespace Message.Server
         {
             if (param.GetType() != typeof(Message.Server.Manager.Protocol.MZ.MSG_MZ_SHUTDOWN))
                 TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Manager.Protocol.MZ.MSG_MZ_SHUTDOWN), param.GetType());
-            ProtoWriter.AppendExtensionData((IExtensible)param, dest);
+            ProtoWriter.AppendExtensionData(param, dest);
         }
 
         /// <summary>
@@ -654,7 +654,7 @@ namespace Message.Server
                     param = new Message.Server.Manager.Protocol.MZ.MSG_MZ_SHUTDOWN();
                     ProtoReader.NoteObject(param, source);
                 }
-                source.AppendExtensionData((IExtensible)param);
+                source.AppendExtensionData(param);
             }
             // An empty shutdown payload is the normal case and still returns a new instance.
             if (param == null)

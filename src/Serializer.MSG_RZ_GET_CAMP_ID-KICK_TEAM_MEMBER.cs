@@ -24,7 +24,7 @@ namespace Message.Server {
             // Unknown field numbers are stored on the instance rather than skipped. The Write
             // methods append them back, so fields this code does not know survive a read and write
             // round trip.
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
           case 1:
             if (instance == null)
@@ -88,7 +88,7 @@ namespace Message.Server {
       global::ProtoBuf.ProtoWriter.WriteBoolean(isEnd, dest);
       // Unknown fields kept by Read are written after the known ones, so they pass through this
       // server unchanged.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP Read(
@@ -148,7 +148,7 @@ namespace Message.Server {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_GET_FAMILY_BOSS_HP();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -174,7 +174,7 @@ namespace Message.Server {
       bool hasNewHeart = instance.hasNewHeart;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(hasNewHeart, dest);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Message.Server.Relation.Protocol.RZ.MSG_RZ_HAS_NEW_HEART Read(
@@ -208,7 +208,7 @@ namespace Message.Server {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_HAS_NEW_HEART();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -237,7 +237,7 @@ namespace Message.Server {
       int result = instance.result;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(result, dest);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Message.Server.Relation.Protocol.RZ.MSG_RZ_INVITE_JOIN_TEAM Read(
@@ -279,7 +279,7 @@ namespace Message.Server {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_INVITE_JOIN_TEAM();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -312,7 +312,7 @@ namespace Message.Server {
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILIES Read(
@@ -377,7 +377,7 @@ namespace Message.Server {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILIES();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -414,7 +414,7 @@ namespace Message.Server {
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY Read(
@@ -476,7 +476,7 @@ namespace Message.Server {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -507,7 +507,7 @@ namespace Message.Server {
       int title = instance.title;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(title, dest);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS Read(
@@ -557,7 +557,7 @@ namespace Message.Server {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_JOIN_FAMILY_SUCCESS();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -586,7 +586,7 @@ namespace Message.Server {
       int memberUid = instance.memberUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(memberUid, dest);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Message.Server.Relation.Protocol.RZ.MSG_RZ_KICK_FAMILY_MEMBER Read(
@@ -628,7 +628,7 @@ namespace Message.Server {
               instance = new global::Message.Server.Relation.Protocol.RZ.MSG_RZ_KICK_FAMILY_MEMBER();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -657,7 +657,7 @@ namespace Message.Server {
       int memberUid = instance.memberUid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(memberUid, dest);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
 }

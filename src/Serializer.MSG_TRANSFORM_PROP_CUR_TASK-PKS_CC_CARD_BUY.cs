@@ -63,9 +63,8 @@ namespace Message.Server
                     ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                // The cast needs the type to implement IExtensible; without it this line throws at
-                // run time.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                // The type must implement IExtensible for this call to compile.
+                reader.AppendExtensionData(obj);
             }
             // Guarantees a non-null return even when the stream holds no fields at all.
             if (obj == null)
@@ -131,7 +130,7 @@ namespace Message.Server
             }
             // Extension data captured during an earlier Read is written back after the known
             // fields, keeping unknown fields on a round trip.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -276,7 +275,7 @@ namespace Message.Server
                     ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             // An empty stream still returns a new instance with default values.
             if (obj == null)
@@ -309,7 +308,7 @@ namespace Message.Server
                 Write(playerInfo, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -367,7 +366,7 @@ namespace Message.Server
                     ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
@@ -461,7 +460,7 @@ namespace Message.Server
             int shopId = obj.shopid;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(shopId, writer);
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static Message.Server.Game.Protocol.ZC.PKS_CC_CARD_BUY Read(Message.Server.Game.Protocol.ZC.PKS_CC_CARD_BUY obj, ProtoBuf.ProtoReader reader)
@@ -626,7 +625,7 @@ namespace Message.Server
                     ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {

@@ -311,7 +311,7 @@ namespace Message.Server
 			}
 			// Unknown fields captured on read are re-emitted last, so data from a newer schema
 			// survives a round trip through this writer instead of being dropped.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace Message.Server
 					// Unknown field numbers are kept as extension data rather than dropped, so a
 					// newer sender's fields survive a read and are re-emitted by
 					// AppendExtensionData on write.
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -87,7 +87,7 @@ namespace Message.Server
 				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			// Extension data captured on read goes last, after the known fields.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		
 		#endregion
@@ -121,7 +121,7 @@ namespace Message.Server
 				default:
 					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CATCH_OFFLINE_CLIENT(), reader);
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -163,7 +163,7 @@ namespace Message.Server
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
 				ProtoBuf.ProtoWriter.WriteSingle(num, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		
 		#endregion
@@ -203,7 +203,7 @@ namespace Message.Server
 				default:
 					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHANGE_CHANNEL(), reader);
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -248,7 +248,7 @@ namespace Message.Server
 						ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 					}
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		
 		#endregion
@@ -295,7 +295,7 @@ namespace Message.Server
 				default:
 					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST(), reader);
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -392,7 +392,7 @@ namespace Message.Server
 				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		
 		#endregion
@@ -491,7 +491,7 @@ namespace Message.Server
 				default:
 					if (obj == null)
 						ProtoBuf.ProtoReader.NoteObject(obj = new Message.Server.Manager.Protocol.MZ.MSG_ZM_CHARACTER_LIST.CharInfo(), reader);
-					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -542,7 +542,7 @@ namespace Message.Server
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 		
 		#endregion

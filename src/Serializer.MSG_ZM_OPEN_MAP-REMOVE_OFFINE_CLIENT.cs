@@ -113,7 +113,7 @@ namespace Message.Server
             ProtoWriter.WriteInt32(channel, @writer);
             // Unknown fields captured during an earlier Read are appended after the known ones, so
             // a read-then-write round trip keeps them.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, @writer);
+            ProtoWriter.AppendExtensionData(obj, @writer);
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace Message.Server
                 }
             }
             // Extension data always comes last, after fields 1 to 9.
-            ProtoWriter.AppendExtensionData((IExtensible)obj, @writer);
+            ProtoWriter.AppendExtensionData(obj, @writer);
         }
 
         /// <summary>
@@ -524,7 +524,7 @@ namespace Message.Server
                 ProtoWriter.WriteFieldHeader(7, WireType.String, @writer);
                 ProtoWriter.WriteString(ip, @writer);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, @writer);
+            ProtoWriter.AppendExtensionData(obj, @writer);
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ namespace Message.Server
             int channel = obj.channel;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, @writer);
             ProtoWriter.WriteInt32(channel, @writer);
-            ProtoWriter.AppendExtensionData((IExtensible)obj, @writer);
+            ProtoWriter.AppendExtensionData(obj, @writer);
         }
 
         /// <summary>
@@ -743,7 +743,7 @@ namespace Message.Server
                     ProtoWriter.WriteInt32(current, @writer);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)obj, @writer);
+            ProtoWriter.AppendExtensionData(obj, @writer);
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ public sealed partial class Serializer : TypeModel
 		ProtoWriter.WriteBoolean(agree, dest);
 		// Unknown fields captured on read are written back after the known fields. This lets a
 		// message pass through this code without losing data added by a newer peer.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	private static Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE Read(Relation.Protocol.RZ.MSG_ZR_ANSWER_PVP_CHALLENGE __instance, ProtoReader source)
@@ -88,7 +88,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(mSG_ZR_ANSWER_PVP_CHALLENGE4, source);
 				__instance = mSG_ZR_ANSWER_PVP_CHALLENGE4;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		// An empty payload still yields a new instance with default values. Callers never get null
 		// back.
@@ -113,7 +113,7 @@ public sealed partial class Serializer : TypeModel
 		bool agree = __instance.agree;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(agree, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	private static Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN Read(Relation.Protocol.RZ.MSG_ZR_ANSWER_TRANSFER_CAPTAIN __instance, ProtoReader source)
@@ -148,7 +148,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(mSG_ZR_ANSWER_TRANSFER_CAPTAIN3, source);
 				__instance = mSG_ZR_ANSWER_TRANSFER_CAPTAIN3;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		if (__instance == null)
 		{
@@ -171,7 +171,7 @@ public sealed partial class Serializer : TypeModel
 		int captainUid = __instance.captainUid;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(captainUid, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	private static Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN Read(Relation.Protocol.RZ.MSG_ZR_ASK_FOLLOW_CAPTAIN __instance, ProtoReader source)
@@ -205,7 +205,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(mSG_ZR_ASK_FOLLOW_CAPTAIN3, source);
 				__instance = mSG_ZR_ASK_FOLLOW_CAPTAIN3;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		if (__instance == null)
 		{
@@ -238,7 +238,7 @@ public sealed partial class Serializer : TypeModel
 		bool help = __instance.help;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(help, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	private static Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM Read(Relation.Protocol.RZ.MSG_ZR_ASK_JOIN_TEAM __instance, ProtoReader source)
@@ -299,7 +299,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(mSG_ZR_ASK_JOIN_TEAM6, source);
 				__instance = mSG_ZR_ASK_JOIN_TEAM6;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		if (__instance == null)
 		{
@@ -325,7 +325,7 @@ public sealed partial class Serializer : TypeModel
 		int title = __instance.title;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(title, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	private static Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE Read(Relation.Protocol.RZ.MSG_ZR_ASSIGN_FAMILY_TITLE __instance, ProtoReader source)
@@ -368,7 +368,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(mSG_ZR_ASSIGN_FAMILY_TITLE4, source);
 				__instance = mSG_ZR_ASSIGN_FAMILY_TITLE4;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		if (__instance == null)
 		{
@@ -387,7 +387,7 @@ public sealed partial class Serializer : TypeModel
 		}
 		// This message has no declared fields, so only extension data is ever written. An empty
 		// message encodes as zero bytes.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	private static Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN Read(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_BEGIN __instance, ProtoReader source)
@@ -402,7 +402,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_BEGIN, source);
 				__instance = mSG_ZR_CAMP_HONOR_BATTLE_BEGIN;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		if (__instance == null)
 		{
@@ -440,7 +440,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoWriter.EndSubItem(value, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	private static Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END Read(Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_END __instance, ProtoReader source)
@@ -496,7 +496,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_END3, source);
 				__instance = mSG_ZR_CAMP_HONOR_BATTLE_END3;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		if (__instance == null)
 		{
@@ -529,7 +529,7 @@ public sealed partial class Serializer : TypeModel
 		int killedCnt = __instance.killedCnt;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(killedCnt, dest);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)__instance, dest);
+		ProtoWriter.AppendExtensionData(__instance, dest);
 	}
 
 	/// <summary>
@@ -585,7 +585,7 @@ public sealed partial class Serializer : TypeModel
 				ProtoReader.NoteObject(rankInfo5, source);
 				__instance = rankInfo5;
 			}
-			source.AppendExtensionData((IExtensible)(object)__instance);
+			source.AppendExtensionData(__instance);
 		}
 		if (__instance == null)
 		{

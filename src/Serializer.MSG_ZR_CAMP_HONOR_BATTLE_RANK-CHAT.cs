@@ -29,7 +29,7 @@ namespace Message.Server
             pb::ProtoWriter.WriteInt32(num3, dest);
             // Unknown fields captured on read are written back after the known ones, so a message
             // that passed through this process keeps data added by a newer peer.
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// The passed instance is filled in place when given; when null, an instance is created
@@ -77,7 +77,7 @@ namespace Message.Server
                     value = mSG_ZR_CAMP_HONOR_BATTLE_RANK4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RANK();
                     pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RANK4, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             // An empty message still yields a fresh instance with default values, so callers never
             // get null back from a stream with no fields.
@@ -98,7 +98,7 @@ namespace Message.Server
             int num = value.uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Reads a single uid; a stream with no fields returns an instance whose uid keeps its
@@ -122,7 +122,7 @@ namespace Message.Server
                     value = mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD();
                     pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD2, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_RECEIVE_REWARD3;
@@ -138,7 +138,7 @@ namespace Message.Server
             int num = value.uid;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num, dest);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Shares the layout of the receive-reward message: only field 1, read as a varint int32.
@@ -161,7 +161,7 @@ namespace Message.Server
                     value = mSG_ZR_CAMP_HONOR_BATTLE_REWARD2 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD();
                     pb::ProtoReader.NoteObject(mSG_ZR_CAMP_HONOR_BATTLE_REWARD2, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_HONOR_BATTLE_REWARD mSG_ZR_CAMP_HONOR_BATTLE_REWARD3;
@@ -183,7 +183,7 @@ namespace Message.Server
             int num2 = value.CampId;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num2, dest);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Fields 1 and 2 map to Uid and CampId; any other number is kept as unknown data.
@@ -214,7 +214,7 @@ namespace Message.Server
                     value = mSG_ZR_CAMP_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR();
                     pb::ProtoReader.NoteObject(mSG_ZR_CAMP_RUNFOR3, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_RUNFOR mSG_ZR_CAMP_RUNFOR4;
@@ -236,7 +236,7 @@ namespace Message.Server
             int num2 = value.CampId;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num2, dest);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Reads the same two fields as the candidacy message, in any order, the last occurrence
@@ -268,7 +268,7 @@ namespace Message.Server
                     value = mSG_ZR_CAMP_VOTE3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE();
                     pb::ProtoReader.NoteObject(mSG_ZR_CAMP_VOTE3, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CAMP_VOTE mSG_ZR_CAMP_VOTE4;
@@ -296,7 +296,7 @@ namespace Message.Server
             int num4 = value.vsRank;
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num4, dest);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Each of the four fields is optional on the wire; a missing one leaves the member at
@@ -344,7 +344,7 @@ namespace Message.Server
                     value = mSG_ZR_CHALLENGE_PLAYER5 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER();
                     pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_PLAYER5, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_PLAYER mSG_ZR_CHALLENGE_PLAYER6;
@@ -365,7 +365,7 @@ namespace Message.Server
             int num2 = value.CampId;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
             pb::ProtoWriter.WriteInt32(num2, dest);
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Reads Uid and CampId from fields 1 and 2; other fields are preserved as unknown data.
@@ -396,7 +396,7 @@ namespace Message.Server
                     value = mSG_ZR_CHALLENGE_RUNFOR3 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR();
                     pb::ProtoReader.NoteObject(mSG_ZR_CHALLENGE_RUNFOR3, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHALLENGE_RUNFOR mSG_ZR_CHALLENGE_RUNFOR4;
@@ -422,7 +422,7 @@ namespace Message.Server
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
                 pb::ProtoWriter.WriteString(text, dest);
             }
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// A missing field 2 leaves newName untouched on the target, so merging onto an existing
@@ -461,7 +461,7 @@ namespace Message.Server
                     value = mSG_ZR_CHANGE_NAME_NAOTIFY4 = new global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY();
                     pb::ProtoReader.NoteObject(mSG_ZR_CHANGE_NAME_NAOTIFY4, source);
                 }
-                source.AppendExtensionData((pb::IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if (value == null) {
                 global::Message.Server.Relation.Protocol.RZ.MSG_ZR_CHANGE_NAME_NAOTIFY mSG_ZR_CHANGE_NAME_NAOTIFY5;
@@ -514,7 +514,7 @@ namespace Message.Server
             }
             // Unknown fields are appended last, after the nested block has closed, so they belong
             // to the outer chat message and not to the speaker info.
-            pb::ProtoWriter.AppendExtensionData((pb::IExtensible)value, dest);
+            pb::ProtoWriter.AppendExtensionData(value, dest);
         }
 	}
 }

@@ -28,7 +28,7 @@ namespace Message.Server
       ProtoWriter.WriteInt32(num2, writer);
       // Unknown fields captured when a newer sender's message was read are written back here, so a
       // message relayed through this server keeps fields it does not understand.
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -81,7 +81,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -116,7 +116,7 @@ namespace Message.Server
       bool flag = _this.agree;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(flag, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -171,7 +171,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -200,7 +200,7 @@ namespace Message.Server
       int num2 = _this.page;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -241,7 +241,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -279,7 +279,7 @@ namespace Message.Server
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
         ProtoWriter.WriteString(str, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -338,7 +338,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -365,7 +365,7 @@ namespace Message.Server
       int num2 = _this.page;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -406,7 +406,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -435,7 +435,7 @@ namespace Message.Server
       int num2 = _this.camp;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -476,7 +476,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -503,7 +503,7 @@ namespace Message.Server
       int num2 = _this.friendUid;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -544,7 +544,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -573,7 +573,7 @@ namespace Message.Server
       int num2 = _this.friendUid;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -614,7 +614,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -640,7 +640,7 @@ namespace Message.Server
       int num = _this.characterUid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -671,7 +671,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }
@@ -697,7 +697,7 @@ namespace Message.Server
       int num = _this.Uid;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) _this, writer);
+      ProtoWriter.AppendExtensionData(_this, writer);
     }
 
     /// <summary>
@@ -730,7 +730,7 @@ namespace Message.Server
 				_this = r;
 				
 			}
-            reader.AppendExtensionData((IExtensible) _this);
+            reader.AppendExtensionData(_this);
             continue;
         }
       }

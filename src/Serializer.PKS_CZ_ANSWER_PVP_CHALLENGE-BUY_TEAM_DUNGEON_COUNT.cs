@@ -30,7 +30,7 @@ namespace Message.Server {
             ProtoWriter.WriteInt32(sourceUid, writer);
             // Unknown fields collected by Read are emitted again after the known ones. Because of
             // this, a message that passes through this code keeps fields from a newer schema.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -101,7 +101,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(agree, writer);
             // Re-emits fields that were preserved from a previous read, after the known fields.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -165,7 +165,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(indexNum, writer);
             // Unknown fields from an earlier read follow the known fields.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -226,7 +226,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(title, writer);
             // Preserved unknown fields are written last.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -294,7 +294,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(lastPhase, writer);
             // Unknown fields kept from decoding come after field 4.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -366,7 +366,7 @@ namespace Message.Server {
             if ((object.ReferenceEquals(message.GetType(), typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BACK_TO_BARRACK)) == false)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BACK_TO_BARRACK), message.GetType());
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -404,7 +404,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instanceId, writer);
             // Preserved unknown fields follow field 1.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -450,7 +450,7 @@ namespace Message.Server {
             if ((object.ReferenceEquals(message.GetType(), typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BIND_LANRETIX_WECHAT)) == false)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_BIND_LANRETIX_WECHAT), message.GetType());
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -489,7 +489,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dungeonType, writer);
             // Unknown fields are re-emitted after dungeonType.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -539,7 +539,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dungeonType, writer);
             // Unknown fields are re-emitted last.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -588,7 +588,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             // Unknown fields follow the Id.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
         
         /// <summary>
@@ -637,7 +637,7 @@ namespace Message.Server {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dungeonType, writer);
             // Preserved unknown fields are appended after field 1.
-            ProtoWriter.AppendExtensionData(((IExtensible)(message)), writer);
+            ProtoWriter.AppendExtensionData(message, writer);
         }
     }
 }

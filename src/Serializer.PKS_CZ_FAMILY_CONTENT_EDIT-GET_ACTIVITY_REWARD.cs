@@ -27,7 +27,7 @@ namespace Message.Server
             }
             // Unknown fields kept from an earlier read are appended after the known ones. This
             // lets a message pass through this code without losing data added by a newer peer.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace Message.Server
                         // Field numbers this version does not know are stored as extension data
                         // rather than skipped, so a later Write sends them out again.
                         if (pks == null) { pks = new PKS_CZ_FAMILY_CONTENT_EDIT(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 
@@ -91,7 +91,7 @@ namespace Message.Server
             int val = pks.page;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FAMILY_INFO Read(PKS_CZ_FAMILY_INFO pks, ProtoBuf.ProtoReader reader)
@@ -111,7 +111,7 @@ namespace Message.Server
                     default:
                     {
                         if (pks == null) { pks = new PKS_CZ_FAMILY_INFO(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 
@@ -138,7 +138,7 @@ namespace Message.Server
             int val_2 = pks.id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val_2, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FAMILY_PRACTICE Read(PKS_CZ_FAMILY_PRACTICE pks, ProtoBuf.ProtoReader reader)
@@ -172,7 +172,7 @@ namespace Message.Server
                     default:
                     {
                         if (pks == null) { pks = new PKS_CZ_FAMILY_PRACTICE(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 
@@ -190,7 +190,7 @@ namespace Message.Server
             }
             // This message has no known fields, so the output consists only of the unknown fields
             // kept from an earlier read.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FAMILY_PRACTICE_INFO Read(PKS_CZ_FAMILY_PRACTICE_INFO pks, ProtoBuf.ProtoReader reader)
@@ -200,7 +200,7 @@ namespace Message.Server
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (pks == null) { pks = new PKS_CZ_FAMILY_PRACTICE_INFO(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                reader.AppendExtensionData(pks);
             }
             // Empty input yields a fresh object, which is the normal case for a message with no
             // fields.
@@ -217,7 +217,7 @@ namespace Message.Server
             int val = pks.camp;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FAMILY_RANK Read(PKS_CZ_FAMILY_RANK pks, ProtoBuf.ProtoReader reader)
@@ -237,7 +237,7 @@ namespace Message.Server
                     default:
                     {
                         if (pks == null) { pks = new PKS_CZ_FAMILY_RANK(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 
@@ -254,7 +254,7 @@ namespace Message.Server
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_CZ_FINISH_ACQUISITION_TASK), pks.GetType());
             }
             // There are no known fields, so only the stored unknown fields are written.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FINISH_ACQUISITION_TASK Read(PKS_CZ_FINISH_ACQUISITION_TASK pks, ProtoBuf.ProtoReader reader)
@@ -265,7 +265,7 @@ namespace Message.Server
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (pks == null) { pks = new PKS_CZ_FINISH_ACQUISITION_TASK(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                reader.AppendExtensionData(pks);
             }
             if (pks == null) { pks = new PKS_CZ_FINISH_ACQUISITION_TASK(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
             return pks;
@@ -280,7 +280,7 @@ namespace Message.Server
             int val = pks.captainUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FOLLOW_CAPTAIN Read(PKS_CZ_FOLLOW_CAPTAIN pks, ProtoBuf.ProtoReader reader)
@@ -300,7 +300,7 @@ namespace Message.Server
                     default:
                     {
                         if (pks == null) { pks = new PKS_CZ_FOLLOW_CAPTAIN(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 
@@ -319,7 +319,7 @@ namespace Message.Server
             int val = pks.friendUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FRIEND_CHALLENGE Read(PKS_CZ_FRIEND_CHALLENGE pks, ProtoBuf.ProtoReader reader)
@@ -339,7 +339,7 @@ namespace Message.Server
                     default:
                     {
                         if (pks == null) { pks = new PKS_CZ_FRIEND_CHALLENGE(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 
@@ -358,7 +358,7 @@ namespace Message.Server
             int val = pks.friendUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FRIEND_DETAIL Read(PKS_CZ_FRIEND_DETAIL pks, ProtoBuf.ProtoReader reader)
@@ -378,7 +378,7 @@ namespace Message.Server
                     default:
                     {
                         if (pks == null) { pks = new PKS_CZ_FRIEND_DETAIL(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 
@@ -395,7 +395,7 @@ namespace Message.Server
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_CZ_FRIEND_LIST), pks.GetType());
             }
             // There are no known fields, so only the stored unknown fields are written.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_FRIEND_LIST Read(PKS_CZ_FRIEND_LIST pks, ProtoBuf.ProtoReader reader)
@@ -406,7 +406,7 @@ namespace Message.Server
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (pks == null) { pks = new PKS_CZ_FRIEND_LIST(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                reader.AppendExtensionData(pks);
             }
             if (pks == null) { pks = new PKS_CZ_FRIEND_LIST(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
             return pks;
@@ -419,7 +419,7 @@ namespace Message.Server
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PKS_CZ_GET_ACQUISITION_TASK), pks.GetType());
             }
             // There are no known fields, so only the stored unknown fields are written.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_GET_ACQUISITION_TASK Read(PKS_CZ_GET_ACQUISITION_TASK pks, ProtoBuf.ProtoReader reader)
@@ -430,7 +430,7 @@ namespace Message.Server
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
                 if (pks == null) { pks = new PKS_CZ_GET_ACQUISITION_TASK(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                reader.AppendExtensionData(pks);
             }
             if (pks == null) { pks = new PKS_CZ_GET_ACQUISITION_TASK(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
             return pks;
@@ -461,7 +461,7 @@ namespace Message.Server
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)pks, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(pks, writer);
         }
 
         private static PKS_CZ_GET_ACTIVITY_REWARD Read(PKS_CZ_GET_ACTIVITY_REWARD pks, ProtoBuf.ProtoReader reader)
@@ -501,7 +501,7 @@ namespace Message.Server
                         if (pks == null) { pks = new PKS_CZ_GET_ACTIVITY_REWARD(); ProtoBuf.ProtoReader.NoteObject(pks, reader); }
                         // Fields other than 1 are kept as extension data and written back after
                         // the enum.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)pks);
+                        reader.AppendExtensionData(pks);
                         continue;
                     }
 

@@ -90,7 +90,7 @@ namespace Message.Server
             // This message has no known fields, so its whole wire content is whatever unknown
             // fields were kept on read. Writing them back makes a received message pass through
             // byte for byte.
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_ACTIVITY_TREASURE_TASK value, global::ProtoBuf.ProtoReader source)
@@ -109,7 +109,7 @@ namespace Message.Server
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                     value = __pbn__item;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
             // With empty input the loop never runs. A fresh default instance is created so that
             // Read never returns null, even for zero bytes.
@@ -128,7 +128,7 @@ namespace Message.Server
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE), value.GetType());
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_BONUS_TREASURE value, global::ProtoBuf.ProtoReader source)
@@ -142,7 +142,7 @@ namespace Message.Server
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                     value = __pbn__item;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if(value == null)
             {
@@ -172,7 +172,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteBoolean(aa0, dest);
             // Unknown fields kept from an earlier read are appended after the known ones. Known
             // fields therefore always come first on the wire, whatever order they arrived in.
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         /// <summary>
@@ -213,7 +213,7 @@ namespace Message.Server
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                         value = __pbn__item;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                 break; }
             }
             // This is the empty-input case again: the result is never null even if no field was
@@ -238,7 +238,7 @@ namespace Message.Server
             int aa = (int)((int)(value.PcUid));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_DUNGEONSTATE value, global::ProtoBuf.ProtoReader source)
@@ -264,7 +264,7 @@ namespace Message.Server
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                         value = __pbn__item;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                 break; }
             }
             if(value == null)
@@ -292,7 +292,7 @@ namespace Message.Server
             ulong aa0 = (ulong)((ulong)(value.ItemUid));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(aa0, dest);
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_EMAILITEMS value, global::ProtoBuf.ProtoReader source)
@@ -327,7 +327,7 @@ namespace Message.Server
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                         value = __pbn__item;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                 break; }
             }
             if(value == null)
@@ -353,7 +353,7 @@ namespace Message.Server
             int aa0 = (int)((int)(value.Page));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(aa0, dest);
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_ACCUMULATE value, global::ProtoBuf.ProtoReader source)
@@ -388,7 +388,7 @@ namespace Message.Server
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                         value = __pbn__item;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                 break; }
             }
             if(value == null)
@@ -411,7 +411,7 @@ namespace Message.Server
             int aa = (int)((int)(value.Stage));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_FIRST value, global::ProtoBuf.ProtoReader source)
@@ -435,7 +435,7 @@ namespace Message.Server
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                         value = __pbn__item;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                 break; }
             }
             if(value == null)
@@ -455,7 +455,7 @@ namespace Message.Server
             }
             // This message has no known fields. Only kept unknown fields are written, so a fresh
             // instance encodes to zero bytes.
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_INFO value, global::ProtoBuf.ProtoReader source)
@@ -469,7 +469,7 @@ namespace Message.Server
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                     value = __pbn__item;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if(value == null)
             {
@@ -490,7 +490,7 @@ namespace Message.Server
             int aa = (int)((int)(value.Stage));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD value, global::ProtoBuf.ProtoReader source)
@@ -514,7 +514,7 @@ namespace Message.Server
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                         value = __pbn__item;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                 break; }
             }
             if(value == null)
@@ -536,7 +536,7 @@ namespace Message.Server
             int aa = (int)((int)(value.Stage));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE value, global::ProtoBuf.ProtoReader source)
@@ -560,7 +560,7 @@ namespace Message.Server
                         ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                         value = __pbn__item;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                 break; }
             }
             if(value == null)
@@ -580,7 +580,7 @@ namespace Message.Server
             }
             // This message has no known fields. Any content on the wire comes from fields kept on
             // read.
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FIRST_REWARD value, global::ProtoBuf.ProtoReader source)
@@ -594,7 +594,7 @@ namespace Message.Server
                     ProtoBuf.ProtoReader.NoteObject(__pbn__item, source);
                     value = __pbn__item;
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                source.AppendExtensionData(value);
             }
             if(value == null)
             {
@@ -613,7 +613,7 @@ namespace Message.Server
             }
             // This message has no known fields. A new instance writes nothing, and a decoded one
             // writes back exactly its kept fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
     }
 }

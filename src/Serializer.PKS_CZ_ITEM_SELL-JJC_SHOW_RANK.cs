@@ -29,7 +29,7 @@ namespace Message.Server {
                 }
             }
             // Unknown fields kept by Read are written last, after the known fields.
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
@@ -91,7 +91,7 @@ namespace Message.Server {
                 // A field number not handled above is kept as extension data instead of being
                 // dropped. Write appends it back through AppendExtensionData, so fields this type
                 // does not know survive a read followed by a rewrite.
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             // A message with no fields at all still yields a new instance holding default values,
             // so Read never returns null.
@@ -121,7 +121,7 @@ namespace Message.Server {
             // A negative Int32 is sign-extended to 64 bits before varint encoding, so -1 takes ten
             // bytes (nine FF bytes, then 01) while 1 takes a single byte.
             ProtoWriter.WriteInt32(num, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
@@ -156,7 +156,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_UNRAVEL created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_UNRAVEL();
@@ -183,7 +183,7 @@ namespace Message.Server {
             int useType = value.UseType;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(useType, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
@@ -225,7 +225,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_USE created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_ITEM_USE();
@@ -250,7 +250,7 @@ namespace Message.Server {
             int costDiamond = value.cost_diamond;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(costDiamond, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
@@ -283,7 +283,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_BUY_CHALLENGE created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_BUY_CHALLENGE();
@@ -305,7 +305,7 @@ namespace Message.Server {
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instanceId, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
@@ -329,7 +329,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_FINISH created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_FINISH();
@@ -353,7 +353,7 @@ namespace Message.Server {
             int costDiamond = value.cost_diamond;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(costDiamond, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW value, ProtoReader reader) {
@@ -382,7 +382,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_NOW();
@@ -403,7 +403,7 @@ namespace Message.Server {
             int challengeUid = value.challenge_uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(challengeUid, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
@@ -426,7 +426,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_PC created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_CHALLENGE_PC();
@@ -446,7 +446,7 @@ namespace Message.Server {
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instanceId, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE value, ProtoReader reader) {
@@ -466,7 +466,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENABLE();
@@ -486,7 +486,7 @@ namespace Message.Server {
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instanceId, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER value, ProtoReader reader) {
@@ -506,7 +506,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_ENTER();
@@ -526,7 +526,7 @@ namespace Message.Server {
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instanceId, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER value, ProtoReader reader) {
@@ -546,7 +546,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_REFRESH_CHALLENGER();
@@ -572,7 +572,7 @@ namespace Message.Server {
                     ProtoWriter.WriteInt32(skill, writer);
                 }
             }
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         /// <summary>
@@ -615,7 +615,7 @@ namespace Message.Server {
                     ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
-                reader.AppendExtensionData(((IExtensible)(value)));
+                reader.AppendExtensionData(value);
             }
             if ((value == null)) {
                 global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SAVE_SKILL created = new global::Message.Server.Game.Protocol.CZ.PKS_CZ_JJC_SAVE_SKILL();
@@ -635,7 +635,7 @@ namespace Message.Server {
             int instanceId = value.instance_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instanceId, writer);
-            ProtoWriter.AppendExtensionData(((IExtensible)(value)), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Message.Server
                         }
                         // Unknown field numbers are kept as extension data instead of being
                         // skipped. This is what lets Write round-trip them.
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -100,7 +100,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PET_RAISE_STAR();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -146,7 +146,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REINCARNATION();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -205,7 +205,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PET_REVIVE();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -277,7 +277,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PET_TREASURE();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -320,7 +320,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PetGetResource();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -365,7 +365,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PICKUP_ATTACHMENT();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -409,7 +409,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_DETAIL_INFO();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -441,7 +441,7 @@ namespace Message.Server
                     obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PLAYER_NEARBY();
                     ProtoReader.NoteObject(obj, source);
                 }
-                source.AppendExtensionData((IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
             if (obj == null)
             {
@@ -482,7 +482,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_POSE();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -525,7 +525,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PUBLISH_TEAM();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -569,7 +569,7 @@ namespace Message.Server
                             obj = new Message.Server.Game.Protocol.CZ.PKS_CZ_PVP_CHALLENGE();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                 }
             }

@@ -28,7 +28,7 @@ namespace Message.Server
             }
             // Unknown fields kept from an earlier read are appended after the known ones, so a
             // message can pass through this code without losing data it does not understand.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Message.Server
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SET_TIMESPAN(), reader);
                         // Fields numbered outside 1 and 2 are kept as extension data instead of
                         // being dropped, so a later Write sends them on.
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -113,7 +113,7 @@ namespace Message.Server
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
             // Extension data goes last, after field 10.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT Read(Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT obj, ProtoReader reader)
@@ -167,7 +167,7 @@ namespace Message.Server
                     // rather than treated as an error.
                     default:
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_SS_STRUCT(), reader);
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -244,7 +244,7 @@ namespace Message.Server
                     ProtoWriter.ThrowEnumException(writer, num7);
                     break;
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook Read(Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook obj, ProtoReader reader)
@@ -348,7 +348,7 @@ namespace Message.Server
                         break;
                     default:
                         if (obj == null) ProtoReader.NoteObject(obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_AbilityBook(), reader);
-                        reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -472,7 +472,7 @@ namespace Message.Server
                 Write(a3, writer);
                 ProtoWriter.EndSubItem(token3, writer);
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

@@ -259,7 +259,7 @@ namespace Message.Server
 		        ProtoWriter.WriteInt32(number, writer);
 		        // Unknown fields kept during Read go last, after all known fields, so the known
 		        // fields keep their order at the front.
-		        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		        ProtoWriter.AppendExtensionData(obj, writer);
 		    }
 
 		    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_R_NUMBER Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ADD_WONDERLAND_R_NUMBER obj, ProtoReader reader)
@@ -457,7 +457,7 @@ namespace Message.Server
 		                ProtoWriter.WriteString(current, writer);
 		            }
 		        }
-		        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		        ProtoWriter.AppendExtensionData(obj, writer);
 		    }
 
 		    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ANNOUNCEMENT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ANNOUNCEMENT obj, ProtoReader reader)
@@ -534,7 +534,7 @@ namespace Message.Server
 		        int taskId = obj.TaskId;
 		        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		        ProtoWriter.WriteInt32(taskId, writer);
-		        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		        ProtoWriter.AppendExtensionData(obj, writer);
 		    }
 
 		    private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_AnotherSiteLogin Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_AnotherSiteLogin obj, ProtoReader reader)
@@ -596,7 +596,7 @@ namespace Message.Server
 		        bool agree = obj.agree;
 		        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		        ProtoWriter.WriteBoolean(agree, writer);
-		        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		        ProtoWriter.AppendExtensionData(obj, writer);
 		    }
 
     }

@@ -266,8 +266,8 @@ namespace Message.Server
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Kept unknown fields are written last, after the known ones. This requires the object
-            // to implement IExtensible, and the cast throws if it does not.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            // to implement IExtensible.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -503,7 +503,7 @@ namespace Message.Server
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Kept unknown fields are appended after the known ones. This requires IExtensible.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>

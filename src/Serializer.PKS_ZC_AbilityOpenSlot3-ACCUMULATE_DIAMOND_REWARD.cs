@@ -139,7 +139,7 @@ namespace Message.Server
             }
             // This re-emits the unknown fields that the reader stored through AppendExtensionData.
             // A message passed through this process keeps fields it does not understand.
-            ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace Message.Server
             int color = value.color;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(color, dest);
-            ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -599,7 +599,7 @@ namespace Message.Server
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+            ProtoWriter.AppendExtensionData(value, dest);
         }
     }
 }

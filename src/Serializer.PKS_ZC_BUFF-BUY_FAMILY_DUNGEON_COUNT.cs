@@ -44,7 +44,7 @@ namespace Message.Server
       // Unknown fields captured on read are appended after the known ones. This lets a message
       // pass through with fields this code does not know about still intact. The call must stay
       // last.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -135,7 +135,7 @@ namespace Message.Server
             }
             // Unknown field numbers are stored on the instance rather than skipped, so the writer
             // can emit them again.
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -174,7 +174,7 @@ namespace Message.Server
       float holdingTime = obj.HoldingTime;
       ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
       ProtoWriter.WriteSingle(holdingTime, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFF_ITEM obj, ProtoBuf.ProtoReader reader)
@@ -236,7 +236,7 @@ namespace Message.Server
               ProtoReader.NoteObject(pksZcBuffItem, reader);
               obj = pksZcBuffItem;
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -279,7 +279,7 @@ namespace Message.Server
           ProtoWriter.EndSubItem(token, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS obj, ProtoBuf.ProtoReader reader)
@@ -329,7 +329,7 @@ namespace Message.Server
               ProtoReader.NoteObject(pksZcBuffs, reader);
               obj = pksZcBuffs;
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -365,7 +365,7 @@ namespace Message.Server
           ProtoWriter.EndSubItem(token, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUFFS_BROADCAST obj, ProtoBuf.ProtoReader reader)
@@ -403,7 +403,7 @@ namespace Message.Server
               ProtoReader.NoteObject(pksZcBuffsBroadcast, reader);
               obj = pksZcBuffsBroadcast;
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -449,7 +449,7 @@ namespace Message.Server
           ProtoWriter.ThrowEnumException(writer, (object) result);
           break;
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_BENEFIT_DUGEON_COUNT obj, ProtoBuf.ProtoReader reader)
@@ -508,7 +508,7 @@ namespace Message.Server
               ProtoReader.NoteObject(pksZcBuyBenefitDugeonCount, reader);
               obj = pksZcBuyBenefitDugeonCount;
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -601,7 +601,7 @@ namespace Message.Server
           ProtoWriter.ThrowEnumException(writer, (object) result);
           break;
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT obj, ProtoBuf.ProtoReader reader)
@@ -657,7 +657,7 @@ namespace Message.Server
               ProtoReader.NoteObject(pksZcBuyFamilyDungeonCount, reader);
               obj = pksZcBuyFamilyDungeonCount;
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }

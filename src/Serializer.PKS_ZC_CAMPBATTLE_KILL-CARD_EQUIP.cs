@@ -100,9 +100,9 @@ namespace Message.Server
             // Only the exact type is accepted. A subclass could carry members this writer does not
             // know, so it fails in ThrowUnexpectedSubtype instead of being written with only these
             // fields.
-            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER))
+            if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER), ((global::ProtoBuf.IExtensible)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_LAST_WINNER), value.GetType());
             }
             // Scalars are written even when zero, so a default winner still costs two bytes: tag
             // 0x08 (field 1 << 3 | wire type 0), then 0x00. A winner of 300 encodes as 08 AC 02. A
@@ -152,9 +152,9 @@ namespace Message.Server
         }
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN value, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN))
+            if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN), ((global::ProtoBuf.IExtensible)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_NOTOPEN), value.GetType());
             }
             int num = value.uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -199,9 +199,9 @@ namespace Message.Server
         }
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD value, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD))
+            if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD), ((global::ProtoBuf.IExtensible)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD), value.GetType());
             }
             // Fields go out in ascending number order, 1 to 6. Read does not depend on this order,
             // since its loop dispatches on each field header.
@@ -357,9 +357,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD value, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD))
+            if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD), ((global::ProtoBuf.IExtensible)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_ADD), value.GetType());
             }
             // Same repeated-field rule as the card properties: one length-delimited entry per item
             // under field 1 (tag 0x0A), and nothing at all for a null or empty list.
@@ -432,9 +432,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL value, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL))
+            if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL), ((global::ProtoBuf.IExtensible)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_DEAL), value.GetType());
             }
             // The header is written before the switch, so an undefined RESULT value throws after
             // field 1's tag is already in the output.
@@ -604,9 +604,9 @@ namespace Message.Server
         /// </summary>
         private static void Write(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP value, global::ProtoBuf.ProtoWriter writer)
         {
-            if(((global::ProtoBuf.IExtensible)value).GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP))
+            if(value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP), ((global::ProtoBuf.IExtensible)value).GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CARD_EQUIP), value.GetType());
             }
             // card_uid is an unsigned 64-bit varint, unlike the int32 uid of PKS_ZC_CARD. Values
             // above the int32 range are written in full here.

@@ -104,7 +104,7 @@ namespace Message.Server
 
             // Unrecognised fields kept from an earlier read go out after the known ones, so a
             // message passed through keeps data this code does not understand.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Reads field 1 as a result code through the same 0 to 3 table the writer uses. All other
@@ -225,7 +225,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE.RESULT)((int)__enum)); break;
             }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_VOTE instance, global::ProtoBuf.ProtoReader source)
         {
@@ -329,7 +329,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP.RESULT)((int)__enum)); break;
             }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_WORSHIP instance, global::ProtoBuf.ProtoReader source)
         {
@@ -418,7 +418,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_ALLDONE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_ALLDONE instance, global::ProtoBuf.ProtoReader source)
         {
@@ -468,7 +468,7 @@ namespace Message.Server
             // with its header, while values from 0 to 127 cost 2.
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_CHANGE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMPBATTLE_AREA_CHANGE instance, global::ProtoBuf.ProtoReader source)
         {
@@ -541,7 +541,7 @@ namespace Message.Server
 
             // Extension data is appended after field 5, so unrecognised fields follow all known
             // ones in the output.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
 }

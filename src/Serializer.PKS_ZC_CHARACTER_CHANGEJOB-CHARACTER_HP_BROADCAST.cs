@@ -104,7 +104,7 @@ namespace Message.Server
                                 instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_CHANGEJOB();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             // This break leaves only the switch. The while loop goes on to the
                             // next field header.
                             break;
@@ -140,7 +140,7 @@ namespace Message.Server
                 Write(value, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Reads the broadcast form. Field 1 merges into any info already present; other field
@@ -179,7 +179,7 @@ namespace Message.Server
                                 instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_CHANGEJOB_BROADCAST();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             break;
                         }
                 }
@@ -233,7 +233,7 @@ namespace Message.Server
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Unknown fields kept from an earlier read are written after all known fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Same layout as the CHANGEJOB reader. Each nested field is merged into its existing
@@ -321,7 +321,7 @@ namespace Message.Server
                                 instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTER();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             break;
                         }
                 }
@@ -354,7 +354,7 @@ namespace Message.Server
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Reads repeated field 1 into character_list. The entries may arrive in several runs with
@@ -400,7 +400,7 @@ namespace Message.Server
                                 instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_ENTERList();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             break;
                         }
                 }
@@ -433,7 +433,7 @@ namespace Message.Server
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
             // Unknown fields kept from an earlier read follow the three known fields.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Reads the three ints. A field that is absent keeps its current value, or 0 on a new
@@ -483,7 +483,7 @@ namespace Message.Server
                                 instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_EP();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             break;
                         }
                 }
@@ -514,7 +514,7 @@ namespace Message.Server
             int value1 = instance.hp;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value1, dest);
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Reads the three ints. A field that is absent keeps its current value, and a repeated
@@ -564,7 +564,7 @@ namespace Message.Server
                                 instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             break;
                         }
                 }
@@ -596,7 +596,7 @@ namespace Message.Server
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         /// <summary>
         /// Reads repeated field 1 into list. Entries may come in several runs separated by other
@@ -642,7 +642,7 @@ namespace Message.Server
                                 instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_HP_BROADCAST();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                            source.AppendExtensionData(instance);
                             break;
                         }
                 }

@@ -115,7 +115,7 @@ try
 			}
 			// Unknown fields kept by Read are written back after the known fields, so a message
 			// passed through this code keeps fields it does not understand.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
 		/// <summary>
 		/// The caller's instance, if there is one, is filled in place. A new object is created only
@@ -179,7 +179,7 @@ try
 						}
 						// An unrecognised field number is not an error. Its raw bytes are stored
 						// on the object and written back by Write.
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+						reader.AppendExtensionData(value);
 						break;
 					}
 				}
@@ -212,7 +212,7 @@ try
 				global::Message.Server.Serializer.Write(position, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_STOP Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_STOP value, global::ProtoBuf.ProtoReader reader)
 		{
@@ -260,7 +260,7 @@ try
 							value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_STOP();
 							global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+						reader.AppendExtensionData(value);
 						break;
 					}
 				}
@@ -295,7 +295,7 @@ try
 				}
 				}finally{((System.IDisposable)enumerator).Dispose();}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_STOP_BROADCAST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_STOP_BROADCAST value, global::ProtoBuf.ProtoReader reader)
 		{
@@ -333,7 +333,7 @@ try
 							value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHARACTER_STOP_BROADCAST();
 							global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+						reader.AppendExtensionData(value);
 						break;
 					}
 				}
@@ -374,7 +374,7 @@ try
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.ProtoWriter.WriteString(message, writer);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT value, global::ProtoBuf.ProtoReader reader)
 		{
@@ -447,7 +447,7 @@ try
 							value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT();
 							global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+						reader.AppendExtensionData(value);
 						break;
 					}
 				}
@@ -502,7 +502,7 @@ try
 			int level = value.level;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT_INFO Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT_INFO value, global::ProtoBuf.ProtoReader reader)
 		{
@@ -613,7 +613,7 @@ try
 							value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT_INFO();
 							global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+						reader.AppendExtensionData(value);
 						break;
 					}
 				}
@@ -648,7 +648,7 @@ try
 				}
 				}finally{((System.IDisposable)enumerator).Dispose();}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT_LIST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT_LIST value, global::ProtoBuf.ProtoReader reader)
 		{
@@ -688,7 +688,7 @@ try
 							value = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_CHAT_LIST();
 							global::ProtoBuf.ProtoReader.NoteObject(value, reader);
 						}
-						reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+						reader.AppendExtensionData(value);
 						break;
 					}
 				}

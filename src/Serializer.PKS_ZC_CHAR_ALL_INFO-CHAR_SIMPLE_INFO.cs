@@ -356,7 +356,7 @@ namespace Message.Server
                     message = new PKS_ZC_CHAR_ALL_INFO();
                     ProtoReader.NoteObject(message, reader);
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
             // An empty payload never enters the loop. A non-null instance is still returned, so
             // callers need not check for null.
@@ -385,7 +385,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             // Unknown fields kept by Read are appended after the known ones so they round-trip.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 
         }
         /// <summary>
@@ -425,7 +425,7 @@ namespace Message.Server
                     message = new PKS_ZC_CHAR_ALL_INFO.SKILL_INFO();
                     ProtoReader.NoteObject(message, reader);
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
             }
             if ((object)message == (object)(null))
             {
@@ -542,7 +542,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
             // Extension data is written last, after all known fields, so unrecognised fields
             // received earlier are preserved.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)message, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
     }
 }

@@ -78,7 +78,7 @@ namespace Message.Server
             }
             // Extension data kept from an earlier Read is appended after the known fields. This
             // way fields unknown to this model survive a read-then-write round trip.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)value), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// `a` may be an existing instance to merge into, or null. The object is created lazily on
@@ -195,7 +195,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(w, source);
                     value = w;
                 }
-                source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
+                source.AppendExtensionData(value);
             }
             // A message with zero fields still reaches here with `a` null. An instance is created
             // so callers never get null back for an empty message.
@@ -225,7 +225,7 @@ namespace Message.Server
             int d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)value).step;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)value), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// When a scalar field appears more than once, each read overwrites the previous one, so
@@ -264,7 +264,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(f, source);
                     value = f;
                 }
-                source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
+                source.AppendExtensionData(value);
             }
             if (value == null)
             {
@@ -332,7 +332,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.WriteString(h, dest);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)value), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// Fields may arrive in any order. Write emits them as 1 to 6, but the reader accepts each
@@ -440,7 +440,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(r, source);
                     value = r;
                 }
-                source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
+                source.AppendExtensionData(value);
             }
             if (value == null)
             {
@@ -480,7 +480,7 @@ namespace Message.Server
                     }
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)value), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX value, global::ProtoBuf.ProtoReader source)
         {
@@ -525,7 +525,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(j, source);
                     value = j;
                 }
-                source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
+                source.AppendExtensionData(value);
             }
             if (value == null)
             {
@@ -560,7 +560,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.WriteString(d, dest);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)value), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ value, global::ProtoBuf.ProtoReader source)
         {
@@ -601,7 +601,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(h, source);
                     value = h;
                 }
-                source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
+                source.AppendExtensionData(value);
             }
             if (value == null)
             {
@@ -624,7 +624,7 @@ namespace Message.Server
             int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND)value).IsNew;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)value), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND value, global::ProtoBuf.ProtoReader source)
         {
@@ -648,7 +648,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(e, source);
                     value = e;
                 }
-                source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
+                source.AppendExtensionData(value);
             }
             if (value == null)
             {
@@ -692,7 +692,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.WriteString(g, dest);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)value), dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
         /// As with the other readers, `a` is filled only from fields present in the stream. Missing
@@ -769,7 +769,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(k, source);
                     value = k;
                 }
-                source.AppendExtensionData(((global::ProtoBuf.IExtensible)value));
+                source.AppendExtensionData(value);
             }
             if (value == null)
             {

@@ -24,7 +24,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteInt32(emotId, writer);
             // Unknown fields kept by an earlier Read are written back after the known ones, so a
             // message passed through keeps fields this code does not know.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// A non-null obj is filled in place, and only fields present in the input change. A scalar
@@ -56,7 +56,7 @@ namespace Message.Server
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICON(), reader);
                         // Unknown field numbers are stored as extension data instead of being
                         // skipped. That is what AppendExtensionData in Write sends back out.
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -94,7 +94,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// A non-null obj is filled in place. Any field other than 1 goes to extension data.
@@ -129,7 +129,7 @@ namespace Message.Server
                     default:
                         if (obj == null)
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMOTICONLIST(), reader);
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }
@@ -295,7 +295,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(canQuickFinish, writer);
             // Unknown fields from an earlier Read follow the eleven known ones on the wire.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Fields may arrive in any order. An absent field leaves that member of obj as it was.
@@ -491,7 +491,7 @@ namespace Message.Server
                     default:
                         if (obj == null)
                             global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_DUNGEON(), reader);
-                        reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         break;
                 }
             }

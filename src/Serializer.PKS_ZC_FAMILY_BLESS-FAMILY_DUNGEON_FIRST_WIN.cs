@@ -47,7 +47,7 @@ namespace Message.Server {
                   // Field numbers this message does not know are kept as extension data. A later
                   // Write appends them again, so newer server fields survive a read and write
                   // round trip.
-                  source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                  source.AppendExtensionData(instance);
                   break;
                 }
             }
@@ -82,7 +82,7 @@ namespace Message.Server {
             }
             // Extension data is appended after the known fields. Any unknown fields captured on
             // Read are re-emitted here, after field 3.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoWriter.AppendExtensionData(instance, dest);
         }
         static global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT instance, ProtoBuf.ProtoReader source) {
             int num;
@@ -119,7 +119,7 @@ namespace Message.Server {
                   instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_CONTENT_EDIT();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
               }
             }
@@ -187,7 +187,7 @@ namespace Message.Server {
                 ProtoWriter.EndSubItem(token, dest);
               }
             }
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoWriter.AppendExtensionData(instance, dest);
         }
         static global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO instance, ProtoBuf.ProtoReader source) {
             int num;
@@ -305,7 +305,7 @@ namespace Message.Server {
                   instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DETAIL_INFO();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
               }
             }
@@ -356,7 +356,7 @@ namespace Message.Server {
             int num4 = instance.rank;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoWriter.AppendExtensionData(instance, dest);
         }
         static global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST instance, ProtoBuf.ProtoReader source) {
             int num;
@@ -431,7 +431,7 @@ namespace Message.Server {
                   instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_ACCUMULATE_DAMAGE_LIST();
                   ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
                 break;
               }
             }
@@ -468,7 +468,7 @@ namespace Message.Server {
               ProtoWriter.WriteString(text3, dest);
             }
             // This runs last, so any unknown fields read earlier follow field 4.
-            ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+            ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
 }

@@ -71,14 +71,14 @@ namespace Message.Server
                         instance.damage = source.ReadInt32();
                         continue;
                     // Field numbers this reader does not know are not dropped. They are stored on
-                    // the instance, so the type must implement IExtensible or this cast throws.
+                    // the instance, so the type must implement IExtensible.
                     default:
                         if (instance == null)
                         {
                             instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_DUNGEON_VIEW_ITEM();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
             // An empty message has no headers and never enters the loop. It still returns a
@@ -200,7 +200,7 @@ namespace Message.Server
                             instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_LIST();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
 
@@ -375,7 +375,7 @@ namespace Message.Server
                             instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_MEMBER_INFO();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
 
@@ -504,7 +504,7 @@ namespace Message.Server
                             instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_NOTIFY();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
 
@@ -595,7 +595,7 @@ namespace Message.Server
                             instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
 
@@ -680,7 +680,7 @@ namespace Message.Server
                             instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_FAMILY_PRACTICE_INFO();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                        source.AppendExtensionData(instance);
                         continue;
                 }
 

@@ -66,7 +66,7 @@ namespace Message.Server
 
             // Unknown fields captured during a previous read are appended last, so they survive a
             // read-then-write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace Message.Server
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                        source.AppendExtensionData(value);
                         break;
                 }
 
@@ -291,7 +291,7 @@ namespace Message.Server
                 ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace Message.Server
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                        source.AppendExtensionData(value);
                         break;
                 }
 
@@ -460,7 +460,7 @@ namespace Message.Server
                 }
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -576,7 +576,7 @@ namespace Message.Server
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                        source.AppendExtensionData(value);
                         break;
                 }
 
@@ -654,7 +654,7 @@ namespace Message.Server
                     break;
             }
 
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
 
         /// <summary>
@@ -703,7 +703,7 @@ namespace Message.Server
                             ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
 
-                        source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                        source.AppendExtensionData(value);
                         break;
                 }
 

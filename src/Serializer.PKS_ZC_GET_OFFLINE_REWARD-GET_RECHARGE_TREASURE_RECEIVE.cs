@@ -50,7 +50,7 @@ namespace Message.Server
 					// Unknown field numbers are stored as extension data rather than skipped, so
 					// Write can send them out again.
 					if(obj==null){obj=new PKS_ZC_GET_OFFLINE_REWARD();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -133,7 +133,7 @@ namespace Message.Server
 					break;
 					default:
 					if(obj==null){obj=new PKS_ZC_GET_PRAYER();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -328,7 +328,7 @@ namespace Message.Server
 					break;
 					default:
 					if(obj==null){obj=new PKS_ZC_GET_PRIVILEGE_GIFT_REWARD();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -494,7 +494,7 @@ namespace Message.Server
 					break;
 					default:
 					if(obj==null){obj=new PKS_ZC_GET_RECHARGE_TREASURE_DAYS();global::ProtoBuf.ProtoReader.NoteObject(obj, reader);}
-					reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}

@@ -155,7 +155,7 @@ namespace Message.Server
             // Unknown fields kept by the reader are written last, after the known ones, so fields
             // this code doesn't model survive a read-write round trip. The cast fails at runtime
             // if the type does not implement IExtensible.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_JOIN_TEAM Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_JOIN_TEAM obj, global::ProtoBuf.ProtoReader reader)
@@ -252,7 +252,7 @@ namespace Message.Server
             int generateTime = (obj.generateTime);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(generateTime, writer);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM obj, global::ProtoBuf.ProtoReader reader)
@@ -382,7 +382,7 @@ namespace Message.Server
                     Write(data, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_ADD Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_ADD obj, global::ProtoBuf.ProtoReader reader)
@@ -473,7 +473,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultx);
                     break;
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_CALLREINFORCE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_CALLREINFORCE obj, global::ProtoBuf.ProtoReader reader)
@@ -627,7 +627,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultx);
                     break;
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN obj, global::ProtoBuf.ProtoReader reader)

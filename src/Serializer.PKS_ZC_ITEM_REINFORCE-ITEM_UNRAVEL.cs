@@ -53,7 +53,7 @@ namespace Message.Server
             
             // Extension data captured by Read is written after the known fields. Protobuf readers
             // do not depend on field order, so placing it last does no harm.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE Read(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE obj, ProtoBuf.ProtoReader reader)
         {
@@ -104,7 +104,7 @@ namespace Message.Server
                                 // kept as extension data, and the Write method appends them again,
                                 // so fields added by a newer peer survive a read and re-write.
                                 if(obj == null)  {  obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE(); ProtoBuf.ProtoReader.NoteObject(obj, reader);  }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             
             // A stream with no fields at all still yields a fresh instance, so this method never
@@ -184,7 +184,7 @@ namespace Message.Server
             // worth 100 gold encodes in one byte, and any negative amount encodes in ten.
             ProtoBuf.ProtoWriter.WriteInt32(x, writer); }
             
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL Read(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL obj, ProtoBuf.ProtoReader reader)
         {
@@ -222,7 +222,7 @@ namespace Message.Server
                     obj.SellGold = ((System.Int32)reader.ReadInt32()); continue;
                 }
                                 if(obj == null)  {  obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL(); ProtoBuf.ProtoReader.NoteObject(obj, reader);  }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             
             if(obj == null)  {  obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL(); ProtoBuf.ProtoReader.NoteObject(obj, reader);  }
@@ -346,7 +346,7 @@ namespace Message.Server
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(x, writer); }
             
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Unlike the result messages, every member here is a plain int or a list, so there is no
@@ -439,7 +439,7 @@ namespace Message.Server
                     obj.RefiningLevel4 = ((System.Int32)reader.ReadInt32()); continue;
                 }
                                 if(obj == null)  {  obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_STRENGTHEN(); ProtoBuf.ProtoReader.NoteObject(obj, reader);  }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             
             if(obj == null)  {  obj = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_STRENGTHEN(); ProtoBuf.ProtoReader.NoteObject(obj, reader);  }
@@ -486,7 +486,7 @@ namespace Message.Server
             ProtoBuf.ProtoWriter.WriteInt32(x, writer); }
             
             // Unknown fields kept from an earlier read are re-emitted here, after Num.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

@@ -245,7 +245,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     }
     // Unknown fields kept from an earlier read are appended after the known ones, which lets a
     // message pass through without losing data.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_BUY_CHALLENGE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_BUY_CHALLENGE instance, global::ProtoBuf.ProtoReader source)
   {
@@ -364,7 +364,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
         break;
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
   /// Only field 1 is known. Every other field goes to extension data.
@@ -503,7 +503,7 @@ public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteInt32(vsRank, dest);
     // Extension data goes after all known fields, so it never comes between the header and value
     // of a known field.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 }
 }

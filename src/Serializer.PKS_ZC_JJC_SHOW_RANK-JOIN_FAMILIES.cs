@@ -34,7 +34,7 @@ namespace Message.Server
       }
       // Kept unknown data is written last, after all known fields, so its position in the output
       // does not depend on where it stood in the input.
-      ProtoWriter.AppendExtensionData((IExtensible) value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static PKS_ZC_JJC_SHOW_RANK Read(PKS_ZC_JJC_SHOW_RANK value, ProtoReader source)
@@ -61,7 +61,7 @@ namespace Message.Server
           // Unknown field numbers are stored on the object rather than skipped. Write appends them
           // after the known fields, so fields this side does not recognise survive a read and
           // write round trip.
-          source.AppendExtensionData((IExtensible) value);
+          source.AppendExtensionData(value);
         }
         else
         {
@@ -117,7 +117,7 @@ namespace Message.Server
           ProtoWriter.EndSubItem(subItemToken, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static PKS_ZC_JJC_SHOW_VS_RECORD Read(PKS_ZC_JJC_SHOW_VS_RECORD value, ProtoReader source)
@@ -135,7 +135,7 @@ namespace Message.Server
               ProtoReader.NoteObject(vsRecord, source);
               value = vsRecord;
             }
-            source.AppendExtensionData((IExtensible) value);
+            source.AppendExtensionData(value);
           }
           else
           {
@@ -219,7 +219,7 @@ namespace Message.Server
       int uid = value.uid;
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(uid, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -253,7 +253,7 @@ namespace Message.Server
                           ProtoReader.NoteObject(record, source);
                           value = record;
                         }
-                        source.AppendExtensionData((IExtensible) value);
+                        source.AppendExtensionData(value);
                       }
                       else
                       {
@@ -374,7 +374,7 @@ namespace Message.Server
           ProtoWriter.WriteInt32(skill, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static PKS_ZC_JJC_SKILL Read(PKS_ZC_JJC_SKILL value, ProtoReader source)
@@ -390,7 +390,7 @@ namespace Message.Server
             ProtoReader.NoteObject(pksZcJjcSkill, source);
             value = pksZcJjcSkill;
           }
-          source.AppendExtensionData((IExtensible) value);
+          source.AppendExtensionData(value);
         }
         else
         {
@@ -467,7 +467,7 @@ namespace Message.Server
         Message.Server.Serializer.Write(challengeInfo3, dest);
         ProtoWriter.EndSubItem(subItemToken, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static PKS_ZC_JJC_TOP3 Read(PKS_ZC_JJC_TOP3 value, ProtoReader source)
@@ -487,7 +487,7 @@ namespace Message.Server
                 ProtoReader.NoteObject(pksZcJjcTop3, source);
                 value = pksZcJjcTop3;
               }
-              source.AppendExtensionData((IExtensible) value);
+              source.AppendExtensionData(value);
             }
             else
             {
@@ -581,7 +581,7 @@ namespace Message.Server
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
         ProtoWriter.WriteString(value.script2, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static PKS_ZC_JJC_VIDEO Read(PKS_ZC_JJC_VIDEO value, ProtoReader source)
@@ -603,7 +603,7 @@ namespace Message.Server
                   ProtoReader.NoteObject(pksZcJjcVideo, source);
                   value = pksZcJjcVideo;
                 }
-                source.AppendExtensionData((IExtensible) value);
+                source.AppendExtensionData(value);
               }
               else
               {
@@ -680,7 +680,7 @@ namespace Message.Server
           ProtoWriter.WriteInt32(num, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
   }
 }

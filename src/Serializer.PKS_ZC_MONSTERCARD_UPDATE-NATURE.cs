@@ -59,7 +59,7 @@ namespace Message.Server
         }
       }
       // Extension data kept from an earlier Read is written back after the known fields.
-      ProtoWriter.AppendExtensionData((IExtensible) @this, writer);
+      ProtoWriter.AppendExtensionData(@this, writer);
     }
 
     /// <summary>
@@ -190,7 +190,7 @@ namespace Message.Server
               ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
               @this = protocZcMonstercardUpdate;
             }
-            reader.AppendExtensionData((IExtensible) @this);
+            reader.AppendExtensionData(@this);
             continue;
         }
       }
@@ -222,7 +222,7 @@ namespace Message.Server
       int level = @this.Level;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(level, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) @this, writer);
+      ProtoWriter.AppendExtensionData(@this, writer);
     }
 
     /// <summary>
@@ -269,7 +269,7 @@ namespace Message.Server
               ProtoReader.NoteObject(protocZcMountPet, reader);
               @this = protocZcMountPet;
             }
-            reader.AppendExtensionData((IExtensible) @this);
+            reader.AppendExtensionData(@this);
             continue;
         }
       }
@@ -311,7 +311,7 @@ namespace Message.Server
         Write(info, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) @this, writer);
+      ProtoWriter.AppendExtensionData(@this, writer);
     }
 
     /// <summary>
@@ -375,7 +375,7 @@ namespace Message.Server
               ProtoReader.NoteObject(strengthenLevel, reader);
               @this = strengthenLevel;
             }
-            reader.AppendExtensionData((IExtensible) @this);
+            reader.AppendExtensionData(@this);
             continue;
         }
       }
@@ -454,7 +454,7 @@ namespace Message.Server
         Write(info, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) @this, writer);
+      ProtoWriter.AppendExtensionData(@this, writer);
     }
 
     /// <summary>
@@ -515,7 +515,7 @@ namespace Message.Server
               ProtoReader.NoteObject(mountsStrengthenStar, reader);
               @this = mountsStrengthenStar;
             }
-            reader.AppendExtensionData((IExtensible) @this);
+            reader.AppendExtensionData(@this);
             continue;
         }
       }
@@ -578,7 +578,7 @@ namespace Message.Server
       int num = @this.value;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) @this, writer);
+      ProtoWriter.AppendExtensionData(@this, writer);
     }
 
     /// <summary>
@@ -617,7 +617,7 @@ namespace Message.Server
               ProtoReader.NoteObject(pksZcNature, reader);
               @this = pksZcNature;
             }
-            reader.AppendExtensionData((IExtensible) @this);
+            reader.AppendExtensionData(@this);
             continue;
         }
       }

@@ -74,7 +74,7 @@ namespace Message.Server
                 {
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_NPC_DISAPPEAR(), source);
                 }
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             // An empty message still yields a non-null instance with default values.
@@ -149,7 +149,7 @@ namespace Message.Server
             }
 
             // Unknown fields captured on read are written back last, after all known fields.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_NPC_INFO(), source);
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             if (instance == null)
@@ -360,7 +360,7 @@ namespace Message.Server
                 }
             }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_NPC_INFOList(), source);
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             if (instance == null)
@@ -463,7 +463,7 @@ namespace Message.Server
             int num = instance.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -491,7 +491,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_OFFLINE_LOGIN(), source);
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             if (instance == null)
@@ -522,7 +522,7 @@ namespace Message.Server
             int num3 = instance.rewardCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_OFFLINE_REWARD_INFO(), source);
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             if (instance == null)
@@ -597,7 +597,7 @@ namespace Message.Server
             int instanceId = instance.instanceId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instanceId, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -641,7 +641,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_OneNature(), source);
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             if (instance == null)
@@ -675,7 +675,7 @@ namespace Message.Server
                 }
             }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -724,7 +724,7 @@ namespace Message.Server
                     global::ProtoBuf.ProtoReader.NoteObject(instance = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_OneNatureList(), source);
                 }
 
-                source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                source.AppendExtensionData(instance);
             }
 
             if (instance == null)

@@ -89,7 +89,7 @@ namespace Message.Server {
       }
       // This must stay the last step. It re-emits fields this model does not know, so they survive
       // a read-then-write round trip.
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Fields may arrive in any order. A field that repeats overwrites the scalar value seen before
@@ -105,7 +105,7 @@ namespace Message.Server {
             if(message == null) {PKS_ZC_PET_LIST created=new PKS_ZC_PET_LIST();ProtoReader.NoteObject(created, reader);message = created;}
             // Field numbers with no case are stored on the message rather than dropped, so Write
             // can emit them again.
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
           }
           case 1: {
@@ -220,7 +220,7 @@ namespace Message.Server {
         case PKS_ZC_PET_MOUNTS.RESULT.FAIL: ProtoWriter.WriteInt32(0,writer);break;
         case PKS_ZC_PET_MOUNTS.RESULT.SUCC: ProtoWriter.WriteInt32(1,writer);break;
       }
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     private static PKS_ZC_PET_MOUNTS Read(PKS_ZC_PET_MOUNTS message, ProtoReader reader) {
       // Declared outside the loop and reassigned on each field 1, so the last occurrence wins. If
@@ -231,7 +231,7 @@ namespace Message.Server {
         switch (fieldNumber) {
           default: {
             if(message == null) {PKS_ZC_PET_MOUNTS created=new PKS_ZC_PET_MOUNTS();ProtoReader.NoteObject(created, reader);message = created;}
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
           }
           case 1: {
@@ -267,7 +267,7 @@ namespace Message.Server {
       int starLevel = message.StarLevel;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(starLevel, writer);
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     private static PKS_ZC_PET_MOUNTS_STRENGTHEN Read(PKS_ZC_PET_MOUNTS_STRENGTHEN message, ProtoReader reader) {
       int fieldNumber;
@@ -275,7 +275,7 @@ namespace Message.Server {
         switch (fieldNumber) {
           default: {
             if(message == null) {PKS_ZC_PET_MOUNTS_STRENGTHEN created=new PKS_ZC_PET_MOUNTS_STRENGTHEN();ProtoReader.NoteObject(created, reader);message = created;}
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
           }
           case 1: {
@@ -340,7 +340,7 @@ namespace Message.Server {
       int num = message.Num;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// The same rules as the mount result apply: last field 1 wins, and an unknown result number
@@ -353,7 +353,7 @@ namespace Message.Server {
         switch (fieldNumber) {
           default: {
             if(message == null) {PKS_ZC_PET_RAISE_STAR created=new PKS_ZC_PET_RAISE_STAR();ProtoReader.NoteObject(created, reader);message = created;}
-            reader.AppendExtensionData((IExtensible)message);
+            reader.AppendExtensionData(message);
             break;
           }
           case 1: {
@@ -416,7 +416,7 @@ namespace Message.Server {
       int instanceId = message.InstanceId;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(instanceId, writer);
-      ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
   }
 }

@@ -38,7 +38,7 @@ namespace Message.Server {
 			ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
 			// Unknown fields captured during a read are written back after the known fields, so a
 			// message passed through unchanged keeps data this layout doesn't know.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		/// <summary>
 		/// Passing an existing obj makes fields from the stream overwrite that obj in place. With
@@ -105,7 +105,7 @@ namespace Message.Server {
 			default:
 			{
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_DAILY(), source);
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 			}
@@ -126,7 +126,7 @@ namespace Message.Server {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(val2, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_FAILED Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_FAILED obj, ProtoBuf.ProtoReader source) {
 			int num;
@@ -153,7 +153,7 @@ namespace Message.Server {
 			default:
 			{
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_FAILED(), source);
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 			}
@@ -248,7 +248,7 @@ namespace Message.Server {
 				Write(treasure, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_LIST Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_LIST obj, ProtoBuf.ProtoReader source) {
 			int num;
@@ -372,7 +372,7 @@ namespace Message.Server {
 			default:
 			{
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_LIST(), source);
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 			}
@@ -387,7 +387,7 @@ namespace Message.Server {
 			int val = obj.quest_id;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_NOTIFY Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_NOTIFY obj, ProtoBuf.ProtoReader source) {
 			int num;
@@ -402,7 +402,7 @@ namespace Message.Server {
 			default:
 			{
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_NOTIFY(), source);
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 			}
@@ -420,7 +420,7 @@ namespace Message.Server {
 			int val2 = obj.quest_id;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_REMOVE Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_REMOVE obj, ProtoBuf.ProtoReader source) {
 			int num;
@@ -443,7 +443,7 @@ namespace Message.Server {
 			default:
 			{
 				if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_REMOVE(), source);
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 			}
@@ -462,7 +462,7 @@ namespace Message.Server {
 			bool val2 = obj.kicked;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
 }

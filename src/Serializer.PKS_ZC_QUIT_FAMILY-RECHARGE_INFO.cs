@@ -60,7 +60,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             // This must stay last so extension data follows the known fields. The cast requires
             // the message type to implement IExtensible.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// PKS_ZC_QUIT_TEAM knows only field 1. Every other field number ends up in extension data.
@@ -143,7 +143,7 @@ namespace Message.Server
             val = obj.require_diamond;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_RecastResult Read(Message.Server.Game.Protocol.ZC.PKS_ZC_RecastResult instance, global::ProtoBuf.ProtoReader source)
         {
@@ -289,7 +289,7 @@ namespace Message.Server
             val = obj.friendUid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_RECEIVE_HEART Read(Message.Server.Game.Protocol.ZC.PKS_ZC_RECEIVE_HEART instance, global::ProtoBuf.ProtoReader source)
         {
@@ -401,7 +401,7 @@ namespace Message.Server
             val3 = obj.tatolCount;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_RECHARGE_HISTORY Read(Message.Server.Game.Protocol.ZC.PKS_ZC_RECHARGE_HISTORY instance, global::ProtoBuf.ProtoReader source)
         {
@@ -493,7 +493,7 @@ namespace Message.Server
             val2 = obj.State;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_RECHARGE_INFO Read(Message.Server.Game.Protocol.ZC.PKS_ZC_RECHARGE_INFO instance, global::ProtoBuf.ProtoReader source)
         {

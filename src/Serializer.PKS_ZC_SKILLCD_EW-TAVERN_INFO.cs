@@ -79,7 +79,7 @@ namespace Message.Server {
             // takes 10 bytes where 1 takes one.
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
             // Extension data is written last, so preserved unknown fields follow the known ones.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace Message.Server {
                     }
                 }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace Message.Server {
                     break;
             }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -370,7 +370,7 @@ namespace Message.Server {
                     }
                 }
 
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -447,7 +447,7 @@ namespace Message.Server {
             bool flag = instance.online;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST.STRANGER_INFO Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_STREANGER_LIST.STRANGER_INFO instance, global::ProtoBuf.ProtoReader source) {
@@ -523,7 +523,7 @@ namespace Message.Server {
             int num4 = instance.Card3;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -609,7 +609,7 @@ namespace Message.Server {
             int num3 = instance.ReturnIndex;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>

@@ -114,7 +114,7 @@ namespace Message.Server
             ProtoReader.NoteObject(pksZcTimeFilter, source);
             instance = pksZcTimeFilter;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
         }
         // If there are no fields at all, an empty message is still returned, so the result is
         // never null.
@@ -227,7 +227,7 @@ namespace Message.Server
         ProtoWriter.WriteInt32(equipIndex, dest);
         // Unknown fields kept by Read are appended after the known ones, completing the round
         // trip.
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
       }
 
       private static PKS_ZC_TITLE_INFO Read(PKS_ZC_TITLE_INFO instance, ProtoReader source)
@@ -262,7 +262,7 @@ namespace Message.Server
                 ProtoReader.NoteObject(pksZcTitleInfo, source);
                 instance = pksZcTitleInfo;
               }
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }
@@ -294,7 +294,7 @@ namespace Message.Server
             ProtoWriter.EndSubItem(token, dest);
           }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
       }
 
       /// <summary>
@@ -341,7 +341,7 @@ namespace Message.Server
                 ProtoReader.NoteObject(pksZcTitleList, source);
                 instance = pksZcTitleList;
               }
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }
@@ -383,7 +383,7 @@ namespace Message.Server
         int num = instance.Num;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
       }
 
       /// <summary>
@@ -449,7 +449,7 @@ namespace Message.Server
                 ProtoReader.NoteObject(pksZcTotemCharged, source);
                 instance = pksZcTotemCharged;
               }
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }
@@ -517,7 +517,7 @@ namespace Message.Server
         int newCaptainUid = instance.newCaptainUid;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(newCaptainUid, dest);
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
       }
 
       /// <summary>
@@ -556,7 +556,7 @@ namespace Message.Server
                 ProtoReader.NoteObject(pksZcTransferCaptain, source);
                 instance = pksZcTransferCaptain;
               }
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }
@@ -599,7 +599,7 @@ namespace Message.Server
             ProtoWriter.WriteInt32(num, dest);
           }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
       }
 
       /// <summary>
@@ -690,7 +690,7 @@ namespace Message.Server
                 ProtoReader.NoteObject(eventRewrd, source);
                 instance = eventRewrd;
               }
-              source.AppendExtensionData((IExtensible) instance);
+              source.AppendExtensionData(instance);
               continue;
           }
         }

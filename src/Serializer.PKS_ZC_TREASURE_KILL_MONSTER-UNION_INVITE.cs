@@ -29,7 +29,7 @@ namespace Message.Server
             ProtoWriter.WriteInt32(num, writer);
             // Re-emits fields kept from an earlier read, after the known ones. A message passing
             // through therefore keeps fields this build does not declare.
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static PKS_ZC_TREASURE_KILL_MONSTER Read(PKS_ZC_TREASURE_KILL_MONSTER value, ProtoReader reader)
@@ -81,7 +81,7 @@ namespace Message.Server
             int num = value.DungeonId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static PKS_ZC_TREASURE_TEAM_DUNGEON Read(PKS_ZC_TREASURE_TEAM_DUNGEON value, ProtoReader reader)
@@ -130,7 +130,7 @@ namespace Message.Server
             num = value.Group;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static PKS_ZC_TURNTABLE_HISTORY Read(PKS_ZC_TURNTABLE_HISTORY value, ProtoReader reader)
@@ -205,7 +205,7 @@ namespace Message.Server
             num = value.Group;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static PKS_ZC_TURNTABLE_ITEM Read(PKS_ZC_TURNTABLE_ITEM value, ProtoReader reader)
@@ -256,7 +256,7 @@ namespace Message.Server
             num = value.contribution;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION Read(PKS_ZC_UNFREEZE_FAMILY_CONTRIBUTION value, ProtoReader reader)
@@ -314,7 +314,7 @@ namespace Message.Server
                     break;
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static PKS_ZC_UNION_ADD Read(PKS_ZC_UNION_ADD value, ProtoReader reader)
@@ -451,7 +451,7 @@ namespace Message.Server
                     break;
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
         
         private static PKS_ZC_UNION_APPLY Read(PKS_ZC_UNION_APPLY value, ProtoReader reader)
@@ -598,7 +598,7 @@ namespace Message.Server
                     break;
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
     }
 }
