@@ -52,19 +52,19 @@ namespace Message.Server {
                     // from the wire throws at line 59 instead of being stored as an undeclared
                     // enum value.
                     if ((raw == 1)) {
-                        resultValue = ((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(1));
+                        resultValue = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_OFFLINE;
                     }
                     else {
                         if ((raw == -1)) {
-                            resultValue = unchecked(((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(-1)));
+                            resultValue = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_CHAT_NOT_OPEN;
                         }
                         else {
                             if ((raw == -2)) {
-                                resultValue = unchecked(((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(-2)));
+                                resultValue = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_ADD_FULL;
                             }
                             else {
                                 if ((raw == -3)) {
-                                    resultValue = unchecked(((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(-3)));
+                                    resultValue = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_ADD_RTER_FULL;
                                 }
                                 else {
                                     // ThrowEnumException throws, so an unknown code aborts the
@@ -121,7 +121,7 @@ namespace Message.Server {
         /// </summary>
         private static void Write(Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result value, ProtoBuf.ProtoWriter dest) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            if ((value == ((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(1)))) {
+            if ((value == (Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_OFFLINE))) {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             }
             else {
@@ -155,19 +155,19 @@ namespace Message.Server {
             Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result result = default(Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result);
             int raw = source.ReadInt32();
             if ((raw == 1)) {
-                result = ((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(1));
+                result = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_OFFLINE;
             }
             else {
                 if ((raw == -1)) {
-                    result = unchecked(((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(-1)));
+                    result = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_CHAT_NOT_OPEN;
                 }
                 else {
                     if ((raw == -2)) {
-                        result = unchecked(((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(-2)));
+                        result = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_ADD_FULL;
                     }
                     else {
                         if ((raw == -3)) {
-                            result = unchecked(((Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result)(-3)));
+                            result = Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result.FRIEND_ADD_RTER_FULL;
                         }
                         else {
                             source.ThrowEnumException(typeof(Message.Server.Relation.Protocol.RZ.MSG_RZ_ADD_FRIEND.Result), raw);

@@ -588,13 +588,13 @@ namespace Message.Server
       ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (result)
       {
-        case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT) 1:
+        case global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT.SUCCESS:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT) (-1):
+        case global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT.FAIL_EXTEND_SLOT:
           ProtoWriter.WriteInt32(-1, writer);
           break;
-        case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT) (-2):
+        case global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT.FAIL_FULL_COUNT:
           ProtoWriter.WriteInt32(-2, writer);
           break;
         default:
@@ -635,13 +635,13 @@ namespace Message.Server
             switch (rawResult)
             {
               case 1:
-                result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT) 1;
+                result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT.SUCCESS;
                 break;
               case -1:
-                result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT) (-1);
+                result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT.FAIL_EXTEND_SLOT;
                 break;
               case -2:
-                result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT) (-2);
+                result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_BUY_FAMILY_DUNGEON_COUNT.RESULT.FAIL_FULL_COUNT;
                 break;
               default:
                 // As in the other result reader, any code other than 1, -1 or -2 aborts the read.

@@ -34,10 +34,10 @@ namespace Message.Server
                     switch(__pbn__Result)
                     {
                         case 0:
-                            val = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT)0;
+                            val = global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT.SUCCESS;
                             break;
                         case 1:
-                            val = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT)1;
+                            val = global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT.FAILURE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT), __pbn__Result);
@@ -68,10 +68,10 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT)0:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT.SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT)1:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT.FAILURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -90,9 +90,9 @@ namespace Message.Server
             switch(__pbn__value)
             {
                 case 0:
-                    return (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT)0;
+                    return global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT.SUCCESS;
                 case 1:
-                    return (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT)1;
+                    return global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT.FAILURE;
                 default:
                     reader.ThrowEnumException(typeof (global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CELEBRITY.RESULT), __pbn__value);
                     break;

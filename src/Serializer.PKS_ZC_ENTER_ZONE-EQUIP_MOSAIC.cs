@@ -20,25 +20,25 @@ namespace Message.Server
             switch (num)
             {
                 case 0:
-                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT)0;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT.OK;
                     break;
                 case 1:
-                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT)1;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT.INVALID_NETWORK;
                     break;
                 case 2:
-                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT)2;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT.REQUEST_ALLOW_TIME_OVER;
                     break;
                 case 3:
-                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT)3;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT.ENTER_FAIL_CHAR_ALIVE;
                     break;
                 case 4:
-                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT)4;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT.NOT_ALLOWED_JOIN_NORMAL_CONTINUE;
                     break;
                 case 5:
-                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT)5;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT.NOT_ALLOWED_JOIN_EVENT_TYPE;
                     break;
                 case 6:
-                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT)6;
+                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT.NOT_ALLOWED_JOIN_EVENT_TYPE_PERSONAL;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ENTER_ZONE.RESULT), num);

@@ -16,7 +16,7 @@ namespace Message.Server
             // Initialised so the variable is definitely assigned on the default path, since the
             // compiler cannot see that ThrowEnumException never returns. It lives outside the
             // loop, so a repeated field 1 simply overwrites it with the later value.
-            global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)0;
+            global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.Success;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -34,16 +34,16 @@ namespace Message.Server
                             switch (raw)
                             {
                                 case 0:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)0;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.Success;
                                     break;
                                 case 1:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)1;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.RejectLowLevel;
                                     break;
                                 case 2:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)2;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.LimitReached;
                                     break;
                                 case 3:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)3;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.PlayerNotFound;
                                     break;
                                 default:
                                     // Wire values other than 0 to 3 throw here. The assignment
@@ -89,16 +89,16 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)0:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)1:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.RejectLowLevel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)2:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.LimitReached:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)3:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.PlayerNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -113,21 +113,21 @@ namespace Message.Server
         /// </summary>
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT value, global::ProtoBuf.ProtoReader reader)
         {
-            global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)0;
+            global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.Success;
             int raw = reader.ReadInt32();
             switch (raw)
             {
                 case 0:
-                    result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)0;
+                    result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.Success;
                     break;
                 case 1:
-                    result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)1;
+                    result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.RejectLowLevel;
                     break;
                 case 2:
-                    result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)2;
+                    result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.LimitReached;
                     break;
                 case 3:
-                    result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT)3;
+                    result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT.PlayerNotFound;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_INVITE_HUNTER.RESULT), raw);
@@ -611,16 +611,16 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             switch (resultx)
             {
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)0:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.IC_SUCCESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)1:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.IC_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)2:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.ERROR_COMBINE_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)3:
+                case global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.IC_FAIL_ITEM_EXPIRED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -635,7 +635,7 @@ namespace Message.Server
             int field;
             // Initialised for definite assignment only; a repeated field 2 overwrites it with the
             // later value.
-            global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)0;
+            global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.IC_SUCCESS;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
                 switch (field)
@@ -675,16 +675,16 @@ namespace Message.Server
                             switch (raw)
                             {
                                 case 0:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)0;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.IC_SUCCESS;
                                     break;
                                 case 1:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)1;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.IC_FAIL;
                                     break;
                                 case 2:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)2;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.ERROR_COMBINE_FAIL;
                                     break;
                                 case 3:
-                                    resultValue = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT)3;
+                                    resultValue = global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_COMBIN.RESULT.IC_FAIL_ITEM_EXPIRED;
                                     break;
                                 default:
                                     // Wire values other than 0 to 3 abort the read, so result is

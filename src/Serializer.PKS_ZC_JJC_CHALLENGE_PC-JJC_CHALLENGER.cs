@@ -41,22 +41,22 @@ namespace Message.Server
                             switch (enumIndex0)
                             {
                                 case 0:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)0;
+                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.SUCCESS;
                                     break;
                                 case 1:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)1;
+                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.FAIL;
                                     break;
                                 case 2:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)2;
+                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.ERROR;
                                     break;
                                 case 3:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)3;
+                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.DELETE_CARACTER;
                                     break;
                                 case 4:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)4;
+                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.NOT_ENOUGH;
                                     break;
                                 case 5:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)5;
+                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.MY_RESULT;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT), enumIndex0);
@@ -144,22 +144,22 @@ namespace Message.Server
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)0:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)1:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)2:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)3:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.DELETE_CARACTER:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)4:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)5:
+                case Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.MY_RESULT:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 // A value outside 0 to 5, such as an unchecked cast of 6, throws here instead of
@@ -180,22 +180,22 @@ namespace Message.Server
             switch (enumIndex0)
             {
                 case 0:
-                    retVal = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)0;
+                    retVal = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.SUCCESS;
                     break;
                 case 1:
-                    retVal = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)1;
+                    retVal = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.FAIL;
                     break;
                 case 2:
-                    retVal = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)2;
+                    retVal = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.ERROR;
                     break;
                 case 3:
-                    retVal = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)3;
+                    retVal = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.DELETE_CARACTER;
                     break;
                 case 4:
-                    retVal = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)4;
+                    retVal = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.NOT_ENOUGH;
                     break;
                 case 5:
-                    retVal = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT)5;
+                    retVal = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.MY_RESULT;
                     break;
                 default:
                     source.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT), enumIndex0);

@@ -583,8 +583,8 @@ namespace Message.Server
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT result = obj.Result;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT _result = result;
-            if (_result != (global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT)0) {
-                if (_result != (global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT)1) {
+            if (_result != global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT.SUCCEED) {
+                if (_result != global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT.FAILED) {
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
                 } else {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
@@ -633,10 +633,10 @@ namespace Message.Server
                         if (num2 != 1) {
                             reader.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT), num2);
                         } else {
-                            result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT)1;
+                            result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT.FAILED;
                         }
                     } else {
-                        result = (global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT)0;
+                        result = global::Message.Server.Game.Protocol.ZC.PKS_ZC_PET_FIGHTING.RESULT.SUCCEED;
                     }
                     pKS_ZC_PET_FIGHTING2.Result = result;
                 }

@@ -50,11 +50,11 @@ namespace Message.Server
                 }
                 else if (key == 1)
                 {
-                    result = (PKS_ZC_UNION_INVITE.RESULT) 1;
+                    result = PKS_ZC_UNION_INVITE.RESULT.RESULT_FAIL;
                 }
                 else if (key == 2)
                 {
-                    result = (PKS_ZC_UNION_INVITE.RESULT) 2;
+                    result = PKS_ZC_UNION_INVITE.RESULT.RESULT_UNKNOWN;
                 }
                 else
                 {
@@ -83,11 +83,11 @@ namespace Message.Server
             {
                 ProtoWriter.WriteInt32(0, protoWriter);
             }
-            else if (value == ((PKS_ZC_UNION_INVITE.RESULT) 1))
+            else if (value == (PKS_ZC_UNION_INVITE.RESULT.RESULT_FAIL))
             {
                 ProtoWriter.WriteInt32(1, protoWriter);
             }
-            else if (value == ((PKS_ZC_UNION_INVITE.RESULT) 2))
+            else if (value == (PKS_ZC_UNION_INVITE.RESULT.RESULT_UNKNOWN))
             {
                 ProtoWriter.WriteInt32(2, protoWriter);
             }
@@ -110,11 +110,11 @@ namespace Message.Server
             }
             if (key == 1)
             {
-                return (PKS_ZC_UNION_INVITE.RESULT) 1;
+                return PKS_ZC_UNION_INVITE.RESULT.RESULT_FAIL;
             }
             if (key == 2)
             {
-                return (PKS_ZC_UNION_INVITE.RESULT) 2;
+                return PKS_ZC_UNION_INVITE.RESULT.RESULT_UNKNOWN;
             }
             protoReader.ThrowEnumException(typeof(PKS_ZC_UNION_INVITE.RESULT), key);
             // ThrowEnumException throws, so this line is not reached with an unknown key.
