@@ -29,7 +29,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.uid=reader.ReadInt32();;
+						obj.uid=reader.ReadInt32();
 						break;
 					case  2:
 						if( obj == null )
@@ -38,7 +38,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.memberUid=reader.ReadInt32();;
+						obj.memberUid=reader.ReadInt32();
 						break;
 					default:
 						if( obj == null )
@@ -49,7 +49,7 @@ namespace Message.Server
 						}
 						// Unknown field numbers are stored as extension data, so newer senders'
 						// fields survive a read and are re-emitted by the matching Write.
-						reader.AppendExtensionData(obj);;
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			}
@@ -102,7 +102,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.uid=reader.ReadInt32();;
+						obj.uid=reader.ReadInt32();
 						break;
 					case  2:
 						if( obj == null )
@@ -111,7 +111,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.teamID=reader.ReadInt32();;
+						obj.teamID=reader.ReadInt32();
 						break;
 					case  3:
 						if( obj == null )
@@ -120,7 +120,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.memberUid=reader.ReadInt32();;
+						obj.memberUid=reader.ReadInt32();
 						break;
 					default:
 						if( obj == null )
@@ -129,7 +129,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						reader.AppendExtensionData(obj);;
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			}
@@ -168,7 +168,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.PcUid=reader.ReadInt32();;
+						obj.PcUid=reader.ReadInt32();
 						break;
 					case  2:
 						if( obj == null )
@@ -177,7 +177,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.EmailId=reader.ReadInt32();;
+						obj.EmailId=reader.ReadInt32();
 						break;
 					default:
 						if( obj == null )
@@ -186,7 +186,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						reader.AppendExtensionData(obj);;
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			}
@@ -226,7 +226,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.uid=reader.ReadInt32();;
+						obj.uid=reader.ReadInt32();
 						break;
 					case  2:
 						if( obj == null )
@@ -235,7 +235,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.level=reader.ReadInt32();;
+						obj.level=reader.ReadInt32();
 						break;
 					default:
 						if( obj == null )
@@ -244,7 +244,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						reader.AppendExtensionData(obj);;
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			}
@@ -330,7 +330,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.characterUid=reader.ReadInt32();;
+						obj.characterUid=reader.ReadInt32();
 						break;
 					case  2:
 						if( obj == null )
@@ -341,7 +341,7 @@ namespace Message.Server
 						}
 						// Only a non-null string replaces name, so an absent field 2 leaves the
 						// existing value in place.
-						String ostr1 = reader.ReadString();if(ostr1 != null)obj.name=ostr1;;
+						String ostr1 = reader.ReadString();if(ostr1 != null)obj.name=ostr1;
 						break;
 					case  3:
 						if( obj == null )
@@ -350,7 +350,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.level=reader.ReadInt32();;
+						obj.level=reader.ReadInt32();
 						break;
 					case  4:
 						if( obj == null )
@@ -359,7 +359,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						String ostr2 = reader.ReadString();if(ostr2 != null)obj.jobId=ostr2;;
+						String ostr2 = reader.ReadString();if(ostr2 != null)obj.jobId=ostr2;
 						break;
 					case  5:
 						if( obj == null )
@@ -368,7 +368,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.power=reader.ReadInt32();;
+						obj.power=reader.ReadInt32();
 						break;
 					case  6:
 						if( obj == null )
@@ -377,7 +377,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.dummyBLWeapon=reader.ReadInt32();;
+						obj.dummyBLWeapon=reader.ReadInt32();
 						break;
 					case  7:
 						if( obj == null )
@@ -386,7 +386,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.dummyHeadTop=reader.ReadInt32();;
+						obj.dummyHeadTop=reader.ReadInt32();
 						break;
 					case  8:
 						if( obj == null )
@@ -395,7 +395,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.dummyHeadMiddle=reader.ReadInt32();;
+						obj.dummyHeadMiddle=reader.ReadInt32();
 						break;
 					case  9:
 						if( obj == null )
@@ -404,7 +404,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.dummyMount=reader.ReadInt32();;
+						obj.dummyMount=reader.ReadInt32();
 						break;
 					case  10:
 						if( obj == null )
@@ -413,7 +413,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.dummyRoot=reader.ReadInt32();;
+						obj.dummyRoot=reader.ReadInt32();
 						break;
 					case  11:
 						if( obj == null )
@@ -454,7 +454,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						reader.AppendExtensionData(obj);;
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			}
@@ -495,7 +495,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.typeId=reader.ReadInt32();;
+						obj.typeId=reader.ReadInt32();
 						break;
 					case  2:
 						if( obj == null )
@@ -504,7 +504,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.equipIndex=reader.ReadInt32();;
+						obj.equipIndex=reader.ReadInt32();
 						break;
 					default:
 						if( obj == null )
@@ -513,7 +513,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						reader.AppendExtensionData(obj);;
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			}
@@ -553,7 +553,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.uid=reader.ReadInt32();;
+						obj.uid=reader.ReadInt32();
 						break;
 					case  2:
 						if( obj == null )
@@ -562,7 +562,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						obj.step=reader.ReadInt32();;
+						obj.step=reader.ReadInt32();
 						break;
 					default:
 						if( obj == null )
@@ -571,7 +571,7 @@ namespace Message.Server
 							ProtoReader.NoteObject(newObj,reader);
 							obj = newObj;
 						}
-						reader.AppendExtensionData(obj);;
+						reader.AppendExtensionData(obj);
 						break;
 				}
 			}

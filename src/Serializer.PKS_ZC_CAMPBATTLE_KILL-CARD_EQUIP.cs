@@ -6,8 +6,6 @@ using System.Collections.Generic;
 
 using Message.Server.Game.Protocol.ZC;
 
-using System.Collections.Generic;
-
 namespace Message.Server
 {
     /// <summary>

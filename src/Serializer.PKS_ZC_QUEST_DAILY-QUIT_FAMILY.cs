@@ -121,8 +121,7 @@ namespace Message.Server {
 			ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 			// A null failed_code is omitted entirely. An empty string is still written as field 2.
 			string val2 = obj.failed_code;
-			if (object.ReferenceEquals(val2, null));
-			else {
+			if (val2 != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(val2, dest);
 			}
@@ -170,8 +169,7 @@ namespace Message.Server {
 			// Singular sub-messages are written only when non-null. The reader then leaves its own
 			// value for that property as it was.
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_ACTIVITY_VALUE acticityValue = obj.ActicityValue;
-			if (object.ReferenceEquals(acticityValue, null));
-			else {
+			if (acticityValue != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 				// The token returned by StartSubItem must be passed to EndSubItem so the length
 				// prefix of the nested message is filled in. Calls must stay strictly nested.
@@ -180,8 +178,7 @@ namespace Message.Server {
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST> mainList = obj.MainList;
-			if (object.ReferenceEquals(mainList, null));
-			else {
+			if (mainList != null) {
 				// Lists are written unpacked, with one field header per element. An empty list
 				// writes nothing, and so does a null list, so the reader cannot tell the two
 				// apart.
@@ -193,8 +190,7 @@ namespace Message.Server {
 				}
 			}
 			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST> branchList = obj.BranchList;
-			if (object.ReferenceEquals(branchList, null));
-			else {
+			if (branchList != null) {
 				foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST subItem in branchList) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
@@ -203,8 +199,7 @@ namespace Message.Server {
 				}
 			}
 			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST> acticityList = obj.ActicityList;
-			if (object.ReferenceEquals(acticityList, null));
-			else {
+			if (acticityList != null) {
 				foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST subItem in acticityList) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
@@ -213,8 +208,7 @@ namespace Message.Server {
 				}
 			}
 			List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST> campDailyList = obj.CampDailyList;
-			if (object.ReferenceEquals(campDailyList, null));
-			else {
+			if (campDailyList != null) {
 				foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST subItem in campDailyList) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
@@ -223,8 +217,7 @@ namespace Message.Server {
 				}
 			}
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_ACQUISITION_TASK acquisitionManager = obj.AcquisitionManager;
-			if (object.ReferenceEquals(acquisitionManager, null));
-			else {
+			if (acquisitionManager != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(acquisitionManager, dest);
 				Write(acquisitionManager, dest);
@@ -233,16 +226,14 @@ namespace Message.Server {
 			// AcquisitionTask and Treasure use the same quest encoding as the list entries, each
 			// under its own field number.
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST acquisitionTask = obj.AcquisitionTask;
-			if (object.ReferenceEquals(acquisitionTask, null));
-			else {
+			if (acquisitionTask != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(acquisitionTask, dest);
 				Write(acquisitionTask, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST treasure = obj.Treasure;
-			if (object.ReferenceEquals(treasure, null));
-			else {
+			if (treasure != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(treasure, dest);
 				Write(treasure, dest);
