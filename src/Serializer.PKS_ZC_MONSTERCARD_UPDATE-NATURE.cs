@@ -81,9 +81,9 @@ namespace Message.Server
             // nested items belong to.
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
-              @this = protocZcMonstercardUpdate;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             List<Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_ITEM> cardList = @this.CardList;
             if (cardList == null)
@@ -108,9 +108,9 @@ namespace Message.Server
           case 2:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
-              @this = protocZcMonstercardUpdate;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             List<Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_ITEM> equipList = @this.EquipList;
             if (equipList == null)
@@ -128,9 +128,9 @@ namespace Message.Server
           case 3:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
-              @this = protocZcMonstercardUpdate;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             List<int> cardRemoveList = @this.CardRemoveList;
             if (cardRemoveList == null)
@@ -158,9 +158,9 @@ namespace Message.Server
           case 4:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
-              @this = protocZcMonstercardUpdate;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             List<int> equipRemoveList = @this.EquipRemoveList;
             if (equipRemoveList == null)
@@ -186,9 +186,9 @@ namespace Message.Server
           default:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-              ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
-              @this = protocZcMonstercardUpdate;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             reader.AppendExtensionData(@this);
             continue;
@@ -198,9 +198,9 @@ namespace Message.Server
       // than null.
       if (@this == null)
       {
-        Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE protocZcMonstercardUpdate = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
-        ProtoReader.NoteObject(protocZcMonstercardUpdate, reader);
-        @this = protocZcMonstercardUpdate;
+        Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MONSTERCARD_UPDATE();
+        ProtoReader.NoteObject(created, reader);
+        @this = created;
       }
       return @this;
     }
@@ -238,36 +238,36 @@ namespace Message.Server
           case 1:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject(protocZcMountPet, reader);
-              @this = protocZcMountPet;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             @this.TypeId = reader.ReadInt32();
             continue;
           case 2:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject(protocZcMountPet, reader);
-              @this = protocZcMountPet;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             @this.EquipIndex = reader.ReadInt32();
             continue;
           case 3:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject(protocZcMountPet, reader);
-              @this = protocZcMountPet;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             @this.Level = reader.ReadInt32();
             continue;
           default:
             if (@this == null)
             {
-              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-              ProtoReader.NoteObject(protocZcMountPet, reader);
-              @this = protocZcMountPet;
+              Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
+              ProtoReader.NoteObject(created, reader);
+              @this = created;
             }
             reader.AppendExtensionData(@this);
             continue;
@@ -275,9 +275,9 @@ namespace Message.Server
       }
       if (@this == null)
       {
-        Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET protocZcMountPet = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
-        ProtoReader.NoteObject(protocZcMountPet, reader);
-        @this = protocZcMountPet;
+        Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET created = new Message.Server.Game.Protocol.ZC.PKS_ZC_MOUNT_PET();
+        ProtoReader.NoteObject(created, reader);
+        @this = created;
       }
       return @this;
     }

@@ -38,14 +38,14 @@ namespace Message.Server
 			if (flag2)
 			{
 				List<Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_MEMBER> list2 = list;
-				foreach (Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_MEMBER protocolBase in list2)
+				foreach (Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_MEMBER item in list2)
 				{
 					// Each member gets its own field header, tagged as length-delimited. For field
 					// 5 that header byte is (5 << 3) | 2 = 42. StartSubItem/EndSubItem wrap the
 					// nested message with its length.
 					ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(protocolBase, writer);
-					Serializer.Write(protocolBase, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Serializer.Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
@@ -640,13 +640,13 @@ namespace Message.Server
 			if (flag2)
 			{
 				List<Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_INFO> list2 = list;
-				foreach (Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_INFO protocolBase in list2)
+				foreach (Message.Server.Game.Protocol.ZC.PKS_ZC_TEAM_INFO item in list2)
 				{
 					// Each team is a length-delimited field 3, so the header byte is (3 << 3) | 2
 					// = 26. Each nested team is written with its own member list.
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem(protocolBase, writer);
-					Serializer.Write(protocolBase, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+					Serializer.Write(item, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
