@@ -17,7 +17,7 @@ namespace Message.Server
         {
             // This is declared outside the loop. It is only read right after the switch below
             // assigns it, because any unlisted code throws before the assignment.
-            Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT typedArg0 = default;
+            Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT result = default;
             int i;
             while ((i = source.ReadFieldHeader()) > 0)
                 switch (i)
@@ -41,28 +41,28 @@ namespace Message.Server
                             switch (enumIndex0)
                             {
                                 case 0:
-                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.SUCCESS;
+                                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.SUCCESS;
                                     break;
                                 case 1:
-                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.FAIL;
+                                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.FAIL;
                                     break;
                                 case 2:
-                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.ERROR;
+                                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.ERROR;
                                     break;
                                 case 3:
-                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.DELETE_CARACTER;
+                                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.DELETE_CARACTER;
                                     break;
                                 case 4:
-                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.NOT_ENOUGH;
+                                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.NOT_ENOUGH;
                                     break;
                                 case 5:
-                                    typedArg0 = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.MY_RESULT;
+                                    result = Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT.MY_RESULT;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_PC.RESULT), enumIndex0);
                                     break;
                             }
-                            obj0.result = typedArg0;
+                            obj0.result = result;
                         }
                         break;
                     // These field numbers must match the sender exactly. Numbers such as 2, 3 or 5
@@ -278,7 +278,7 @@ namespace Message.Server
         }
         static Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT Read(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT value, ProtoBuf.ProtoReader source)
         {
-            Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT typedArg0 = default;
+            Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT result = default;
             int i;
             // ReadFieldHeader returns zero at the end of input or at the end of the current
             // sub-item, which ends the loop.
@@ -301,37 +301,37 @@ namespace Message.Server
                             switch (enumIndex0)
                             {
                                 case 0:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)0;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)0;
                                     break;
                                 case 1:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)1;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)1;
                                     break;
                                 case 2:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)2;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)2;
                                     break;
                                 case 3:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)3;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)3;
                                     break;
                                 case 4:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)4;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)4;
                                     break;
                                 case 5:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)5;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)5;
                                     break;
                                 case 6:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)6;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)6;
                                     break;
                                 case 7:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)7;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)7;
                                     break;
                                 case 8:
-                                    typedArg0 = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)8;
+                                    result = (Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT)8;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_CHALLENGE_RESULT.RESULT), enumIndex0);
                                     break;
                             }
-                            obj0.result = typedArg0;
+                            obj0.result = result;
                         }
                         break;
                     case 2:

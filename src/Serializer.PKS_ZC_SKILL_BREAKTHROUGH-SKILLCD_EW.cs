@@ -104,7 +104,7 @@ namespace Message.Server
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_BREAKTHROUGH();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            var __t0 = obj;
+                            var target = obj;
                             // A code other than 0 or 1 throws instead of being kept as extension
                             // data, so a result code added by a peer fails the whole read.
                             int __pbn__val0 = reader.ReadInt32();
@@ -122,7 +122,7 @@ namespace Message.Server
                             }
 
                             // Reached only for a known code, because the default branch throws.
-                            __t0.Result = __pbn__Result;
+                            target.Result = __pbn__Result;
                             break;
                         }
                     default:
@@ -252,12 +252,12 @@ namespace Message.Server
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILL_EW();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            var __t0 = obj;
+                            var target = obj;
                             string __pbn__Cd = reader.ReadString();
                             // A null read leaves Cd as it was instead of overwriting it with null.
                             if(__pbn__Cd != null)
                             {
-                                __t0.Cd = __pbn__Cd;
+                                target.Cd = __pbn__Cd;
                             }
                             else
                             {
@@ -626,7 +626,7 @@ namespace Message.Server
                                 obj = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_SKILLBIND();
                                 global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            var __t0 = obj;
+                            var target = obj;
                             int __pbn__val0 = reader.ReadInt32();
                             // Only 0, 1 and 2 are accepted. This mapping must match the switch in
                             // Write.
@@ -647,7 +647,7 @@ namespace Message.Server
                             }
 
                             // Reached only for a known code, because the default branch throws.
-                            __t0.result = __pbn__result;
+                            target.result = __pbn__result;
                             break;
                         }
                     default:

@@ -27,255 +27,255 @@ namespace Message.Server
                 // first allocates the object. NoteObject registers the new instance with the
                 // reader before any member is set, which protobuf-net relies on to track objects
                 // it has already read.
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.pc_uid = reader.ReadInt32();
                 break;
             case 2:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.accumulate_total = reader.ReadInt32();
                 break;
             case 3:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.accumulate_current = reader.ReadInt32();
                 break;
             case 4:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge1 = reader.ReadInt32();
                 break;
             case 5:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge2 = reader.ReadInt32();
                 break;
             case 6:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge3 = reader.ReadInt32();
                 break;
             case 7:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge4 = reader.ReadInt32();
                 break;
             case 8:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge5 = reader.ReadInt32();
                 break;
             case 9:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge6 = reader.ReadInt32();
                 break;
             case 10:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge7 = reader.ReadInt32();
                 break;
             case 11:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge8 = reader.ReadInt32();
                 break;
             case 12:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge9 = reader.ReadInt32();
                 break;
             case 13:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge10 = reader.ReadInt32();
                 break;
             case 14:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge11 = reader.ReadInt32();
                 break;
             case 15:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge12 = reader.ReadInt32();
                 break;
             case 16:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.firstRechage = reader.ReadInt32();
                 break;
             case 17:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.vip_reward = str; }
                 break;
             case 18:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.growth_fund_reward = str; }
                 break;
             case 19:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.accumulate_reward = str; }
                 break;
             case 20:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.daily_reward = str; }
                 break;
             case 21:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge1_reward = reader.ReadInt32();
                 break;
             case 22:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge2_reward = reader.ReadInt32();
                 break;
             case 23:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge3_reward = reader.ReadInt32();
                 break;
             case 24:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge4_reward = reader.ReadInt32();
                 break;
             case 25:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge5_reward = reader.ReadInt32();
                 break;
             case 26:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge6_reward = reader.ReadInt32();
                 break;
             case 27:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge7_reward = reader.ReadInt32();
                 break;
             case 28:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge8_reward = reader.ReadInt32();
                 break;
             case 29:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge9_reward = reader.ReadInt32();
                 break;
             case 30:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge10_reward = reader.ReadInt32();
                 break;
             case 31:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge11_reward = reader.ReadInt32();
                 break;
             case 32:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge12_reward = reader.ReadInt32();
                 break;
             case 33:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.santo_fund_reward = str; }
                 break;
             case 34:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.AddDiamond = reader.ReadInt32();
                 break;
             case 35:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.RechargeType = reader.ReadInt32();
                 break;
             case 36:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.accumulate_daily = reader.ReadInt32();
                 break;
             case 37:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.daily_cost_reward = str; }
                 break;
             // Numbering does not follow the member suffixes. Fields 38 and 39 carry recharge13 and
             // recharge14, and 40 and 41 carry their rewards, so a new tier cannot be given a
             // number derived from its suffix.
             case 38:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge13 = reader.ReadInt32();
                 break;
             case 39:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge14 = reader.ReadInt32();
                 break;
             case 40:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge13_reward = reader.ReadInt32();
                 break;
             case 41:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge14_reward = reader.ReadInt32();
                 break;
             case 42:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.accumulate_turntable1 = reader.ReadInt32();
                 break;
             case 43:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge15 = reader.ReadInt32();
                 break;
             case 44:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge16 = reader.ReadInt32();
                 break;
             case 45:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge15_reward = reader.ReadInt32();
                 break;
             case 46:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge16_reward = reader.ReadInt32();
                 break;
             case 47:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.accumulate_turntable2 = reader.ReadInt32();
                 break;
             case 48:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.daily_cost_diamond_reward = str; }
                 break;
             case 49:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.accumulate_diamond_reward = str; }
                 break;
             case 50:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.current_treasure = reader.ReadInt32();
                 break;
             case 51:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.current_treasure_receive = reader.ReadInt32();
                 break;
             case 52:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge_treasure_days = reader.ReadInt32();
                 break;
             case 53:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.recharge_treasure_reward = str; }
                 break;
             case 54:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge_treasure_receive = reader.ReadInt32();
                 break;
             case 55:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.daily_turntable3 = reader.ReadInt32();
                 break;
             case 56:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.daily_turntable4 = reader.ReadInt32();
                 break;
             case 57:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge17 = reader.ReadInt32();
                 break;
             case 58:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 obj.recharge17_reward = reader.ReadInt32();
                 break;
             case 59:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 { string str = reader.ReadString(); if (str != null) obj.privilege_gift_reward = str; }
                 break;
             // Unrecognised field numbers are kept as extension data on obj rather than dropped, so
             // a newer sender's fields survive and can be written back out. obj has to exist first
             // because the data is stored on it.
             default:
-                if(obj==null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+                if(obj==null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
                 reader.AppendExtensionData(obj);
                 break;
             }
             // This is reached when no field headers were read at all, so empty input still yields
             // a fresh, noted instance instead of null.
-            if(obj == null) { var sv = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(sv, reader); obj = sv; }
+            if(obj == null) { var created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_VIP_RECHARGE(); ProtoReader.NoteObject(created, reader); obj = created; }
             return obj;
         }
 
