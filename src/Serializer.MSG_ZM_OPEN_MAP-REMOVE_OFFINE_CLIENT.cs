@@ -26,12 +26,12 @@ namespace Message.Server
                     {
                         if (ins == null)
                         {
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
                             // The new instance is registered with the reader before any field is
                             // assigned, so protobuf-net can track objects created during this
                             // read.
-                            ProtoReader.NoteObject(objA, reader);
-                            ins = objA;
+                            ProtoReader.NoteObject(created, reader);
+                            ins = created;
                         }
                         // Field numbers this reader does not know are not dropped. Their raw bytes
                         // are stored on the message so Write's AppendExtensionData can emit them
@@ -42,9 +42,9 @@ namespace Message.Server
                     {
                         if (ins == null)
                         {
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
-                            ProtoReader.NoteObject(objA, reader);
-                            ins = objA;
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
+                            ProtoReader.NoteObject(created, reader);
+                            ins = created;
                         }
                         ins.channel = reader.ReadInt32();
                     }
@@ -53,9 +53,9 @@ namespace Message.Server
                 {
                     if (ins == null)
                     {
-                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
-                        ProtoReader.NoteObject(objA, reader);
-                        ins = objA;
+                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
+                        ProtoReader.NoteObject(created, reader);
+                        ins = created;
                     }
                     ins.mapId = reader.ReadInt32();
                 }
@@ -65,9 +65,9 @@ namespace Message.Server
             // whose fields hold their defaults.
             if (ins == null)
             {
-                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
-                ProtoReader.NoteObject(objA, reader);
-                ins = objA;
+                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP();
+                ProtoReader.NoteObject(created, reader);
+                ins = created;
             }
             return ins;
         }
@@ -131,9 +131,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.subId = reader.ReadInt32();
                             // The continue skips the extension-data fallback below the switch.
@@ -143,9 +143,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.uid = reader.ReadInt32();
                             continue;
@@ -154,9 +154,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.beginPosX = reader.ReadSingle();
                             continue;
@@ -165,9 +165,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.beginPosY = reader.ReadSingle();
                             continue;
@@ -176,9 +176,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.teamLimit = reader.ReadBoolean();
                             continue;
@@ -187,9 +187,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.mapId = reader.ReadInt32();
                             continue;
@@ -198,9 +198,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.channel = reader.ReadInt32();
                             continue;
@@ -209,18 +209,18 @@ namespace Message.Server
                 // This point is reached only for field numbers outside 1 to 7.
                 if (ins == null)
                 {
-                    global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                    ProtoReader.NoteObject(objA, reader);
-                    ins = objA;
+                    global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                    ProtoReader.NoteObject(created, reader);
+                    ins = created;
                 }
                 reader.AppendExtensionData(ins);
             }
 
             if (ins == null)
             {
-                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
-                ProtoReader.NoteObject(objA, reader);
-                ins = objA;
+                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_PULL_PLAYER();
+                ProtoReader.NoteObject(created, reader);
+                ins = created;
             }
             return ins;
         }
@@ -316,9 +316,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.mainId = reader.ReadInt32();
                             continue;
@@ -327,9 +327,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.subId = reader.ReadInt32();
                             continue;
@@ -338,9 +338,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.isDungeon = reader.ReadBoolean();
                             continue;
@@ -349,9 +349,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.isLogin = reader.ReadBoolean();
                             continue;
@@ -360,17 +360,17 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA2 = ins;
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER target = ins;
                             string s = reader.ReadString();
                             // Only a non-null result replaces ip. Otherwise the value already on
                             // ins stays.
                             if (s != null)
                             {
-                                objA2.ip = s;
+                                target.ip = s;
                             }
                             continue;
                         }
@@ -378,9 +378,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.port = reader.ReadInt32();
                             continue;
@@ -389,15 +389,15 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA3 = ins;
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER target = ins;
                             string s2 = reader.ReadString();
                             if (s2 != null)
                             {
-                                objA3.clientIp = s2;
+                                target.clientIp = s2;
                             }
                             continue;
                         }
@@ -405,9 +405,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             // A list is created here when ins.clientInfoList is null.
                             List<global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo> list = ins.clientInfoList;
@@ -440,9 +440,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             List<global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap> list3 = ins.closeMapList;
                             if (list3 == null)
@@ -470,18 +470,18 @@ namespace Message.Server
                 // preserved as extension data.
                 if (ins == null)
                 {
-                    global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                    ProtoReader.NoteObject(objA, reader);
-                    ins = objA;
+                    global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                    ProtoReader.NoteObject(created, reader);
+                    ins = created;
                 }
                 reader.AppendExtensionData(ins);
             }
 
             if (ins == null)
             {
-                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
-                ProtoReader.NoteObject(objA, reader);
-                ins = objA;
+                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER();
+                ProtoReader.NoteObject(created, reader);
+                ins = created;
             }
             return ins;
         }
@@ -542,9 +542,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.accountUid = reader.ReadInt32();
                             continue;
@@ -553,9 +553,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.characterUid = reader.ReadInt32();
                             continue;
@@ -564,9 +564,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.mapId = reader.ReadInt32();
                             continue;
@@ -575,9 +575,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.channel = reader.ReadInt32();
                             continue;
@@ -586,9 +586,9 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
                             ins.camp = reader.ReadInt32();
                             continue;
@@ -597,16 +597,16 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA2 = ins;
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo target = ins;
                             string s = reader.ReadString();
                             // Only a non-null result replaces channelName.
                             if (s != null)
                             {
-                                objA2.channelName = s;
+                                target.channelName = s;
                             }
                             continue;
                         }
@@ -614,34 +614,34 @@ namespace Message.Server
                         {
                             if (ins == null)
                             {
-                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                                ProtoReader.NoteObject(objA, reader);
-                                ins = objA;
+                                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                                ProtoReader.NoteObject(created, reader);
+                                ins = created;
                             }
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA3 = ins;
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo target = ins;
                             string s2 = reader.ReadString();
                             // Only a non-null result replaces ip.
                             if (s2 != null)
                             {
-                                objA3.ip = s2;
+                                target.ip = s2;
                             }
                             continue;
                         }
                 }
                 if (ins == null)
                 {
-                    global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                    ProtoReader.NoteObject(objA, reader);
-                    ins = objA;
+                    global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                    ProtoReader.NoteObject(created, reader);
+                    ins = created;
                 }
                 reader.AppendExtensionData(ins);
             }
 
             if (ins == null)
             {
-                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
-                ProtoReader.NoteObject(objA, reader);
-                ins = objA;
+                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.ClientInfo();
+                ProtoReader.NoteObject(created, reader);
+                ins = created;
             }
             return ins;
         }
@@ -681,9 +681,9 @@ namespace Message.Server
                     {
                         if (ins == null)
                         {
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
-                            ProtoReader.NoteObject(objA, reader);
-                            ins = objA;
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
+                            ProtoReader.NoteObject(created, reader);
+                            ins = created;
                         }
                         reader.AppendExtensionData(ins);
                     }
@@ -691,9 +691,9 @@ namespace Message.Server
                     {
                         if (ins == null)
                         {
-                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
-                            ProtoReader.NoteObject(objA, reader);
-                            ins = objA;
+                            global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
+                            ProtoReader.NoteObject(created, reader);
+                            ins = created;
                         }
                         ins.channel = reader.ReadInt32();
                     }
@@ -702,9 +702,9 @@ namespace Message.Server
                 {
                     if (ins == null)
                     {
-                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
-                        ProtoReader.NoteObject(objA, reader);
-                        ins = objA;
+                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
+                        ProtoReader.NoteObject(created, reader);
+                        ins = created;
                     }
                     ins.mapId = reader.ReadInt32();
                 }
@@ -712,9 +712,9 @@ namespace Message.Server
 
             if (ins == null)
             {
-                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
-                ProtoReader.NoteObject(objA, reader);
-                ins = objA;
+                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REGISTER.CloseMap();
+                ProtoReader.NoteObject(created, reader);
+                ins = created;
             }
             return ins;
         }
@@ -759,9 +759,9 @@ namespace Message.Server
                 {
                     if (ins == null)
                     {
-                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT();
-                        ProtoReader.NoteObject(objA, reader);
-                        ins = objA;
+                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT();
+                        ProtoReader.NoteObject(created, reader);
+                        ins = created;
                     }
                     reader.AppendExtensionData(ins);
                 }
@@ -769,9 +769,9 @@ namespace Message.Server
                 {
                     if (ins == null)
                     {
-                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT();
-                        ProtoReader.NoteObject(objA, reader);
-                        ins = objA;
+                        global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT();
+                        ProtoReader.NoteObject(created, reader);
+                        ins = created;
                     }
                     List<int> list = ins.uidList;
                     if (list == null)
@@ -811,9 +811,9 @@ namespace Message.Server
             // With no fields at all, a default instance is still returned.
             if (ins == null)
             {
-                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT objA = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT();
-                ProtoReader.NoteObject(objA, reader);
-                ins = objA;
+                global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT created = new global::Message.Server.Manager.Protocol.MZ.MSG_ZM_REMOVE_OFFINE_CLIENT();
+                ProtoReader.NoteObject(created, reader);
+                ins = created;
             }
             return ins;
         }

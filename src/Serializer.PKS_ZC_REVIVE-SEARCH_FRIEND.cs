@@ -286,16 +286,16 @@ while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 				continue;
 			case 3:
 				if(instance == null) { instance = new PKS_ZC_SEARCH_FAMILY(); ProtoReader.NoteObject(instance, source); }
-				// objB1 holds the instance so the merged sub-message can be stored back after
+				// target holds the instance so the merged sub-message can be stored back after
 				// EndSubItem.
-				PKS_ZC_SEARCH_FAMILY objB1 = instance; 
+				PKS_ZC_SEARCH_FAMILY target = instance; 
 			PKS_ZC_FAMILY_SIMPLE_INFO instanceObj2 = instance.info;
 			
 			SubItemToken token2 = ProtoReader.StartSubItem(source);
 				PKS_ZC_FAMILY_SIMPLE_INFO instanceObj1 = Read(instanceObj2, source);
 				ProtoReader.EndSubItem(token2, source);
 				// The old info is replaced only when Read returned an object.
-				if (instanceObj1 != null) { objB1.info = instanceObj1; }
+				if (instanceObj1 != null) { target.info = instanceObj1; }
 
 				continue;
 				default:
@@ -365,17 +365,17 @@ while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 				continue;
 			case 2:
 				if(instance == null) { instance = new PKS_ZC_SEARCH_FRIEND(); ProtoReader.NoteObject(instance, source); }
-				PKS_ZC_SEARCH_FRIEND objB1 = instance; 
+				PKS_ZC_SEARCH_FRIEND resultTarget = instance; 
 			// The wire values are 0 for success and 1 for failure. Any other number throws rather
 			// than leaving Result unchanged.
 			int resultValue = source.ReadInt32();
 			switch(resultValue)
 			{
 				case 0:
-					objB1.Result = PKS_ZC_SEARCH_FRIEND.RESULT.RESULT_SUCCESS;
+					resultTarget.Result = PKS_ZC_SEARCH_FRIEND.RESULT.RESULT_SUCCESS;
 				break;
 				case 1:
-					objB1.Result = PKS_ZC_SEARCH_FRIEND.RESULT.RESULT_FAIL;
+					resultTarget.Result = PKS_ZC_SEARCH_FRIEND.RESULT.RESULT_FAIL;
 				break;
 				default:
 					source.ThrowEnumException(typeof(PKS_ZC_SEARCH_FRIEND.RESULT), resultValue);
@@ -385,13 +385,13 @@ while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 				continue;
 			case 3:
 				if(instance == null) { instance = new PKS_ZC_SEARCH_FRIEND(); ProtoReader.NoteObject(instance, source); }
-				PKS_ZC_SEARCH_FRIEND objB = instance; 
+				PKS_ZC_SEARCH_FRIEND infoTarget = instance; 
 			PKS_ZC_FRIEND_INFO instanceObj2 = instance.Info;
 			
 			SubItemToken token2 = ProtoReader.StartSubItem(source);
 				PKS_ZC_FRIEND_INFO instanceObj1 = Read(instanceObj2, source);
 				ProtoReader.EndSubItem(token2, source);
-				if (instanceObj1 != null) { objB.Info = instanceObj1; }
+				if (instanceObj1 != null) { infoTarget.Info = instanceObj1; }
 
 				continue;
 				default:
@@ -458,13 +458,13 @@ while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 				// Field 1 is a length-prefixed sub-message. Read merges it into any existing info
 				// object, and the result is stored only when it is not null.
 				if(instance == null) { instance = new PKS_ZC_SEARCH_FRIEND_INFO(); ProtoReader.NoteObject(instance, source); }
-				PKS_ZC_SEARCH_FRIEND_INFO objB1 = instance; 
+				PKS_ZC_SEARCH_FRIEND_INFO infoTarget = instance; 
 			STRANGE_SIMPLE_INFO instanceObj2 = instance.info;
 			
 			SubItemToken token2 = ProtoReader.StartSubItem(source);
 				STRANGE_SIMPLE_INFO instanceObj1 = Read(instanceObj2, source);
 				ProtoReader.EndSubItem(token2, source);
-				if (instanceObj1 != null) { objB1.info = instanceObj1; }
+				if (instanceObj1 != null) { infoTarget.info = instanceObj1; }
 
 				continue;
 			case 2:
@@ -474,17 +474,17 @@ while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 				continue;
 			case 3:
 				if(instance == null) { instance = new PKS_ZC_SEARCH_FRIEND_INFO(); ProtoReader.NoteObject(instance, source); }
-				PKS_ZC_SEARCH_FRIEND_INFO objB = instance; 
+				PKS_ZC_SEARCH_FRIEND_INFO resultTarget = instance; 
 			// This code uses 1 for success and -1 for failure, unlike PKS_ZC_SEARCH_FRIEND.RESULT,
 			// which uses 0 and 1. Any other number throws. The two enums must not be mixed.
 			int resultValue = source.ReadInt32();
 			switch(resultValue)
 			{
 				case 1:
-					objB.result = PKS_ZC_SEARCH_FRIEND_INFO.Result.RESULT_SUCCESS;
+					resultTarget.result = PKS_ZC_SEARCH_FRIEND_INFO.Result.RESULT_SUCCESS;
 				break;
 				case -1:
-					objB.result = PKS_ZC_SEARCH_FRIEND_INFO.Result.RESULT_FAIL;
+					resultTarget.result = PKS_ZC_SEARCH_FRIEND_INFO.Result.RESULT_FAIL;
 				break;
 				default:
 					source.ThrowEnumException(typeof(PKS_ZC_SEARCH_FRIEND_INFO.Result), resultValue);
