@@ -15,19 +15,19 @@ namespace Message.Server {
       if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL), value.GetType());
 
       {
-        global::System.Int32 LOC_0 = value.card_uid;
+        global::System.Int32 card_uid = value.card_uid;
         // The header comes first and holds the field number and wire type. For card_uid = 300, the
         // header is 0x08 (1 << 3 | 0) and the value is 0xAC 0x02. A negative int32 takes ten bytes
         // as a varint.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_0, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(card_uid, dest);
       }
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_2 = value.result;
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT result = value.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The enum is mapped to fixed wire numbers, not cast. A member added to RESULT without a
         // case here reaches the default and throws instead of writing an unreadable value.
-        switch (LOC_2) {
+        switch (result) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS: {
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
@@ -45,7 +45,7 @@ namespace Message.Server {
             break;
           }
           default: {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, LOC_2);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
             break;
           }
         }
@@ -53,28 +53,28 @@ namespace Message.Server {
       // A null list writes nothing, and so does an empty one. Either way the reader sees no field
       // 3.
       if (((global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>)value.update_card_list) != null) {
-        foreach ( global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM LOC_3 in ((global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>)value.update_card_list)) {
+        foreach ( global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM item in ((global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>)value.update_card_list)) {
           // Each element carries its own field 3 header. The list is written unpacked, as repeated
           // length-delimited entries.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
           // The token returned here must be passed to EndSubItem. That closes the element's length
           // prefix, and a mismatched pair corrupts the rest of the stream.
-          global::ProtoBuf.SubItemToken LOC_4 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_3, dest);
-          global::Message.Server.Serializer.Write(LOC_3, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_4, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+          global::Message.Server.Serializer.Write(item, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       {
         // left_gold and sellnum are written even when zero. A reader that treats a missing field
         // as zero decodes the same value.
-        global::System.Int32 LOC_5 = value.left_gold;
+        global::System.Int32 left_gold = value.left_gold;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(left_gold, dest);
       }
       {
-        global::System.Int32 LOC_6 = value.sellnum;
+        global::System.Int32 sellnum = value.sellnum;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_6, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(sellnum, dest);
       }
       // Unknown fields kept by Read are appended after the known ones. Field order on the wire
       // does not matter to the reader loop.
@@ -87,118 +87,118 @@ namespace Message.Server {
     private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL value, global::ProtoBuf.ProtoReader source) {
       // One local holds the decoded result across iterations. It is assigned only after a known
       // code has been matched.
-      global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_LASTMSG = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT);
+      global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT result = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT);
       // ReadFieldHeader returns 0 at the end of the message or of the current sub-item. That ends
       // the loop, so fields may arrive in any order and any number of times.
-      for (global::System.Int32 LOC_1; ((LOC_1 = source.ReadFieldHeader())) > 0; ) {
+      for (global::System.Int32 fieldNumber; ((fieldNumber = source.ReadFieldHeader())) > 0; ) {
         {
-          global::System.Int32 LOC_15;
-          switch (LOC_1) {
+          global::System.Int32 wireValue;
+          switch (fieldNumber) {
             case 1: {
               {
                 // A new instance is registered with NoteObject right after creation, so reference
                 // tracking in the reader sees the object before its fields are filled.
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_2 = value;
-                if (LOC_2 == null) {
-                  LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                LOC_2.card_uid =(global::System.Int32) source.ReadInt32();
-                value = LOC_2;
+                target.card_uid =(global::System.Int32) source.ReadInt32();
+                value = target;
               }
               break;
             }
             case 2: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_3 = value;
-                if (LOC_3 == null) {
-                  LOC_3 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_3, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                LOC_15 = source.ReadInt32();
+                wireValue = source.ReadInt32();
 
                 // These wire numbers must match the writer's switch exactly. For example,
                 // ALREADY_LOCK is written as 3 and read back from 3. Renumbering one side alone
                 // would swap results silently.
-                switch (LOC_15) {
-                  case 0: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS;                  break;
-                  case 1: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST;                  break;
-                  case 2: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD;                  break;
-                  case 3: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK;                  break;
+                switch (wireValue) {
+                  case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS;                  break;
+                  case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST;                  break;
+                  case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD;                  break;
+                  case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK;                  break;
                   // An unknown result code throws. The message is not filled with a default, so a
                   // newer peer's code fails here instead of being read as SUCCESS.
-                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) LOC_15); break;
+                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) wireValue); break;
                 }
-                LOC_3.result = LOC_LASTMSG;
-                value = LOC_3;
+                target.result = result;
+                value = target;
               }
               break;
             }
             case 3: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_16 = value;
-                if (LOC_16 == null) {
-                  LOC_16 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_16, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> LOC_17 = LOC_16.update_card_list;
-                if (LOC_17 == null)                  LOC_17 =  (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>) (new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>());
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> update_card_list = target.update_card_list;
+                if (update_card_list == null)                  update_card_list =  (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>) (new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>());
                 // The current field number is saved so the loop below can keep consuming
                 // consecutive field 3 entries without going back through the outer switch.
-                LOC_15 = (Int32) source.FieldNumber;
+                wireValue = (Int32) source.FieldNumber;
                 do {
                   {
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> LOC_18 = LOC_17;
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> list = update_card_list;
                     // Each element is length-prefixed. Start and EndSubItem must pair so the
                     // reader stops exactly at the element's end and the next header is read in the
                     // right place.
-                    global::ProtoBuf.SubItemToken LOC_19 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // A null seed is passed, so every element becomes a new object and never
                     // merges into an earlier one.
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM LOC_20 = global::Message.Server.Serializer.Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(LOC_19, source);
-                    LOC_18.Add(LOC_20);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM item = global::Message.Server.Serializer.Read(default(global::Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    list.Add(item);
                   }
-                } while (source.TryReadFieldHeader(LOC_15));
-                value = LOC_16;
+                } while (source.TryReadFieldHeader(wireValue));
+                value = target;
               }
               break;
             }
             case 4: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_21 = value;
-                if (LOC_21 == null) {
-                  LOC_21 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_21, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
                 // A repeated field 4 overwrites the earlier value. The last occurrence wins.
-                LOC_21.left_gold =(global::System.Int32) source.ReadInt32();
-                value = LOC_21;
+                target.left_gold =(global::System.Int32) source.ReadInt32();
+                value = target;
               }
               break;
             }
             case 5: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_22 = value;
-                if (LOC_22 == null) {
-                  LOC_22 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_22, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                LOC_22.sellnum =(global::System.Int32) source.ReadInt32();
-                value = LOC_22;
+                target.sellnum =(global::System.Int32) source.ReadInt32();
+                value = target;
               }
               break;
             }
             default: {
-              global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_14 = value;
-              if (LOC_14 == null) {
-                LOC_14 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-                global::ProtoBuf.ProtoReader.NoteObject(LOC_14, source);
+              global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL target = value;
+              if (target == null) {
+                target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
+                global::ProtoBuf.ProtoReader.NoteObject(target, source);
               }
               // A field number this type does not know is kept as extension data. The writer then
               // re-emits it, so relaying a message from a newer peer keeps that field.
-              source.AppendExtensionData(LOC_14);
-              value = LOC_14;
+              source.AppendExtensionData(target);
+              value = target;
               break;
             }
           }
@@ -207,9 +207,9 @@ namespace Message.Server {
       // An empty input has no field headers, so this branch still returns an instance with every
       // field at its default rather than null.
       if (value == null) {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL LOC_23 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
-        global::ProtoBuf.ProtoReader.NoteObject(LOC_23, source);
-        value = LOC_23;
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL created = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -247,21 +247,21 @@ namespace Message.Server {
     /// throws rather than returning the default.
     /// </summary>
     private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT value, global::ProtoBuf.ProtoReader source) {
-      global::System.Int32 LOC_0;
-      LOC_0 = source.ReadInt32();
+      global::System.Int32 wireValue;
+      wireValue = source.ReadInt32();
 
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT LOC_2 = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT);
-        switch (LOC_0) {
-          case 0: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS;             break;
-          case 1: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST;             break;
-          case 2: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD;             break;
-          case 3: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK;             break;
-          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) LOC_0); break;
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT result = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT);
+        switch (wireValue) {
+          case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.SUCCESS;             break;
+          case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.INVEN_NOT_EXIST;             break;
+          case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.NOT_EXIST_CARD;             break;
+          case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT.ALREADY_LOCK;             break;
+          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CARD_SELL.RESULT), (Int32) wireValue); break;
         }
         // This line is reached only when a known code was matched, because the default branch
         // throws.
-        return LOC_2;
+        return result;
       }
     }
     /// <summary>
@@ -272,27 +272,27 @@ namespace Message.Server {
       if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB))        TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB), value.GetType());
 
       {
-        global::System.String LOC_0 = value.job;
+        global::System.String job = value.job;
         // A null job is left out, but an empty string is written as a zero-length field. A reader
         // can therefore tell an empty job apart from none.
-        if (((global::System.String)LOC_0) != null) {
+        if (((global::System.String)job) != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.ProtoWriter.WriteString(LOC_0, dest);
+          global::ProtoBuf.ProtoWriter.WriteString(job, dest);
         }
       }
       {
         // sex is always written as a varint. Only the int range matters here, and no value check
         // is made.
-        global::System.Int32 LOC_2 = value.sex;
+        global::System.Int32 sex = value.sex;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(sex, dest);
       }
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_4 = value.result;
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType result = value.result;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         // ResultType is numbered 0 to 3 on the wire. Unknown is an ordinary member written as 3,
         // not a fallback; a value outside the four cases throws.
-        switch (LOC_4) {
+        switch (result) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success: {
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
@@ -310,7 +310,7 @@ namespace Message.Server {
             break;
           }
           default: {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, LOC_4);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
             break;
           }
         }
@@ -318,73 +318,73 @@ namespace Message.Server {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB value, global::ProtoBuf.ProtoReader source) {
-      global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_LASTMSG = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType);
+      global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType result = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType);
       // The loop reads until the end of the message. Any number of fields may be repeated, and a
       // later value replaces an earlier one.
-      for (global::System.Int32 LOC_1; ((LOC_1 = source.ReadFieldHeader())) > 0; ) {
+      for (global::System.Int32 fieldNumber; ((fieldNumber = source.ReadFieldHeader())) > 0; ) {
         {
-          global::System.Int32 LOC_8;
-          switch (LOC_1) {
+          global::System.Int32 wireValue;
+          switch (fieldNumber) {
             case 1: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_2 = value;
-                if (LOC_2 == null) {
-                  LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
                 {
-                  global::System.String LOC_4 = source.ReadString();
+                  global::System.String job = source.ReadString();
                   // A non-null string replaces job. A zero-length string on the wire sets job to
                   // empty.
-                  if (((global::System.String)LOC_4) != null)                    LOC_2.job = LOC_4;
+                  if (((global::System.String)job) != null)                    target.job = job;
                 }
-                value = LOC_2;
+                value = target;
               }
               break;
             }
             case 2: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_6 = value;
-                if (LOC_6 == null) {
-                  LOC_6 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_6, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                LOC_6.sex =(global::System.Int32) source.ReadInt32();
-                value = LOC_6;
+                target.sex =(global::System.Int32) source.ReadInt32();
+                value = target;
               }
               break;
             }
             case 3: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_9 = value;
-                if (LOC_9 == null) {
-                  LOC_9 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_9, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                LOC_8 = source.ReadInt32();
-                switch (LOC_8) {
-                  case 0: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success;                  break;
-                  case 1: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob;                  break;
-                  case 2: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob;                  break;
-                  case 3: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown;                  break;
+                wireValue = source.ReadInt32();
+                switch (wireValue) {
+                  case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success;                  break;
+                  case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob;                  break;
+                  case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob;                  break;
+                  case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown;                  break;
                   // A code outside 0 to 3 throws here, so a ResultType number the code does not
                   // know never reaches result.
-                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) LOC_8); break;
+                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) wireValue); break;
                 }
-                LOC_9.result = LOC_LASTMSG;
-                value = LOC_9;
+                target.result = result;
+                value = target;
               }
               break;
             }
             default: {
-              global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_7 = value;
-              if (LOC_7 == null) {
-                LOC_7 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-                global::ProtoBuf.ProtoReader.NoteObject(LOC_7, source);
+              global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB target = value;
+              if (target == null) {
+                target = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
+                global::ProtoBuf.ProtoReader.NoteObject(target, source);
               }
               // An unrecognised field is kept, so writing this message back out preserves it.
-              source.AppendExtensionData(LOC_7);
-              value = LOC_7;
+              source.AppendExtensionData(target);
+              value = target;
               break;
             }
           }
@@ -392,9 +392,9 @@ namespace Message.Server {
       }
       // A message with no fields still produces an instance.
       if (value == null) {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB LOC_10 = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
-        global::ProtoBuf.ProtoReader.NoteObject(LOC_10, source);
-        value = LOC_10;
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB created = new global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -431,19 +431,19 @@ namespace Message.Server {
     /// value is not used. The value comes from the wire alone.
     /// </summary>
     private static global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType Read(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType value, global::ProtoBuf.ProtoReader source) {
-      global::System.Int32 LOC_0;
-      LOC_0 = source.ReadInt32();
+      global::System.Int32 wireValue;
+      wireValue = source.ReadInt32();
 
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType LOC_2 = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType);
-        switch (LOC_0) {
-          case 0: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success;             break;
-          case 1: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob;             break;
-          case 2: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob;             break;
-          case 3: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown;             break;
-          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) LOC_0); break;
+        global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType result = default(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType);
+        switch (wireValue) {
+          case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Success;             break;
+          case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.NotChangableJob;             break;
+          case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.FirstJob;             break;
+          case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType.Unknown;             break;
+          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_CC_CHANGEJOB.ResultType), (Int32) wireValue); break;
         }
-        return LOC_2;
+        return result;
       }
     }
     /// <summary>
@@ -455,41 +455,41 @@ namespace Message.Server {
       {
         // A null Ranking is omitted entirely. The reader then keeps whatever Ranking its target
         // already had.
-        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_0 = value.Ranking;
-        if (LOC_0 != null) {
+        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING ranking = value.Ranking;
+        if (ranking != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           // The sub-message is length-prefixed between StartSubItem and EndSubItem, and the two
           // calls must pair.
-          global::ProtoBuf.SubItemToken LOC_1 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_0, dest);
-          global::Message.Server.Serializer.Write(LOC_0, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_1, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(ranking, dest);
+          global::Message.Server.Serializer.Write(ranking, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_2 = value.Info;
-        if (LOC_2 != null) {
+        global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES info = value.Info;
+        if (info != null) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.SubItemToken LOC_3 = global::ProtoBuf.ProtoWriter.StartSubItem(LOC_2, dest);
-          global::Message.Server.Serializer.Write(LOC_2, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(LOC_3, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(info, dest);
+          global::Message.Server.Serializer.Write(info, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       {
         // Uid and CampId are always written, including zero values.
-        global::System.Int32 LOC_4 = value.Uid;
+        global::System.Int32 uid = value.Uid;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_4, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
       }
       {
-        global::System.Int32 LOC_5 = value.CampId;
+        global::System.Int32 campId = value.CampId;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(LOC_5, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(campId, dest);
       }
       {
         // InvalidType is written explicitly as 0, even though 0 is also the reader's default.
-        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_7 = value.Type;
+        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType type = value.Type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        switch (LOC_7) {
+        switch (type) {
           case  global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType: {
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
@@ -507,7 +507,7 @@ namespace Message.Server {
             break;
           }
           default: {
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, LOC_7);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
             break;
           }
         }
@@ -515,109 +515,109 @@ namespace Message.Server {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING Read(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING value, global::ProtoBuf.ProtoReader source) {
-      global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_LASTMSG = default(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType);
-      for (global::System.Int32 LOC_1; ((LOC_1 = source.ReadFieldHeader())) > 0; ) {
+      global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType result = default(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType);
+      for (global::System.Int32 fieldNumber; ((fieldNumber = source.ReadFieldHeader())) > 0; ) {
         {
-          global::System.Int32 LOC_14;
-          switch (LOC_1) {
+          global::System.Int32 wireValue;
+          switch (fieldNumber) {
             case 1: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_2 = value;
-                if (LOC_2 == null) {
-                  LOC_2 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_2, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
                 {
                   // The existing Ranking is passed as the seed. A repeated field 1 merges into the
                   // same object instead of replacing it.
-                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_3 = LOC_2.Ranking;
-                  global::ProtoBuf.SubItemToken LOC_4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING LOC_5 = global::Message.Server.Serializer.Read(LOC_3, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(LOC_4, source);
+                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING current = target.Ranking;
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_RANKING ranking = global::Message.Server.Serializer.Read(current, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                   // Ranking is assigned only when the read yields an object, so an existing value
                   // is never cleared by this field.
-                  if (LOC_5 != null)                    LOC_2.Ranking = LOC_5;
+                  if (ranking != null)                    target.Ranking = ranking;
                 }
-                value = LOC_2;
+                value = target;
               }
               break;
             }
             case 2: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_6 = value;
-                if (LOC_6 == null) {
-                  LOC_6 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_6, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
                 {
                   // Info is merged the same way as Ranking. Repeated occurrences combine into one
                   // object.
-                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_7 = LOC_6.Info;
-                  global::ProtoBuf.SubItemToken LOC_8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES LOC_9 = global::Message.Server.Serializer.Read(LOC_7, source);
-                  global::ProtoBuf.ProtoReader.EndSubItem(LOC_8, source);
-                  if (LOC_9 != null)                    LOC_6.Info = LOC_9;
+                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES current = target.Info;
+                  global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  global::Message.Server.Game.Protocol.ZC.PKS_ZC_CAMP_CANDIDATES info = global::Message.Server.Serializer.Read(current, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                  if (info != null)                    target.Info = info;
                 }
-                value = LOC_6;
+                value = target;
               }
               break;
             }
             case 3: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_10 = value;
-                if (LOC_10 == null) {
-                  LOC_10 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_10, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                LOC_10.Uid =(global::System.Int32) source.ReadInt32();
-                value = LOC_10;
+                target.Uid =(global::System.Int32) source.ReadInt32();
+                value = target;
               }
               break;
             }
             case 4: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_11 = value;
-                if (LOC_11 == null) {
-                  LOC_11 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_11, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
-                LOC_11.CampId =(global::System.Int32) source.ReadInt32();
-                value = LOC_11;
+                target.CampId =(global::System.Int32) source.ReadInt32();
+                value = target;
               }
               break;
             }
             case 5: {
               {
-                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_12 = value;
-                if (LOC_12 == null) {
-                  LOC_12 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                  global::ProtoBuf.ProtoReader.NoteObject(LOC_12, source);
+                global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING target = value;
+                if (target == null) {
+                  target = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
+                  global::ProtoBuf.ProtoReader.NoteObject(target, source);
                 }
                 // The refresh type is decoded through the same 0 to 3 table the writer uses.
-                LOC_14 = source.ReadInt32();
+                wireValue = source.ReadInt32();
 
-                switch (LOC_14) {
-                  case 0: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType;                  break;
-                  case 1: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd;                  break;
-                  case 2: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin;                  break;
-                  case 3: LOC_LASTMSG = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint;                  break;
+                switch (wireValue) {
+                  case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType;                  break;
+                  case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd;                  break;
+                  case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin;                  break;
+                  case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint;                  break;
                   // An unknown refresh code throws, and Type is left unassigned.
-                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) LOC_14); break;
+                  default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) wireValue); break;
                 }
-                LOC_12.Type = LOC_LASTMSG;
-                value = LOC_12;
+                target.Type = result;
+                value = target;
               }
               break;
             }
             default: {
-              global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_13 = value;
-              if (LOC_13 == null) {
-                LOC_13 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-                global::ProtoBuf.ProtoReader.NoteObject(LOC_13, source);
+              global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING target = value;
+              if (target == null) {
+                target = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
+                global::ProtoBuf.ProtoReader.NoteObject(target, source);
               }
               // Unknown fields are kept for round-tripping.
-              source.AppendExtensionData(LOC_13);
-              value = LOC_13;
+              source.AppendExtensionData(target);
+              value = target;
               break;
             }
           }
@@ -625,9 +625,9 @@ namespace Message.Server {
       }
       // An empty input still yields an instance.
       if (value == null) {
-        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING LOC_15 = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
-        global::ProtoBuf.ProtoReader.NoteObject(LOC_15, source);
-        value = LOC_15;
+        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING created = new global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        value = created;
       }
       return value;
     }
@@ -663,19 +663,19 @@ namespace Message.Server {
     /// value is ignored. Codes outside 0 to 3 throw.
     /// </summary>
     private static global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType Read(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType value, global::ProtoBuf.ProtoReader source) {
-      global::System.Int32 LOC_0;
-      LOC_0 = source.ReadInt32();
+      global::System.Int32 wireValue;
+      wireValue = source.ReadInt32();
 
       {
-        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType LOC_2 = default(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType);
-        switch (LOC_0) {
-          case 0: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType;             break;
-          case 1: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd;             break;
-          case 2: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin;             break;
-          case 3: LOC_2 = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint;             break;
-          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) LOC_0); break;
+        global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType result = default(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType);
+        switch (wireValue) {
+          case 0: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.InvalidType;             break;
+          case 1: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleEnd;             break;
+          case 2: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleBegin;             break;
+          case 3: result = global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType.BattleMuchPoint;             break;
+          default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.ZC.PKS_RZ_CAMP_REFRESH_RANKING.RefreshType), (Int32) wireValue); break;
         }
-        return LOC_2;
+        return result;
       }
     }
   }
