@@ -169,7 +169,7 @@ namespace Message.Server
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE  value, ProtoBuf.ProtoReader source)
         {
             // This holds the decoded state until it has been checked against the known members.
-            global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState och = default;
+            global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState result = default;
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -183,20 +183,20 @@ namespace Message.Server
                         {
                             switch (val)
                             {
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE; break;
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN; break;
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK; break;
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING; break;
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY; break;
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY; break;
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL; break;
-                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL; break;
+                                case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE; break;
 
                                 default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState), val); break;
                             }
                             // This is reached only with a matched member, since the default branch
                             // throws. A later occurrence of field 1 overwrites an earlier one.
-                            value.Type = och;
+                            value.Type = result;
                         }
                         break;
                     default:
@@ -258,26 +258,26 @@ namespace Message.Server
         /// </summary>
         private static global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState Read(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState value, ProtoBuf.ProtoReader source)
         {
-            global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState och = default;
+            global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState result = default;
             int val = source.ReadInt32();
             {
                 switch (val)
                 {
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE; break;
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN; break;
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK; break;
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING; break;
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY; break;
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY; break;
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL; break;
-                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE: och = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.IDLE; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.RUN; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.ATTACK; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.CASTING; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DELAY; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.STAY; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.FALL; break;
+                    case (int)global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE: result = global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState.DIE; break;
 
                     // An unknown integer throws here, so a value outside the known members is
                     // never returned.
                     default: source.ThrowEnumException(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_CHANGE_STATE.CharacterState), val); break;
                 }
             }
-            return och;
+            return result;
         }
 
         /// <summary>

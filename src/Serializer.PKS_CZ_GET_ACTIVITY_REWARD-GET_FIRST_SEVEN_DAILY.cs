@@ -162,14 +162,14 @@ namespace Message.Server
             // Group is always written, even when it is 0, because no default check skips it. Group
             // 0 costs two bytes, 0x08 0x00. A negative Group is sign-extended to ten varint bytes,
             // so -1 takes eleven bytes including the tag.
-            int aa = (int)((int)(value.Group));
+            int group = (int)((int)(value.Group));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(group, dest);
             // IsTen is written as a varint 0 or 1 under tag 0x10, so false still costs two bytes:
             // 0x10 0x00.
-            bool aa0 = (bool)((bool)(value.IsTen));
+            bool isTen = (bool)((bool)(value.IsTen));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(aa0, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isTen, dest);
             // Unknown fields kept from an earlier read are appended after the known ones. Known
             // fields therefore always come first on the wire, whatever order they arrived in.
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -235,9 +235,9 @@ namespace Message.Server
             }
             // PcUid is written unconditionally as field 1. Zero encodes as 0x08 0x00, and negative
             // ids cost ten varint bytes.
-            int aa = (int)((int)(value.PcUid));
+            int pcUid = (int)((int)(value.PcUid));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(pcUid, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
@@ -284,14 +284,14 @@ namespace Message.Server
             }
             // IsGetAll is an int on the wire, not a bool. Any 32-bit value round-trips, not just 0
             // and 1.
-            int aa = (int)((int)(value.IsGetAll));
+            int isGetAll = (int)((int)(value.IsGetAll));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(isGetAll, dest);
             // ItemUid is written as an unsigned 64-bit varint. Values up to 127 take one byte; for
             // example, 300 encodes as 0xAC 0x02. The largest values take ten bytes.
-            ulong aa0 = (ulong)((ulong)(value.ItemUid));
+            ulong itemUid = (ulong)((ulong)(value.ItemUid));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(aa0, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(itemUid, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
@@ -347,12 +347,12 @@ namespace Message.Server
             }
             // Stage is written first as field 1 and Page second as field 2. Both are always
             // emitted, even when zero.
-            int aa = (int)((int)(value.Stage));
+            int stage = (int)((int)(value.Stage));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
-            int aa0 = (int)((int)(value.Page));
+            global::ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
+            int page = (int)((int)(value.Page));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(page, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
@@ -408,9 +408,9 @@ namespace Message.Server
             }
             // This is the only known field of this message. It is always emitted as field 1, even
             // when zero.
-            int aa = (int)((int)(value.Stage));
+            int stage = (int)((int)(value.Stage));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
@@ -487,9 +487,9 @@ namespace Message.Server
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_REWARD), value.GetType());
             }
             // Stage is always emitted as field 1, even when zero.
-            int aa = (int)((int)(value.Stage));
+            int stage = (int)((int)(value.Stage));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         
@@ -533,9 +533,9 @@ namespace Message.Server
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.CZ.PKS_CZ_GET_FAMILY_DUNGEON_SINGLE), value.GetType());
             }
             // Stage is always emitted as field 1, even when zero.
-            int aa = (int)((int)(value.Stage));
+            int stage = (int)((int)(value.Stage));
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(aa, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(stage, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         

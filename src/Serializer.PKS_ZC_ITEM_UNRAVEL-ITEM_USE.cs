@@ -26,12 +26,12 @@ namespace Message.Server
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
 						obj = args;
 					}
-					var argsa = obj;
-					var argsb = reader.ReadInt32();
+					var message = obj;
+					var number = reader.ReadInt32();
 					// The wire numbers here are 0 FAIL, 1 SUCCESS, 2 CANNT_USE, 3 NOT_ENOUGH_GOLD,
 					// 4 NO_SPACE. Upgrade and use results swap the first two (0 is SUCCESS there),
 					// so these tables must not be shared.
-					switch (argsb)
+					switch (number)
 					{
 						case 0:
 							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT.FAIL;
@@ -51,10 +51,10 @@ namespace Message.Server
 						default:
 							// Any number outside 0..4 throws instead of being stored as an
 							// undefined enum value.
-							reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT), argsb); break;
+							reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL.RESULT), number); break;
 					}
 
-					argsa.result = result;
+					message.result = result;
 					break;
 				case 2:
 					if (obj == null)
@@ -88,9 +88,9 @@ namespace Message.Server
 			// An empty stream still yields a fresh, registered instance and never null.
 			if (obj == null)
 			{
-				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
-				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
-				obj = argsa;
+				var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -164,11 +164,11 @@ namespace Message.Server
 			// knows nothing of subtype fields.
 			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE), obj.GetType());
 
-			List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> argsa = obj.items_list;
+			List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM> items_list = obj.items_list;
 			// A null list writes nothing, so on the wire it looks the same as an empty list.
-			if (argsa != null)
+			if (items_list != null)
 			{
-				var arg1 = argsa;
+				var arg1 = items_list;
 				foreach (var element in arg1)
 				{
 					// Each element is a separate length-delimited field 1. StartSubItem and
@@ -179,10 +179,10 @@ namespace Message.Server
 					ProtoBuf.ProtoWriter.EndSubItem(args, writer);
 				}
 			}
-			var args0 = obj.ItemType;
+			var itemType = obj.ItemType;
 			// ItemType is written even when it is zero, so the field is always present.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(args0, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(itemType, writer);
 			// Retained unknown fields go after all known fields.
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -199,22 +199,22 @@ namespace Message.Server
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
 						obj = args;
 					}
-					var argsa = obj.items_list ?? new List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>();
+					var items_list = obj.items_list ?? new List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>();
 					// The field number is remembered so that the do/while can pull consecutive
 					// field-1 entries in one pass. A later non-adjacent field 1 re-enters this
 					// case.
-					var argsb = reader.FieldNumber;
+					var fieldNumber = reader.FieldNumber;
 					do
 					{
-						var args0 = argsa;
-						var args1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+						var list = items_list;
+						var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each element starts from default, so every entry is read into a new item
 						// rather than merged into an existing one.
 						Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args2 = Read(default(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), reader);
-						ProtoBuf.ProtoReader.EndSubItem(args1, reader);
-						args0.Add(args2);
+						ProtoBuf.ProtoReader.EndSubItem(token, reader);
+						list.Add(args2);
 					}
-					while (reader.TryReadFieldHeader(argsb));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				case 2:
 					if (obj == null)
@@ -236,9 +236,9 @@ namespace Message.Server
 			}
 			if (obj == null)
 			{
-				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
-				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
-				obj = argsa;
+				var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -278,37 +278,37 @@ namespace Message.Server
 					ProtoBuf.ProtoWriter.ThrowEnumException(writer, arg0);
 					break;
 			}
-			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM argsa = obj.card;
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM card = obj.card;
 			// A null card omits field 2 entirely.
-			if (argsa != null)
+			if (card != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				var args = ProtoBuf.ProtoWriter.StartSubItem(argsa, writer);
-				Write(argsa, writer);
+				var args = ProtoBuf.ProtoWriter.StartSubItem(card, writer);
+				Write(card, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(args, writer);
 			}
-			List<int> argsb = obj.removed_item_list;
-			if (argsb != null)
+			List<int> removed_item_list = obj.removed_item_list;
+			if (removed_item_list != null)
 			{
 				// Each int gets its own field-3 header, which is the unpacked form. For example,
 				// [7, 9] produces two separate field-3 varints.
-				var enumerator = argsb.GetEnumerator();
+				var enumerator = removed_item_list.GetEnumerator();
 				if (enumerator.MoveNext())
 				{
 					IEnumerator<int> arg2 = enumerator;
 					do
 					{
-						var args0 = arg2.Current;
+						var item = arg2.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-						ProtoBuf.ProtoWriter.WriteInt32(args0, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 					}
 					while (arg2.MoveNext());
 				}
 			}
 			// left_gold and cost are always written, even when they are zero.
-			var args1 = obj.left_gold;
+			var left_gold = obj.left_gold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(args1, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(left_gold, writer);
 			var args2a = obj.cost;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(args2a, writer);
@@ -335,9 +335,9 @@ namespace Message.Server
 						ProtoBuf.ProtoReader.NoteObject(args, reader);
 						obj = args;
 					}
-					var argsa = obj;
-					var argsb = reader.ReadInt32();
-					switch (argsb)
+					var message = obj;
+					var number = reader.ReadInt32();
+					switch (number)
 					{
 						case 0:
 							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.SUCCESS;
@@ -358,10 +358,10 @@ namespace Message.Server
 							result = Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.LEVEL_LIMIT;
 							break;
 						default:
-							reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT), argsb); break;
+							reader.ThrowEnumException(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT), number); break;
 					}
 
-					argsa.result = result;
+					message.result = result;
 					break;
 				case 2:
 					if (obj == null)
@@ -373,10 +373,10 @@ namespace Message.Server
 					var argsa0 = obj;
 					// The existing card is passed in, so a repeated field 2 merges into the same
 					// item instead of replacing it.
-					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args0 = obj.card;
-					var args1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args2 = Read(args0, reader);
-					ProtoBuf.ProtoReader.EndSubItem(args1, reader);
+					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM card = obj.card;
+					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args2 = Read(card, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					// The card is assigned only when the nested read returns an instance, so a
 					// non-null card is never cleared here.
 					if (args2 != null)
@@ -462,9 +462,9 @@ namespace Message.Server
 			}
 			if (obj == null)
 			{
-				var argsa = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-				ProtoBuf.ProtoReader.NoteObject(argsa, reader);
-				obj = argsa;
+				var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			return obj;
 		}
@@ -578,10 +578,10 @@ namespace Message.Server
 			}
 			// Ids and Nums are written as two independent unpacked lists. Nothing here checks that
 			// their lengths match.
-			List<int> argsa = obj.Ids;
-			if (argsa != null)
+			List<int> ids = obj.Ids;
+			if (ids != null)
 			{
-				var enumerator = argsa.GetEnumerator();
+				var enumerator = ids.GetEnumerator();
 				if (enumerator.MoveNext())
 				{
 					IEnumerator<int> arg2 = enumerator;
@@ -594,10 +594,10 @@ namespace Message.Server
 					while (arg2.MoveNext());
 				}
 			}
-			List<int> argsb = obj.Nums;
-			if (argsb != null)
+			List<int> nums = obj.Nums;
+			if (nums != null)
 			{
-				var enumerator = argsb.GetEnumerator();
+				var enumerator = nums.GetEnumerator();
 				if (enumerator.MoveNext())
 				{
 					IEnumerator<int> arg2 = enumerator;
@@ -611,9 +611,9 @@ namespace Message.Server
 				}
 			}
 			// TypeId is always written, zero included.
-			var args0 = obj.TypeId;
+			var typeId = obj.TypeId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(args0, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(typeId, writer);
 			// Retained unknown fields are appended last.
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
