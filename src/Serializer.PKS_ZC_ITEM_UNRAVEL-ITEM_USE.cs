@@ -20,11 +20,11 @@ namespace Message.Server
 				case 1:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
 						// Registering the new instance with the reader before filling it lets
 						// reference tracking in the reader resolve back to this object.
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					var message = obj;
 					var number = reader.ReadInt32();
@@ -59,27 +59,27 @@ namespace Message.Server
 				case 2:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.TypeId = reader.ReadInt32();
 					break;
 				case 3:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.Num = reader.ReadInt32();
 					break;
 				default:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UNRAVEL();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// Unknown field numbers are kept as extension data, so they survive a
 					// read/write round trip.
@@ -168,15 +168,15 @@ namespace Message.Server
 			// A null list writes nothing, so on the wire it looks the same as an empty list.
 			if (items_list != null)
 			{
-				var arg1 = items_list;
-				foreach (var element in arg1)
+				var items = items_list;
+				foreach (var element in items)
 				{
 					// Each element is a separate length-delimited field 1. StartSubItem and
 					// EndSubItem frame the nested item's length around the call to Write.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-					var args = ProtoBuf.ProtoWriter.StartSubItem(element, writer);
+					var token = ProtoBuf.ProtoWriter.StartSubItem(element, writer);
 					Write(element, writer);
-					ProtoBuf.ProtoWriter.EndSubItem(args, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			var itemType = obj.ItemType;
@@ -195,9 +195,9 @@ namespace Message.Server
 				case 1:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					var items_list = obj.items_list ?? new List<Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM>();
 					// The field number is remembered so that the do/while can pull consecutive
@@ -210,27 +210,27 @@ namespace Message.Server
 						var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each element starts from default, so every entry is read into a new item
 						// rather than merged into an existing one.
-						Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args2 = Read(default(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), reader);
+						Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM item = Read(default(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM), reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						list.Add(args2);
+						list.Add(item);
 					}
 					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				case 2:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.ItemType = reader.ReadInt32();
 					break;
 				default:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPDATE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					reader.AppendExtensionData(obj); break;
 			}
@@ -249,12 +249,12 @@ namespace Message.Server
 			// Only the exact type is accepted, as with PKS_ZC_ITEM_UPDATE.
 			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE), obj.GetType());
 
-			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT arg0 = obj.result;
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT result = obj.result;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// The wire numbers here are 0 SUCCESS, 1 FAIL, 2 NO_EQUIP, 3 NO_SPIRIT, 4
 			// NOT_ENOUGH_GOLD, 5 LEVEL_LIMIT. Any other value throws before later fields are
 			// written.
-			switch (arg0)
+			switch (result)
 			{
 				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE.RESULT.SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -275,7 +275,7 @@ namespace Message.Server
 					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
 				default:
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, arg0);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
 					break;
 			}
 			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM card = obj.card;
@@ -283,9 +283,9 @@ namespace Message.Server
 			if (card != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				var args = ProtoBuf.ProtoWriter.StartSubItem(card, writer);
+				var token = ProtoBuf.ProtoWriter.StartSubItem(card, writer);
 				Write(card, writer);
-				ProtoBuf.ProtoWriter.EndSubItem(args, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			List<int> removed_item_list = obj.removed_item_list;
 			if (removed_item_list != null)
@@ -295,29 +295,29 @@ namespace Message.Server
 				var enumerator = removed_item_list.GetEnumerator();
 				if (enumerator.MoveNext())
 				{
-					IEnumerator<int> arg2 = enumerator;
+					IEnumerator<int> idEnumerator = enumerator;
 					do
 					{
-						var item = arg2.Current;
+						var item = idEnumerator.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 						ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 					}
-					while (arg2.MoveNext());
+					while (idEnumerator.MoveNext());
 				}
 			}
 			// left_gold and cost are always written, even when they are zero.
 			var left_gold = obj.left_gold;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(left_gold, writer);
-			var args2a = obj.cost;
+			var cost = obj.cost;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(args2a, writer);
-			string args3 = obj.result_type;
+			ProtoBuf.ProtoWriter.WriteInt32(cost, writer);
+			string result_type = obj.result_type;
 			// A null result_type is skipped. An empty string is still written.
-			if (args3 != null)
+			if (result_type != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(args3, writer);
+				ProtoBuf.ProtoWriter.WriteString(result_type, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -331,9 +331,9 @@ namespace Message.Server
 				case 1:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					var message = obj;
 					var number = reader.ReadInt32();
@@ -366,97 +366,97 @@ namespace Message.Server
 				case 2:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					var argsa0 = obj;
+					var cardTarget = obj;
 					// The existing card is passed in, so a repeated field 2 merges into the same
 					// item instead of replacing it.
 					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM card = obj.card;
 					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM args2 = Read(card, reader);
+					Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM readCard = Read(card, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					// The card is assigned only when the nested read returns an instance, so a
 					// non-null card is never cleared here.
-					if (args2 != null)
+					if (readCard != null)
 					{
-						argsa0.card = args2;
+						cardTarget.card = readCard;
 					}
 					break;
 				case 3:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// Values append to any list that is already present.
-					var argsaa = obj.removed_item_list ?? new List<int>();
+					var removedItems = obj.removed_item_list ?? new List<int>();
 					// Both the unpacked form (one varint per header) and the packed form (one
 					// length-delimited block of varints) are accepted. The writer itself only
 					// produces the unpacked form.
 					if (reader.WireType != ProtoBuf.WireType.String)
 					{
-						var argsab = reader.FieldNumber;
+						var fieldNumber = reader.FieldNumber;
 						do
 						{
-							argsaa.Add(reader.ReadInt32());
+							removedItems.Add(reader.ReadInt32());
 						}
-						while (reader.TryReadFieldHeader(argsab));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 					else
 					{
-						var argsaba = ProtoBuf.ProtoReader.StartSubItem(reader);
+						var packedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// The loop reads varints until the packed block's length is used up.
 						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 						{
-							argsaa.Add(reader.ReadInt32());
+							removedItems.Add(reader.ReadInt32());
 						}
 
-						ProtoBuf.ProtoReader.EndSubItem(argsaba, reader);
+						ProtoBuf.ProtoReader.EndSubItem(packedToken, reader);
 					}
 
 					break;
 				case 4:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.left_gold = reader.ReadInt32();
 					break;
 				case 5:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					obj.cost = reader.ReadInt32();
 					break;
 				case 6:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
-					var argsac = obj;
-					string argsad = reader.ReadString();
+					var resultTarget = obj;
+					string resultType = reader.ReadString();
 					// A null string leaves any existing result_type unchanged.
-					if (argsad != null)
+					if (resultType != null)
 					{
-						argsac.result_type = argsad;
+						resultTarget.result_type = resultType;
 					}
 					break;
 				default:
 					if (obj == null)
 					{
-						var args = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
-						ProtoBuf.ProtoReader.NoteObject(args, reader);
-						obj = args;
+						var created = new Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_UPGRADE();
+						ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					reader.AppendExtensionData(obj); break;
 			}
@@ -542,11 +542,11 @@ namespace Message.Server
 			// Only the exact type is accepted. Derived instances throw.
 			if (obj.GetType() != typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE), obj.GetType());
 
-			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT arg0 = obj.Result;
+			Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT result = obj.Result;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// The use results are 0 SUCCESS to 7 FAILITEMNOTFOUND, as in the standalone RESULT
 			// writer. Any other value throws.
-			switch (arg0)
+			switch (result)
 			{
 				case Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_USE.RESULT.SUCCESS:
 					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
@@ -573,7 +573,7 @@ namespace Message.Server
 					ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
 				default:
-					ProtoBuf.ProtoWriter.ThrowEnumException(writer, arg0);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
 					break;
 			}
 			// Ids and Nums are written as two independent unpacked lists. Nothing here checks that
@@ -584,14 +584,14 @@ namespace Message.Server
 				var enumerator = ids.GetEnumerator();
 				if (enumerator.MoveNext())
 				{
-					IEnumerator<int> arg2 = enumerator;
+					IEnumerator<int> idEnumerator = enumerator;
 					do
 					{
-						var args = arg2.Current;
+						var item = idEnumerator.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-						ProtoBuf.ProtoWriter.WriteInt32(args, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 					}
-					while (arg2.MoveNext());
+					while (idEnumerator.MoveNext());
 				}
 			}
 			List<int> nums = obj.Nums;
@@ -600,14 +600,14 @@ namespace Message.Server
 				var enumerator = nums.GetEnumerator();
 				if (enumerator.MoveNext())
 				{
-					IEnumerator<int> arg2 = enumerator;
+					IEnumerator<int> idEnumerator = enumerator;
 					do
 					{
-						var args = arg2.Current;
+						var item = idEnumerator.Current;
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-						ProtoBuf.ProtoWriter.WriteInt32(args, writer);
+						ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 					}
-					while (arg2.MoveNext());
+					while (idEnumerator.MoveNext());
 				}
 			}
 			// TypeId is always written, zero included.
