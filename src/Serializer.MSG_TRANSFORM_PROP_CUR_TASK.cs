@@ -15,12 +15,12 @@ namespace Message.Server
 			if (value.GetType() != typeof(global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK), value.GetType());
 			// The character uid is always written, even when zero, unlike the strings and nested
 			// messages below, which are skipped when null.
-			int num1 = (int)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).characterUid;
+			int num1 = (int)value.characterUid;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
 			global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Property> list;
 			{
-				list = (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Property>)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).propertyList;
+				list = (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Property>)value.propertyList;
 				if (list != null)
 				{
 					// A null list writes nothing, and an empty list also writes nothing, so a
@@ -52,7 +52,7 @@ namespace Message.Server
 			}
 			global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency> list2;
 			{
-				list2 = (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency>)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).currencyList;
+				list2 = (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency>)value.currencyList;
 				if (list2 != null)
 				{
 					global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.Currency>.Enumerator enumerator = list2.GetEnumerator();
@@ -75,7 +75,7 @@ namespace Message.Server
 			}
 			global::System.Collections.Generic.List<int> list3;
 			{
-				list3 = (global::System.Collections.Generic.List<int>)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).finishTasks;
+				list3 = (global::System.Collections.Generic.List<int>)value.finishTasks;
 				if (list3 != null)
 				{
 					global::System.Collections.Generic.List<int>.Enumerator enumerator = list3.GetEnumerator();
@@ -101,7 +101,7 @@ namespace Message.Server
 			}
 			// The nested quest progress is omitted entirely when null, so the receiver sees it as
 			// absent rather than as an empty message.
-			global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_LIST subValue2 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).progressData;
+			global::Message.Server.Game.Protocol.ZC.PKS_ZC_QUEST_LIST subValue2 = value.progressData;
 			if (subValue2 != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
@@ -111,14 +111,14 @@ namespace Message.Server
 			}
 			// Booleans are always written, even when false, so the field is present on the wire
 			// regardless of its value.
-			bool flag = (bool)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).isFlying;
+			bool flag = (bool)value.isFlying;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
 			string text;
 			{
 				// Timestamps travel as strings; a null is skipped, while an empty string is still
 				// written as a zero-length field, so the two stay distinguishable to the reader.
-				text = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).lastRefreshTime;
+				text = value.lastRefreshTime;
 				if (text != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
@@ -127,21 +127,21 @@ namespace Message.Server
 			}
 			string text2;
 			{
-				text2 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).lastRecoverTime;
+				text2 = value.lastRecoverTime;
 				if (text2 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
 				}
 			}
-			bool flag2 = (bool)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).GM;
+			bool flag2 = (bool)value.GM;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(flag2, writer);
 			string text3;
 			{
 				// The mail uid fields are single strings, not repeated fields; any splitting into
 				// separate ids is left to the code that fills or reads them.
-				text3 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).SystemEmailUids;
+				text3 = value.SystemEmailUids;
 				if (text3 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
@@ -150,7 +150,7 @@ namespace Message.Server
 			}
 			string text4;
 			{
-				text4 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).ArenaEmailUids;
+				text4 = value.ArenaEmailUids;
 				if (text4 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
@@ -159,14 +159,14 @@ namespace Message.Server
 			}
 			string text5;
 			{
-				text5 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).ArenaFirstmEmailUids;
+				text5 = value.ArenaFirstmEmailUids;
 				if (text5 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.ProtoWriter.WriteString(text5, writer);
 				}
 			}
-			global::Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_LIST subValue3 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).ShopList;
+			global::Message.Server.Game.Protocol.ZC.PKS_ZC_SHOP_LIST subValue3 = value.ShopList;
 			if (subValue3 != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
@@ -176,7 +176,7 @@ namespace Message.Server
 			}
 			string text6;
 			{
-				text6 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).lastLoginTime;
+				text6 = value.lastLoginTime;
 				if (text6 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
@@ -185,14 +185,14 @@ namespace Message.Server
 			}
 			string text7;
 			{
-				text7 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).channelName;
+				text7 = value.channelName;
 				if (text7 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.ProtoWriter.WriteString(text7, writer);
 				}
 			}
-			global::Message.Server.Game.Protocol.ZC.PKS_ZC_WELFARE subValue4 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).Welfare;
+			global::Message.Server.Game.Protocol.ZC.PKS_ZC_WELFARE subValue4 = value.Welfare;
 			if (subValue4 != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
@@ -202,7 +202,7 @@ namespace Message.Server
 			}
 			string text8;
 			{
-				text8 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).lastLevelUpTime;
+				text8 = value.lastLevelUpTime;
 				if (text8 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
@@ -211,12 +211,12 @@ namespace Message.Server
 			}
 			// Account uid, family id, level and title follow the same rule as the character uid:
 			// always emitted, with zero written explicitly.
-			int num2 = (int)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).accountUid;
+			int num2 = (int)value.accountUid;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 			string text9;
 			{
-				text9 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).accountName;
+				text9 = value.accountName;
 				if (text9 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
@@ -225,7 +225,7 @@ namespace Message.Server
 			}
 			global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice> list4;
 			{
-				list4 = (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice>)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).familyPracticeList;
+				list4 = (global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice>)value.familyPracticeList;
 				if (list4 != null)
 				{
 					global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK.FamilyPractice>.Enumerator enumerator = list4.GetEnumerator();
@@ -246,18 +246,18 @@ namespace Message.Server
 					}
 				}
 			}
-			int num3 = (int)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).fid;
+			int num3 = (int)value.fid;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
-			int num4 = (int)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).familyLevel;
+			int num4 = (int)value.familyLevel;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
-			int num5 = (int)((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).familyTitle;
+			int num5 = (int)value.familyTitle;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 			string text10;
 			{
-				text10 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).lastOfflineTime;
+				text10 = value.lastOfflineTime;
 				if (text10 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.String, writer);
@@ -266,7 +266,7 @@ namespace Message.Server
 			}
 			string text11;
 			{
-				text11 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).SilenceTime;
+				text11 = value.SilenceTime;
 				if (text11 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.String, writer);
@@ -275,7 +275,7 @@ namespace Message.Server
 			}
 			string text12;
 			{
-				text12 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).SilenceReason;
+				text12 = value.SilenceReason;
 				if (text12 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.String, writer);
@@ -284,7 +284,7 @@ namespace Message.Server
 			}
 			string text13;
 			{
-				text13 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).GiftShopNewItems;
+				text13 = value.GiftShopNewItems;
 				if (text13 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.String, writer);
@@ -293,7 +293,7 @@ namespace Message.Server
 			}
 			string text14;
 			{
-				text14 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).GiftShopOldItems;
+				text14 = value.GiftShopOldItems;
 				if (text14 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.String, writer);
@@ -302,7 +302,7 @@ namespace Message.Server
 			}
 			string text15;
 			{
-				text15 = ((global::Message.Server.Game.Protocol.ZC.MSG_TRANSFORM_PROP_CUR_TASK)value).facebookTime;
+				text15 = value.facebookTime;
 				if (text15 != null)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.String, writer);

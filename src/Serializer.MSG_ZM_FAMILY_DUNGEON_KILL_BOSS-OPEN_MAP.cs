@@ -73,7 +73,7 @@ namespace Message.Server
     {
       // The exact-type check rejects subclasses, because this writer would otherwise drop any
       // members they add.
-      if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER))
+      if(instance.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_KICK_PLAYER), instance.GetType());
       int num = default(int);
       num = instance.uid;
@@ -124,7 +124,7 @@ namespace Message.Server
     /// </summary>
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT))
+      if(instance.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_MAP_CHANNEL_COUNT), instance.GetType());
       if((instance.mapChannelCount != null) && (instance.mapChannelCount.Count != 0))
       {
@@ -196,7 +196,7 @@ namespace Message.Server
     /// </summary>
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON))
+      if(instance.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_DUNGEON), instance.GetType());
       int num = default(int);
       num = instance.characterUid;
@@ -365,7 +365,7 @@ namespace Message.Server
     /// </summary>
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG))
+      if(instance.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEED_TRANSFORM_DATA_TAG), instance.GetType());
       int num = default(int);
       num = instance.characterUid;
@@ -452,7 +452,7 @@ namespace Message.Server
     /// </summary>
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP))
+      if(instance.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NEW_MAP), instance.GetType());
       int num = default(int);
       num = instance.mapId;
@@ -536,7 +536,7 @@ namespace Message.Server
     /// </summary>
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT))
+      if(instance.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_NOTIFY_CAMPBATTLE_RESULT), instance.GetType());
       float singleVal = default(float);
       singleVal = instance.freedomRatio;
@@ -608,7 +608,7 @@ namespace Message.Server
     /// </summary>
     static void Write(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP instance, global::ProtoBuf.ProtoWriter dest)
     {
-      if(((global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP)instance).GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP))
+      if(instance.GetType() != typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP))
         ThrowUnexpectedSubtype(typeof(global::Message.Server.Manager.Protocol.MZ.MSG_ZM_OPEN_MAP), instance.GetType());
       int num = default(int);
       num = instance.mapId;

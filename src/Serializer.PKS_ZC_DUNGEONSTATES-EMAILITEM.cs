@@ -15,7 +15,7 @@ namespace Message.Server
                         .GetType()));
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES)value).DungeonStates;
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> c = value.DungeonStates;
                 // A null list writes no bytes at all, exactly like an empty list, so a reader
                 // cannot tell the two apart.
                 if ((c != null))
@@ -40,7 +40,7 @@ namespace Message.Server
                 }
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> g = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES)value).normalAreaReward;
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> g = value.normalAreaReward;
                 if ((g != null))
                 {
                     global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> h = g;
@@ -58,7 +58,7 @@ namespace Message.Server
                 }
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> k = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES)value).eliteAreaReward;
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> k = value.eliteAreaReward;
                 if ((k != null))
                 {
                     global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> l = k;
@@ -102,7 +102,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
                         value = d;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> e = (((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES)value)
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> e = (value
                             .DungeonStates);
                     if ((e == null))
                     {
@@ -139,7 +139,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(j, source);
                         value = j;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> l = (((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES)value)
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> l = (value
                             .normalAreaReward);
                     if ((l == null))
                     {
@@ -167,7 +167,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(q, source);
                         value = q;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> r = (((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES)value)
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> r = (value
                             .eliteAreaReward);
                     if ((r == null))
                     {
@@ -219,10 +219,10 @@ namespace Message.Server
                         .GetType()));
             }
             // For example, areaId 5 is written as 0x08 0x05, and step 3 follows as 0x10 0x03.
-            int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)value).areaId;
+            int c = value.areaId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
-            int d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)value).step;
+            int d = value.step;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -244,7 +244,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
                         value = d;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)value).areaId = source.ReadInt32();
+                    value.areaId = source.ReadInt32();
                     continue;
                 }
                 if ((c == 2))
@@ -255,7 +255,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
                         value = e;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)value).step = source.ReadInt32();
+                    value.step = source.ReadInt32();
                     continue;
                 }
                 if (value == null)
@@ -287,16 +287,16 @@ namespace Message.Server
 
                 ()));
             }
-            int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value).Uid;
+            int c = value.Uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
             // IsRead is an int written as a plain varint on every write. A value of 1 costs two
             // bytes: 0x10 0x01.
-            int d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value).IsRead;
+            int d = value.IsRead;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, dest);
             {
-                string e = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value)
+                string e = value
                         .From;
                 // A null From writes nothing. An empty string is still written, as 0x1A 0x00 (tag,
                 // then length 0).
@@ -307,7 +307,7 @@ namespace Message.Server
                 }
             }
             {
-                string f = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value)
+                string f = value
                     .Title;
                 if ((f != null))
                 {
@@ -316,7 +316,7 @@ namespace Message.Server
                 }
             }
             {
-                string g = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value)
+                string g = value
                     .Rewards;
                 if ((g != null))
                 {
@@ -325,7 +325,7 @@ namespace Message.Server
                 }
             }
             {
-                string h = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value).Time;
+                string h = value.Time;
                 if ((h != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
@@ -351,7 +351,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
                         value = d;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value).Uid = source.ReadInt32();
+                    value.Uid = source.ReadInt32();
                     continue;
                 }
                 if ((c == 2))
@@ -362,7 +362,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
                         value = e;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value).IsRead = source.ReadInt32();
+                    value.IsRead = source.ReadInt32();
                     continue;
                 }
                 if ((c == 3))
@@ -373,7 +373,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(f, source);
                         value = f;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM g = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM g = value;
                     // A null result leaves the existing From untouched instead of overwriting it.
                     string h = source.ReadString();
                     if ((h != null))
@@ -390,7 +390,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(i, source);
                         value = i;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM j = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM j = value;
                     // Same rule as From: a null read keeps the current Title.
                     string k = source.ReadString();
                     if ((k != null))
@@ -407,7 +407,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(l, source);
                         value = l;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM m = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM m = value;
                     // Rewards stays a single string on the wire, with no nested structure parsed
                     // here.
                     string n = source.ReadString();
@@ -425,7 +425,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(o, source);
                         value = o;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM p = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)value);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM p = value;
                     // Time stays a string as sent, with no parsing into a date type here.
                     string q = source.ReadString();
                     if ((q != null))
@@ -462,8 +462,7 @@ namespace Message.Server
                         ).GetType()));
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX)value
-                    ).Emails;
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> c = value.Emails;
                 if ((c != null))
                 {
                     global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> d = c;
@@ -495,8 +494,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
                         value = d;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> e = (((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX)value
-                        ).Emails);
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> e = (value.Emails);
                     if ((e == null))
                     {
                         e = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM>();
@@ -547,13 +545,13 @@ namespace Message.Server
 
                 ()));
             }
-            int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ)value).Uid;
+            int c = value.Uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
             {
                 // An empty Body is still sent, as 0x12 0x00, so the reader gets an empty string
                 // rather than keeping its prior value.
-                string d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ)value).Body;
+                string d = value.Body;
                 if ((d != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -575,7 +573,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
                         value = d;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ)value).Uid = source.ReadInt32();
+                    value.Uid = source.ReadInt32();
                     continue;
                 }
                 if ((c == 2))
@@ -586,7 +584,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
                         value = e;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ f = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ)value);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ f = value;
                     // A null read keeps any Body already present on a merged-into instance.
                     string g = source.ReadString();
                     if ((g != null))
@@ -621,7 +619,7 @@ namespace Message.Server
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND), (((object)value).
                         GetType()));
             }
-            int c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND)value).IsNew;
+            int c = value.IsNew;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -639,7 +637,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
                         value = d;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND)value).IsNew = source.ReadInt32();
+                    value.IsNew = source.ReadInt32();
                     continue;
                 }
                 if (value == null)
@@ -671,21 +669,21 @@ namespace Message.Server
             }
             // Uid is an unsigned 64-bit varint, seven bits per byte. For example, 300 encodes as
             // 0xAC 0x02, and the full ulong range needs up to 10 bytes.
-            ulong c = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).Uid;
+            ulong c = value.Uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(c, dest);
-            int d = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).TypeId;
+            int d = value.TypeId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, dest);
-            int e = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).InfoType;
+            int e = value.InfoType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(e, dest);
             // PileNum is a signed int on the wire, so a negative count would take 10 bytes.
-            int f = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).PileNum;
+            int f = value.PileNum;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(f, dest);
             {
-                string g = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).SendTime;
+                string g = value.SendTime;
                 if ((g != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
@@ -711,7 +709,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(d, source);
                         value = d;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).Uid = source.ReadUInt64();
+                    value.Uid = source.ReadUInt64();
                     continue;
                 }
                 if ((c == 2))
@@ -722,7 +720,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(e, source);
                         value = e;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).TypeId = source.ReadInt32();
+                    value.TypeId = source.ReadInt32();
                     continue;
                 }
                 if ((c == 3))
@@ -733,7 +731,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(f, source);
                         value = f;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).InfoType = source.ReadInt32();
+                    value.InfoType = source.ReadInt32();
                     continue;
                 }
                 if ((c == 4))
@@ -744,7 +742,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(g, source);
                         value = g;
                     }
-                    ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value).PileNum = source.ReadInt32();
+                    value.PileNum = source.ReadInt32();
                     continue;
                 }
                 if ((c == 5))
@@ -755,7 +753,7 @@ namespace Message.Server
                         global::ProtoBuf.ProtoReader.NoteObject(h, source);
                         value = h;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM i = ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)value);
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM i = value;
                     string j = source.ReadString();
                     if ((j != null))
                     {

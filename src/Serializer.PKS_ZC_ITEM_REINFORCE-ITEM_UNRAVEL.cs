@@ -119,7 +119,7 @@ namespace Message.Server
         /// </summary>
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT value, ProtoBuf.ProtoWriter writer)
         {
-        { Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT x = ((Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT)value);
+        { Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_REINFORCE.RESULT x = value;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(x)
         {
@@ -230,7 +230,7 @@ namespace Message.Server
         }
         private static void Write(Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT value, ProtoBuf.ProtoWriter writer)
         {
-        { Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT x = ((Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT)value);
+        { Message.Server.Game.Protocol.ZC.PKS_ZC_ITEM_SELL.RESULT x = value;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch(x)
         {
