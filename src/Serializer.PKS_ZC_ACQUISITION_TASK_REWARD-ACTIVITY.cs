@@ -3,8 +3,6 @@ namespace Message.Server {
 
     using ProtoBuf;
     using ProtoBuf.Meta;//元数据
-    using SGame = Message.Server.Game;
-    using SProtocol = global::Message.Server.Game.Protocol;
 
     #endregion
     public sealed partial class Serializer : ProtoBuf.Meta.TypeModel {

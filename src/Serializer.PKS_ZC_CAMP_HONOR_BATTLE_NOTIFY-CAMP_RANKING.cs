@@ -1,8 +1,5 @@
 namespace Message.Server
 {
-    using Message = global::Message.Server;
-    using Game = global::Message.Server.Game;
-    using Protocol = global::Message.Server.Game.Protocol;
     using ZC = global::Message.Server.Game.Protocol.ZC;
 
     using global::System;

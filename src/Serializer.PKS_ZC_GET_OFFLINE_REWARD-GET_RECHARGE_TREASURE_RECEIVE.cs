@@ -6,7 +6,6 @@ namespace Message.Server
 	using Message.Server.Game.Protocol.CZ;
 	using Message.Server.Game.Protocol.ZC;
 	using ProtoBuf.Meta;
-	using Type = System.Type;
 
 	public sealed partial class Serializer : TypeModel
 	{
