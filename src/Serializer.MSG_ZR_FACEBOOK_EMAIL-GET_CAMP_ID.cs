@@ -49,12 +49,12 @@ namespace Message.Server
             // is filled in place and never replaced.
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
 				// NoteObject registers the new instance with the reader before any field is
 				// stored, which protobuf-net needs for reference tracking of objects under
 				// construction.
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             // ReadInt32 accepts the varint form written above. A negative uid arrives as a
@@ -64,9 +64,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.mailId = reader.ReadInt32();
@@ -76,9 +76,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -89,9 +89,9 @@ namespace Message.Server
       // rather than null. Every field is then left at its default, 0 for the ints.
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FACEBOOK_EMAIL();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -134,9 +134,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.uid = reader.ReadInt32();
@@ -144,9 +144,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.applyUid = reader.ReadInt32();
@@ -154,9 +154,9 @@ namespace Message.Server
           case 3:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             // ReadBoolean treats any nonzero varint as true, so other producers may encode true as
@@ -166,9 +166,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -177,9 +177,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLICATION_AGREE();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -216,9 +216,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.uid = reader.ReadInt32();
@@ -226,9 +226,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.page = reader.ReadInt32();
@@ -236,9 +236,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -247,9 +247,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_APPLY_LIST();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -295,9 +295,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.uid = reader.ReadInt32();
@@ -305,9 +305,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.type = reader.ReadInt32();
@@ -315,9 +315,9 @@ namespace Message.Server
           case 3:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             // The local alias lets the null check on the read string guard the assignment. A null
@@ -333,9 +333,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -344,9 +344,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_CONTENT_EDIT();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -381,9 +381,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.uid = reader.ReadInt32();
@@ -391,9 +391,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.page = reader.ReadInt32();
@@ -401,9 +401,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -412,9 +412,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_INFO();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -451,9 +451,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.uid = reader.ReadInt32();
@@ -461,9 +461,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.camp = reader.ReadInt32();
@@ -471,9 +471,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -482,9 +482,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FAMILY_RANK();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -519,9 +519,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.uid = reader.ReadInt32();
@@ -529,9 +529,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.friendUid = reader.ReadInt32();
@@ -539,9 +539,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -550,9 +550,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_CHALLENGE();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -589,9 +589,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.characterUid = reader.ReadInt32();
@@ -599,9 +599,9 @@ namespace Message.Server
           case 2:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.friendUid = reader.ReadInt32();
@@ -609,9 +609,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -620,9 +620,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_DETAIL();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -656,9 +656,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             _this.characterUid = reader.ReadInt32();
@@ -666,9 +666,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -677,9 +677,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_FRIEND_LIST();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;
@@ -713,9 +713,9 @@ namespace Message.Server
           case 1:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             // A reused target instance keeps its earlier Uid if the input omits field 1. Only
@@ -725,9 +725,9 @@ namespace Message.Server
           default:
             if (_this == null)
 			{
-				Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID();
-				ProtoReader.NoteObject(r, reader);
-				_this = r;
+				Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID();
+				ProtoReader.NoteObject(created, reader);
+				_this = created;
 				
 			}
             reader.AppendExtensionData(_this);
@@ -736,9 +736,9 @@ namespace Message.Server
       }
       if (_this == null)
 	  {
-		  Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID r = new Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID();
-		  ProtoReader.NoteObject(r, reader);
-		  _this = r;
+		  Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID created = new Message.Server.Relation.Protocol.RZ.MSG_ZR_GET_CAMP_ID();
+		  ProtoReader.NoteObject(created, reader);
+		  _this = created;
 		  
 	  }
       return _this;

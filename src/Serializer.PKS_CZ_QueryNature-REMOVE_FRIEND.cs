@@ -18,9 +18,9 @@ namespace Message.Server
             // ReadFieldHeader returns 0 at the end of the message or stream, which ends the loop.
             // The fields may arrive in any order and may repeat. For a repeated scalar field, the
             // last value wins.
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (field == 1)
                 {
                     if (message == null)
                     {
@@ -33,7 +33,7 @@ namespace Message.Server
                     }
                     message.instanceID = reader.ReadInt32();
                 }
-                else if (i == 2)
+                else if (field == 2)
                 {
                     if (message == null)
                     {
@@ -128,9 +128,9 @@ namespace Message.Server
         /// </summary>
         private static PKS_CZ_QUEST_COMPLETE Read(PKS_CZ_QUEST_COMPLETE message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -178,9 +178,9 @@ namespace Message.Server
 
         private static PKS_CZ_QUEST_PLAY_WRAP Read(PKS_CZ_QUEST_PLAY_WRAP message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -231,9 +231,9 @@ namespace Message.Server
 
         private static PKS_CZ_QUEST_WRAP Read(PKS_CZ_QUEST_WRAP message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -243,7 +243,7 @@ namespace Message.Server
                     }
                     message.targetID = reader.ReadInt32();
                 }
-                else if (i == 2)
+                else if (fieldNumber == 2)
                 {
                     if (message == null)
                     {
@@ -292,7 +292,7 @@ namespace Message.Server
         /// </summary>
         private static PKS_CZ_QUICK_FINISH_DUNGEON Read(PKS_CZ_QUICK_FINISH_DUNGEON message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
                 if (message == null)
                 {
@@ -330,9 +330,9 @@ namespace Message.Server
 
         private static PKS_CZ_QUICK_REFRESH_DAILY_QUEST_STARS Read(PKS_CZ_QUICK_REFRESH_DAILY_QUEST_STARS message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -379,7 +379,7 @@ namespace Message.Server
         /// </summary>
         private static PKS_CZ_QUIT_FAMILY Read(PKS_CZ_QUIT_FAMILY message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
                 if (message == null)
                 {
@@ -415,7 +415,7 @@ namespace Message.Server
         /// </summary>
         private static PKS_CZ_QUIT_TEAM Read(PKS_CZ_QUIT_TEAM message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
                 if (message == null)
                 {
@@ -459,9 +459,9 @@ namespace Message.Server
         /// </summary>
         private static PKS_CZ_RECEIVE_HEART Read(PKS_CZ_RECEIVE_HEART message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -471,7 +471,7 @@ namespace Message.Server
                     }
                     message.character_uid = reader.ReadInt32();
                 }
-                else if (i == 2)
+                else if (fieldNumber == 2)
                 {
                     if (message == null)
                     {
@@ -518,9 +518,9 @@ namespace Message.Server
 
         private static PKS_CZ_REFRESH_DAILY_QUEST_STARS Read(PKS_CZ_REFRESH_DAILY_QUEST_STARS message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -575,9 +575,9 @@ namespace Message.Server
         /// </summary>
         private static PKS_CZ_REFRESH_MONSTER Read(PKS_CZ_REFRESH_MONSTER message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -587,7 +587,7 @@ namespace Message.Server
                     }
                     message.DungeonUID = reader.ReadInt32();
                 }
-                else if (i == 2)
+                else if (fieldNumber == 2)
                 {
                     if (message == null)
                     {
@@ -634,9 +634,9 @@ namespace Message.Server
 
         private static PKS_CZ_REFRESH_TAVERN_BOX Read(PKS_CZ_REFRESH_TAVERN_BOX message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -691,9 +691,9 @@ namespace Message.Server
         /// </summary>
         private static PKS_CZ_REMOVE_FRIEND Read(PKS_CZ_REMOVE_FRIEND message, ProtoReader reader)
         {
-            for (int i = reader.ReadFieldHeader(); i > 0; i = reader.ReadFieldHeader())
+            for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
             {
-                if (i == 1)
+                if (fieldNumber == 1)
                 {
                     if (message == null)
                     {
@@ -703,7 +703,7 @@ namespace Message.Server
                     }
                     message.character_uid = reader.ReadInt32();
                 }
-                else if (i == 2)
+                else if (fieldNumber == 2)
                 {
                     if (message == null)
                     {

@@ -66,9 +66,9 @@ namespace Message.Server
                         // sits in every case because any field may come first.
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLPROCESS r = new PKS_CZ_SKILL_SKILLPROCESS();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLPROCESS created = new PKS_CZ_SKILL_SKILLPROCESS();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.instance_id = source.ReadInt32();
                         break;
@@ -77,9 +77,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLPROCESS r = new PKS_CZ_SKILL_SKILLPROCESS();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLPROCESS created = new PKS_CZ_SKILL_SKILLPROCESS();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.posX = source.ReadSingle();
                         break;
@@ -88,9 +88,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLPROCESS r = new PKS_CZ_SKILL_SKILLPROCESS();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLPROCESS created = new PKS_CZ_SKILL_SKILLPROCESS();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.posZ = source.ReadSingle();
                         break;
@@ -99,9 +99,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLPROCESS r = new PKS_CZ_SKILL_SKILLPROCESS();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLPROCESS created = new PKS_CZ_SKILL_SKILLPROCESS();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.input_posX = source.ReadSingle();
                         break;
@@ -110,9 +110,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLPROCESS r = new PKS_CZ_SKILL_SKILLPROCESS();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLPROCESS created = new PKS_CZ_SKILL_SKILLPROCESS();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.input_posZ = source.ReadSingle();
                         break;
@@ -123,9 +123,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLPROCESS r = new PKS_CZ_SKILL_SKILLPROCESS();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLPROCESS created = new PKS_CZ_SKILL_SKILLPROCESS();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -136,9 +136,9 @@ namespace Message.Server
             // keeps its constructor value.
             if ((value == null))
             {
-                PKS_CZ_SKILL_SKILLPROCESS r = new PKS_CZ_SKILL_SKILLPROCESS();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_SKILL_SKILLPROCESS created = new PKS_CZ_SKILL_SKILLPROCESS();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -172,9 +172,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLREADY r = new PKS_CZ_SKILL_SKILLREADY();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLREADY created = new PKS_CZ_SKILL_SKILLREADY();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.instance_id = source.ReadInt32();
                         break;
@@ -183,9 +183,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLREADY r = new PKS_CZ_SKILL_SKILLREADY();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLREADY created = new PKS_CZ_SKILL_SKILLREADY();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -194,9 +194,9 @@ namespace Message.Server
             }
             if ((value == null))
             {
-                PKS_CZ_SKILL_SKILLREADY r = new PKS_CZ_SKILL_SKILLREADY();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_SKILL_SKILLREADY created = new PKS_CZ_SKILL_SKILLREADY();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -227,9 +227,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLSTART r = new PKS_CZ_SKILL_SKILLSTART();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLSTART created = new PKS_CZ_SKILL_SKILLSTART();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.skillstart = source.ReadInt32();
                         break;
@@ -238,9 +238,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILL_SKILLSTART r = new PKS_CZ_SKILL_SKILLSTART();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILL_SKILLSTART created = new PKS_CZ_SKILL_SKILLSTART();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -249,9 +249,9 @@ namespace Message.Server
             }
             if ((value == null))
             {
-                PKS_CZ_SKILL_SKILLSTART r = new PKS_CZ_SKILL_SKILLSTART();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_SKILL_SKILLSTART created = new PKS_CZ_SKILL_SKILLSTART();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -295,9 +295,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILLBOTTON r = new PKS_CZ_SKILLBOTTON();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILLBOTTON created = new PKS_CZ_SKILLBOTTON();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.skillid_btn1 = source.ReadInt32();
                         break;
@@ -306,9 +306,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILLBOTTON r = new PKS_CZ_SKILLBOTTON();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILLBOTTON created = new PKS_CZ_SKILLBOTTON();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.skillid_btn2 = source.ReadInt32();
                         break;
@@ -317,9 +317,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILLBOTTON r = new PKS_CZ_SKILLBOTTON();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILLBOTTON created = new PKS_CZ_SKILLBOTTON();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.skillid_btn3 = source.ReadInt32();
                         break;
@@ -328,9 +328,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILLBOTTON r = new PKS_CZ_SKILLBOTTON();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILLBOTTON created = new PKS_CZ_SKILLBOTTON();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.activebtn = source.ReadInt32();
                         break;
@@ -339,9 +339,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILLBOTTON r = new PKS_CZ_SKILLBOTTON();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILLBOTTON created = new PKS_CZ_SKILLBOTTON();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -350,9 +350,9 @@ namespace Message.Server
             }
             if ((value == null))
             {
-                PKS_CZ_SKILLBOTTON r = new PKS_CZ_SKILLBOTTON();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_SKILLBOTTON created = new PKS_CZ_SKILLBOTTON();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -383,9 +383,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILLUP r = new PKS_CZ_SKILLUP();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILLUP created = new PKS_CZ_SKILLUP();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.skillid = source.ReadInt32();
                         break;
@@ -394,9 +394,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_SKILLUP r = new PKS_CZ_SKILLUP();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_SKILLUP created = new PKS_CZ_SKILLUP();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -405,9 +405,9 @@ namespace Message.Server
             }
             if ((value == null))
             {
-                PKS_CZ_SKILLUP r = new PKS_CZ_SKILLUP();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_SKILLUP created = new PKS_CZ_SKILLUP();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -429,12 +429,12 @@ namespace Message.Server
             // wire.
             if ((null != uidList))
             {
-                System.Collections.Generic.List<System.Int32> c = uidList;
+                System.Collections.Generic.List<System.Int32> uids = uidList;
                 // Each uid gets its own header, in list order, so n entries cost n header bytes
                 // plus their varints.
-                for (int i = 0; (i < c.Count); i = (i + 1))
+                for (int i = 0; (i < uids.Count); i = (i + 1))
                 {
-                    System.Int32 uid1 = c[i];
+                    System.Int32 uid1 = uids[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(uid1, dest);
                 }
@@ -456,9 +456,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_STRANGER_LIST r = new PKS_CZ_STRANGER_LIST();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_STRANGER_LIST created = new PKS_CZ_STRANGER_LIST();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.uid = source.ReadInt32();
                         break;
@@ -467,9 +467,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_STRANGER_LIST r = new PKS_CZ_STRANGER_LIST();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_STRANGER_LIST created = new PKS_CZ_STRANGER_LIST();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         // Values are added to whatever list the instance already holds, so reading
                         // into an existing object appends rather than replaces.
@@ -514,9 +514,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_STRANGER_LIST r = new PKS_CZ_STRANGER_LIST();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_STRANGER_LIST created = new PKS_CZ_STRANGER_LIST();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -525,9 +525,9 @@ namespace Message.Server
             }
             if ((value == null))
             {
-                PKS_CZ_STRANGER_LIST r = new PKS_CZ_STRANGER_LIST();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_STRANGER_LIST created = new PKS_CZ_STRANGER_LIST();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -558,9 +558,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_TEAM_TYPE_LIST r = new PKS_CZ_TEAM_TYPE_LIST();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_TEAM_TYPE_LIST created = new PKS_CZ_TEAM_TYPE_LIST();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         value.teamType = source.ReadInt32();
                         break;
@@ -569,9 +569,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_TEAM_TYPE_LIST r = new PKS_CZ_TEAM_TYPE_LIST();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_TEAM_TYPE_LIST created = new PKS_CZ_TEAM_TYPE_LIST();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -580,9 +580,9 @@ namespace Message.Server
             }
             if ((value == null))
             {
-                PKS_CZ_TEAM_TYPE_LIST r = new PKS_CZ_TEAM_TYPE_LIST();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_TEAM_TYPE_LIST created = new PKS_CZ_TEAM_TYPE_LIST();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -631,10 +631,10 @@ namespace Message.Server
             System.Collections.Generic.List<string> periodStart = value.PeriodStart;
             if ((null != periodStart))
             {
-                System.Collections.Generic.List<string> c = periodStart;
-                for (int i = 0; (i < c.Count); i = (i + 1))
+                System.Collections.Generic.List<string> periodStarts = periodStart;
+                for (int i = 0; (i < periodStarts.Count); i = (i + 1))
                 {
-                    string period = c[i];
+                    string period = periodStarts[i];
                     // Each string is length-delimited: header 0x12 for field 2 (0x1A for field 3),
                     // a varint byte count, then the UTF-8 bytes.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
@@ -644,10 +644,10 @@ namespace Message.Server
             System.Collections.Generic.List<string> periodEnd = value.PeriodEnd;
             if ((null != periodEnd))
             {
-                System.Collections.Generic.List<string> c = periodEnd;
-                for (int i = 0; (i < c.Count); i = (i + 1))
+                System.Collections.Generic.List<string> periodEnds = periodEnd;
+                for (int i = 0; (i < periodEnds.Count); i = (i + 1))
                 {
-                    string period = c[i];
+                    string period = periodEnds[i];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                     ProtoBuf.ProtoWriter.WriteString(period, dest);
                 }
@@ -671,9 +671,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_TIME_FILTER r = new PKS_CZ_TIME_FILTER();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_TIME_FILTER created = new PKS_CZ_TIME_FILTER();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         int num1 = source.ReadInt32();
                         // Must mirror the write table exactly: 0 is BETWEEN, 1 is OUT, 2 is EQUAL.
@@ -711,9 +711,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_TIME_FILTER r = new PKS_CZ_TIME_FILTER();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_TIME_FILTER created = new PKS_CZ_TIME_FILTER();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         System.Collections.Generic.List<string> collection = value.PeriodStart;
                         if ((null == collection))
@@ -736,9 +736,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_TIME_FILTER r = new PKS_CZ_TIME_FILTER();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_TIME_FILTER created = new PKS_CZ_TIME_FILTER();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         System.Collections.Generic.List<string> collection1 = value.PeriodEnd;
                         if ((null == collection1))
@@ -757,9 +757,9 @@ namespace Message.Server
                     {
                         if ((value == null))
                         {
-                            PKS_CZ_TIME_FILTER r = new PKS_CZ_TIME_FILTER();
-                            ProtoBuf.ProtoReader.NoteObject(r, source);
-                            value = r;
+                            PKS_CZ_TIME_FILTER created = new PKS_CZ_TIME_FILTER();
+                            ProtoBuf.ProtoReader.NoteObject(created, source);
+                            value = created;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -768,9 +768,9 @@ namespace Message.Server
             }
             if ((value == null))
             {
-                PKS_CZ_TIME_FILTER r = new PKS_CZ_TIME_FILTER();
-                ProtoBuf.ProtoReader.NoteObject(r, source);
-                value = r;
+                PKS_CZ_TIME_FILTER created = new PKS_CZ_TIME_FILTER();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
