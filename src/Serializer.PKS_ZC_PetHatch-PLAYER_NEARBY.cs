@@ -22,16 +22,16 @@ namespace Message.Server
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PetHatch), value.GetType());
             }
-            PKS_ZC_PetHatch.RESULT e = value.result;
+            PKS_ZC_PetHatch.RESULT result = value.result;
             // The header goes out before the value is checked, so an out-of-range result throws
             // with field 1's header already in the stream.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Only the three named results are written. Any other enum value, such as one cast
             // from an int, throws instead of being sent as a number.
-            switch (e)
+            switch (result)
             {
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, e);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                     break;
                 case PKS_ZC_PetHatch.RESULT.Success:
                     ProtoBuf.ProtoWriter.WriteInt32((int)PKS_ZC_PetHatch.RESULT.Success, dest);
@@ -43,17 +43,17 @@ namespace Message.Server
                     ProtoBuf.ProtoWriter.WriteInt32((int)PKS_ZC_PetHatch.RESULT.LvLimit, dest);
                     break;
             }
-            PKS_ZC_PET_INFO f = value.pet_info;
+            PKS_ZC_PET_INFO pet_info = value.pet_info;
             // A null pet_info writes no field 2 at all.
-            if (f != null)
+            if (pet_info != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 // StartSubItem and EndSubItem wrap the nested body so it is length-prefixed. The
                 // token passed to EndSubItem must be the one returned here, and nested items end
                 // in reverse order of starting.
-                ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(f, dest);
-                Write(f, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(d, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pet_info, dest);
+                Write(pet_info, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Unknown fields captured by Read are appended after the known ones, so a message
             // passed through this code keeps fields it does not recognise.
@@ -69,63 +69,63 @@ namespace Message.Server
         {
             // Declared outside the loop, so if field 1 appears more than once the last value read
             // is the one kept.
-            PKS_ZC_PetHatch.RESULT d = default;
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            PKS_ZC_PetHatch.RESULT result = default;
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetHatch g = new PKS_ZC_PetHatch();
+                                PKS_ZC_PetHatch created = new PKS_ZC_PetHatch();
                                 // NoteObject registers the new instance with the reader as soon as
                                 // it exists, before any of its fields are read.
-                                ProtoBuf.ProtoReader.NoteObject(g, source);
-                                value = g;
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            PKS_ZC_PetHatch h = value;
-                            int e = source.ReadInt32();
+                            PKS_ZC_PetHatch target = value;
+                            int wireValue = source.ReadInt32();
                             // Wire values 0, 1 and 2 map to Success, Exist and LvLimit. Any other
                             // number throws, so a result code outside these three cannot be read
                             // here.
-                            switch (e)
+                            switch (wireValue)
                             {
                                 default:
-                                    source.ThrowEnumException(typeof(PKS_ZC_PetHatch.RESULT), e);
+                                    source.ThrowEnumException(typeof(PKS_ZC_PetHatch.RESULT), wireValue);
                                     break;
                                 case 0:
-                                    d = PKS_ZC_PetHatch.RESULT.Success;
+                                    result = PKS_ZC_PetHatch.RESULT.Success;
                                     break;
                                 case 1:
-                                    d = PKS_ZC_PetHatch.RESULT.Exist;
+                                    result = PKS_ZC_PetHatch.RESULT.Exist;
                                     break;
                                 case 2:
-                                    d = PKS_ZC_PetHatch.RESULT.LvLimit;
+                                    result = PKS_ZC_PetHatch.RESULT.LvLimit;
                                     break;
                             }
-                            h.result = d;
+                            target.result = result;
                             continue;
                         }
                     case 2:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetHatch i = new PKS_ZC_PetHatch();
-                                ProtoBuf.ProtoReader.NoteObject(i, source);
-                                value = i;
+                                PKS_ZC_PetHatch created = new PKS_ZC_PetHatch();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            PKS_ZC_PetHatch j = value;
+                            PKS_ZC_PetHatch target = value;
                             // The current pet_info is passed in, so a second field 2 is read into
                             // the same instance instead of a new one.
-                            PKS_ZC_PET_INFO k = value.pet_info;
-                            ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(source);
-                            PKS_ZC_PET_INFO l = Read(k, source);
-                            ProtoBuf.ProtoReader.EndSubItem(f, source);
-                            if (l != null)
+                            PKS_ZC_PET_INFO pet_info = value.pet_info;
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            PKS_ZC_PET_INFO readPetInfo = Read(pet_info, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            if (readPetInfo != null)
                             {
-                                j.pet_info = l;
+                                target.pet_info = readPetInfo;
                             }
                             continue;
                         }
@@ -133,9 +133,9 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetHatch m = new PKS_ZC_PetHatch();
-                                ProtoBuf.ProtoReader.NoteObject(m, source);
-                                value = m;
+                                PKS_ZC_PetHatch created = new PKS_ZC_PetHatch();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             // Unrecognised field numbers are stored on the message rather than
                             // skipped, so Write can emit them again.
@@ -148,9 +148,9 @@ namespace Message.Server
             // never returns null.
             if (value == null)
             {
-                PKS_ZC_PetHatch o = new PKS_ZC_PetHatch();
-                ProtoBuf.ProtoReader.NoteObject(o, source);
-                value = o;
+                PKS_ZC_PetHatch created = new PKS_ZC_PetHatch();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -193,32 +193,32 @@ namespace Message.Server
         /// </summary>
         private static PKS_ZC_PetHatch.RESULT Read(PKS_ZC_PetHatch.RESULT value, ProtoBuf.ProtoReader source)
         {
-            PKS_ZC_PetHatch.RESULT c = default;
-            int d = source.ReadInt32();
-            switch (d)
+            PKS_ZC_PetHatch.RESULT result = default;
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
                 default:
                     {
-                        source.ThrowEnumException(typeof(PKS_ZC_PetHatch.RESULT), d);
+                        source.ThrowEnumException(typeof(PKS_ZC_PetHatch.RESULT), wireValue);
                         break;
                     }
                 case 0:
                     {
-                        c = PKS_ZC_PetHatch.RESULT.Success;
+                        result = PKS_ZC_PetHatch.RESULT.Success;
                         break;
                     }
                 case 1:
                     {
-                        c = PKS_ZC_PetHatch.RESULT.Exist;
+                        result = PKS_ZC_PetHatch.RESULT.Exist;
                         break;
                     }
                 case 2:
                     {
-                        c = PKS_ZC_PetHatch.RESULT.LvLimit;
+                        result = PKS_ZC_PetHatch.RESULT.LvLimit;
                         break;
                     }
             }
-            return c;
+            return result;
         }
         #endregion
         #region write
@@ -232,43 +232,43 @@ namespace Message.Server
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PetResource), value.GetType());
             }
-            Int32 f = value.petTypeId;
+            Int32 petTypeId = value.petTypeId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(f, dest);
-            List<PKS_ZC_Coin> g = value.Resources;
+            ProtoBuf.ProtoWriter.WriteInt32(petTypeId, dest);
+            List<PKS_ZC_Coin> resources = value.Resources;
             // A null list and an empty list both produce no field 2, and the reader cannot tell
             // the two apart.
-            if (g != null)
+            if (resources != null)
             {
-                List<PKS_ZC_Coin> c = g;
-                foreach (PKS_ZC_Coin h in c)
+                List<PKS_ZC_Coin> list = resources;
+                foreach (PKS_ZC_Coin item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                     // Each coin is a nested message with its own length prefix.
-                    ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(h, dest);
-                    Write(h, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(e, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            Int32 i = value.Multiples;
+            Int32 multiples = value.Multiples;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(i, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(multiples, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PKS_ZC_PetResource Read(PKS_ZC_PetResource value, ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetResource g = new PKS_ZC_PetResource();
-                                ProtoBuf.ProtoReader.NoteObject(g, source);
-                                value = g;
+                                PKS_ZC_PetResource created = new PKS_ZC_PetResource();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             value.petTypeId = source.ReadInt32();
                             continue;
@@ -277,40 +277,40 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetResource h = new PKS_ZC_PetResource();
-                                ProtoBuf.ProtoReader.NoteObject(h, source);
-                                value = h;
+                                PKS_ZC_PetResource created = new PKS_ZC_PetResource();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            List<PKS_ZC_Coin> d = value.Resources;
-                            if (d == null)
+                            List<PKS_ZC_Coin> resources = value.Resources;
+                            if (resources == null)
                             {
-                                d = new List<PKS_ZC_Coin>();
+                                resources = new List<PKS_ZC_Coin>();
                             }
                             // Entries are not packed: each coin is a separate length-delimited
                             // record. The loop keeps going while the next header carries the same
                             // field number, so a run of consecutive entries is read in one pass.
                             // Entries separated by other fields come back through this case again.
-                            int e = source.FieldNumber;
+                            int repeatedField = source.FieldNumber;
                             do
                             {
-                                List<PKS_ZC_Coin> i = d;
-                                ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(source);
+                                List<PKS_ZC_Coin> target = resources;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each coin is read into a fresh instance, never into an existing
                                 // element.
-                                PKS_ZC_Coin j = Read((PKS_ZC_Coin)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(f, source);
-                                i.Add(j);
+                                PKS_ZC_Coin item = Read((PKS_ZC_Coin)null, source);
+                                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                target.Add(item);
                             }
-                            while (source.TryReadFieldHeader(e));
+                            while (source.TryReadFieldHeader(repeatedField));
                             continue;
                         }
                     case 3:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetResource k = new PKS_ZC_PetResource();
-                                ProtoBuf.ProtoReader.NoteObject(k, source);
-                                value = k;
+                                PKS_ZC_PetResource created = new PKS_ZC_PetResource();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             value.Multiples = source.ReadInt32();
                             continue;
@@ -319,9 +319,9 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetResource l = new PKS_ZC_PetResource();
-                                ProtoBuf.ProtoReader.NoteObject(l, source);
-                                value = l;
+                                PKS_ZC_PetResource created = new PKS_ZC_PetResource();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             source.AppendExtensionData(value);
                             continue;
@@ -330,9 +330,9 @@ namespace Message.Server
             }
             if (value == null)
             {
-                PKS_ZC_PetResource n = new PKS_ZC_PetResource();
-                ProtoBuf.ProtoReader.NoteObject(n, source);
-                value = n;
+                PKS_ZC_PetResource created = new PKS_ZC_PetResource();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -348,63 +348,63 @@ namespace Message.Server
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PetResourcesList), value.GetType());
             }
-            List<PKS_ZC_PetResource> f = value.ResourcesList;
-            if (f != null)
+            List<PKS_ZC_PetResource> resourcesList = value.ResourcesList;
+            if (resourcesList != null)
             {
-                List<PKS_ZC_PetResource> c = f;
-                foreach (PKS_ZC_PetResource g in c)
+                List<PKS_ZC_PetResource> list = resourcesList;
+                foreach (PKS_ZC_PetResource item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(g, dest);
-                    Write(g, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(e, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PKS_ZC_PetResourcesList Read(PKS_ZC_PetResourcesList value, ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetResourcesList g = new PKS_ZC_PetResourcesList();
-                                ProtoBuf.ProtoReader.NoteObject(g, source);
-                                value = g;
+                                PKS_ZC_PetResourcesList created = new PKS_ZC_PetResourcesList();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            List<PKS_ZC_PetResource> d = value.ResourcesList;
-                            if (d == null)
+                            List<PKS_ZC_PetResource> resourcesList = value.ResourcesList;
+                            if (resourcesList == null)
                             {
-                                d = new List<PKS_ZC_PetResource>();
+                                resourcesList = new List<PKS_ZC_PetResource>();
                             }
                             // Same run-reading loop as in PetResource: consecutive field 1 headers
                             // are all consumed here before the outer loop sees the next field.
-                            int e = source.FieldNumber;
+                            int repeatedField = source.FieldNumber;
                             do
                             {
-                                List<PKS_ZC_PetResource> h = d;
-                                ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(source);
+                                List<PKS_ZC_PetResource> target = resourcesList;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // A fresh PetResource is built for every record, using the reader
                                 // above for fields 1 to 3.
-                                PKS_ZC_PetResource i = Read((PKS_ZC_PetResource)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(f, source);
-                                h.Add(i);
+                                PKS_ZC_PetResource item = Read((PKS_ZC_PetResource)null, source);
+                                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                target.Add(item);
                             }
-                            while (source.TryReadFieldHeader(e));
+                            while (source.TryReadFieldHeader(repeatedField));
                             continue;
                         }
                     default:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PetResourcesList j = new PKS_ZC_PetResourcesList();
-                                ProtoBuf.ProtoReader.NoteObject(j, source);
-                                value = j;
+                                PKS_ZC_PetResourcesList created = new PKS_ZC_PetResourcesList();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             source.AppendExtensionData(value);
                             continue;
@@ -413,9 +413,9 @@ namespace Message.Server
             }
             if (value == null)
             {
-                PKS_ZC_PetResourcesList l = new PKS_ZC_PetResourcesList();
-                ProtoBuf.ProtoReader.NoteObject(l, source);
-                value = l;
+                PKS_ZC_PetResourcesList created = new PKS_ZC_PetResourcesList();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -431,25 +431,25 @@ namespace Message.Server
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PLAY_WRAP), value.GetType());
             }
-            Int32 c = value.instanceID;
+            Int32 instanceID = value.instanceID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(c, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instanceID, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PKS_ZC_PLAY_WRAP Read(PKS_ZC_PLAY_WRAP value, ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAY_WRAP d = new PKS_ZC_PLAY_WRAP();
-                                ProtoBuf.ProtoReader.NoteObject(d, source);
-                                value = d;
+                                PKS_ZC_PLAY_WRAP created = new PKS_ZC_PLAY_WRAP();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             value.instanceID = source.ReadInt32();
                             continue;
@@ -458,9 +458,9 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAY_WRAP e = new PKS_ZC_PLAY_WRAP();
-                                ProtoBuf.ProtoReader.NoteObject(e, source);
-                                value = e;
+                                PKS_ZC_PLAY_WRAP created = new PKS_ZC_PLAY_WRAP();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             source.AppendExtensionData(value);
                             continue;
@@ -469,9 +469,9 @@ namespace Message.Server
             }
             if (value == null)
             {
-                PKS_ZC_PLAY_WRAP g = new PKS_ZC_PLAY_WRAP();
-                ProtoBuf.ProtoReader.NoteObject(g, source);
-                value = g;
+                PKS_ZC_PLAY_WRAP created = new PKS_ZC_PLAY_WRAP();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -488,67 +488,67 @@ namespace Message.Server
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PLAYER_DETAIL_INFO), value.GetType());
             }
-            Int32 f = value.applyUid;
+            Int32 applyUid = value.applyUid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(f, dest);
-            Int32 g = value.uid;
+            ProtoBuf.ProtoWriter.WriteInt32(applyUid, dest);
+            Int32 uid = value.uid;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(g, dest);
-            Int32 h = value.power;
+            ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
+            Int32 power = value.power;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(h, dest);
-            Int32 i = value.level;
+            ProtoBuf.ProtoWriter.WriteInt32(power, dest);
+            Int32 level = value.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(i, dest);
-            Int32 j = value.camp;
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+            Int32 camp = value.camp;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(j, dest);
-            String k = value.name;
-            if (k != null)
+            ProtoBuf.ProtoWriter.WriteInt32(camp, dest);
+            String name = value.name;
+            if (name != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(k, dest);
+                ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
-            String l = value.jobId;
-            if (l != null)
+            String jobId = value.jobId;
+            if (jobId != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(l, dest);
+                ProtoBuf.ProtoWriter.WriteString(jobId, dest);
             }
-            String m = value.familyName;
-            if (m != null)
+            String familyName = value.familyName;
+            if (familyName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(m, dest);
+                ProtoBuf.ProtoWriter.WriteString(familyName, dest);
             }
-            List<PKS_ZC_EQUIP_SIMPLE_INFO> n = value.equipList;
-            if (n != null)
+            List<PKS_ZC_EQUIP_SIMPLE_INFO> equipList = value.equipList;
+            if (equipList != null)
             {
-                List<PKS_ZC_EQUIP_SIMPLE_INFO> c = n;
-                foreach (PKS_ZC_EQUIP_SIMPLE_INFO o in c)
+                List<PKS_ZC_EQUIP_SIMPLE_INFO> list = equipList;
+                foreach (PKS_ZC_EQUIP_SIMPLE_INFO item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                    ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(o, dest);
-                    Write(o, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(e, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PKS_ZC_PLAYER_DETAIL_INFO Read(PKS_ZC_PLAYER_DETAIL_INFO value, ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO g = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(g, source);
-                                value = g;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             // Each integer field simply overwrites what was there, so a repeated
                             // field keeps its last value.
@@ -559,9 +559,9 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO h = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(h, source);
-                                value = h;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             value.uid = source.ReadInt32();
                             continue;
@@ -570,9 +570,9 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO i = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(i, source);
-                                value = i;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             value.power = source.ReadInt32();
                             continue;
@@ -581,9 +581,9 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO j = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(j, source);
-                                value = j;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             value.level = source.ReadInt32();
                             continue;
@@ -592,9 +592,9 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO k = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(k, source);
-                                value = k;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             value.camp = source.ReadInt32();
                             continue;
@@ -603,17 +603,17 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO l = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(l, source);
-                                value = l;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            PKS_ZC_PLAYER_DETAIL_INFO m = value;
-                            String n = source.ReadString();
+                            PKS_ZC_PLAYER_DETAIL_INFO target = value;
+                            String name = source.ReadString();
                             // Only a non-null result replaces name. The same rule is applied to
                             // jobId and familyName below.
-                            if (n != null)
+                            if (name != null)
                             {
-                                m.name = n;
+                                target.name = name;
                             }
                             continue;
                         }
@@ -621,15 +621,15 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO o = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(o, source);
-                                value = o;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            PKS_ZC_PLAYER_DETAIL_INFO p = value;
-                            String q = source.ReadString();
-                            if (q != null)
+                            PKS_ZC_PLAYER_DETAIL_INFO target = value;
+                            String jobId = source.ReadString();
+                            if (jobId != null)
                             {
-                                p.jobId = q;
+                                target.jobId = jobId;
                             }
                             continue;
                         }
@@ -637,15 +637,15 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO r = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(r, source);
-                                value = r;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            PKS_ZC_PLAYER_DETAIL_INFO s = value;
-                            String t = source.ReadString();
-                            if (t != null)
+                            PKS_ZC_PLAYER_DETAIL_INFO target = value;
+                            String familyName = source.ReadString();
+                            if (familyName != null)
                             {
-                                s.familyName = t;
+                                target.familyName = familyName;
                             }
                             continue;
                         }
@@ -653,36 +653,36 @@ namespace Message.Server
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO u = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(u, source);
-                                value = u;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            List<PKS_ZC_EQUIP_SIMPLE_INFO> d = value.equipList;
-                            if (d == null)
+                            List<PKS_ZC_EQUIP_SIMPLE_INFO> equipList = value.equipList;
+                            if (equipList == null)
                             {
-                                d = new List<PKS_ZC_EQUIP_SIMPLE_INFO>();
+                                equipList = new List<PKS_ZC_EQUIP_SIMPLE_INFO>();
                             }
                             // Same run-reading loop: consecutive field 9 records are read here,
                             // each into a new PKS_ZC_EQUIP_SIMPLE_INFO.
-                            int e = source.FieldNumber;
+                            int repeatedField = source.FieldNumber;
                             do
                             {
-                                List<PKS_ZC_EQUIP_SIMPLE_INFO> v = d;
-                                ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(source);
-                                PKS_ZC_EQUIP_SIMPLE_INFO w = Read((PKS_ZC_EQUIP_SIMPLE_INFO)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(f, source);
-                                v.Add(w);
+                                List<PKS_ZC_EQUIP_SIMPLE_INFO> target = equipList;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                PKS_ZC_EQUIP_SIMPLE_INFO item = Read((PKS_ZC_EQUIP_SIMPLE_INFO)null, source);
+                                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                target.Add(item);
                             }
-                            while (source.TryReadFieldHeader(e));
+                            while (source.TryReadFieldHeader(repeatedField));
                             continue;
                         }
                     default:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_DETAIL_INFO x = new PKS_ZC_PLAYER_DETAIL_INFO();
-                                ProtoBuf.ProtoReader.NoteObject(x, source);
-                                value = x;
+                                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             source.AppendExtensionData(value);
                             continue;
@@ -691,9 +691,9 @@ namespace Message.Server
             }
             if (value == null)
             {
-                PKS_ZC_PLAYER_DETAIL_INFO z = new PKS_ZC_PLAYER_DETAIL_INFO();
-                ProtoBuf.ProtoReader.NoteObject(z, source);
-                value = z;
+                PKS_ZC_PLAYER_DETAIL_INFO created = new PKS_ZC_PLAYER_DETAIL_INFO();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -709,61 +709,61 @@ namespace Message.Server
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(PKS_ZC_PLAYER_NEARBY), value.GetType());
             }
-            List<STRANGE_SIMPLE_INFO> f = value.strangeList;
-            if (f != null)
+            List<STRANGE_SIMPLE_INFO> strangeList = value.strangeList;
+            if (strangeList != null)
             {
-                List<STRANGE_SIMPLE_INFO> c = f;
-                foreach (STRANGE_SIMPLE_INFO g in c)
+                List<STRANGE_SIMPLE_INFO> list = strangeList;
+                foreach (STRANGE_SIMPLE_INFO item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                    ProtoBuf.SubItemToken e = ProtoBuf.ProtoWriter.StartSubItem(g, dest);
-                    Write(g, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(e, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static PKS_ZC_PLAYER_NEARBY Read(PKS_ZC_PLAYER_NEARBY value, ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (c)
+                switch (fieldNumber)
                 {
                     case 1:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_NEARBY g = new PKS_ZC_PLAYER_NEARBY();
-                                ProtoBuf.ProtoReader.NoteObject(g, source);
-                                value = g;
+                                PKS_ZC_PLAYER_NEARBY created = new PKS_ZC_PLAYER_NEARBY();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
-                            List<STRANGE_SIMPLE_INFO> d = value.strangeList;
-                            if (d == null)
+                            List<STRANGE_SIMPLE_INFO> strangeList = value.strangeList;
+                            if (strangeList == null)
                             {
-                                d = new List<STRANGE_SIMPLE_INFO>();
+                                strangeList = new List<STRANGE_SIMPLE_INFO>();
                             }
                             // Same run-reading loop: consecutive field 1 records are consumed
                             // here, each into a new STRANGE_SIMPLE_INFO.
-                            int e = source.FieldNumber;
+                            int repeatedField = source.FieldNumber;
                             do
                             {
-                                List<STRANGE_SIMPLE_INFO> h = d;
-                                ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(source);
-                                STRANGE_SIMPLE_INFO i = Read((STRANGE_SIMPLE_INFO)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(f, source);
-                                h.Add(i);
+                                List<STRANGE_SIMPLE_INFO> target = strangeList;
+                                ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                STRANGE_SIMPLE_INFO item = Read((STRANGE_SIMPLE_INFO)null, source);
+                                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                target.Add(item);
                             }
-                            while (source.TryReadFieldHeader(e));
+                            while (source.TryReadFieldHeader(repeatedField));
                             continue;
                         }
                     default:
                         {
                             if (value == null)
                             {
-                                PKS_ZC_PLAYER_NEARBY j = new PKS_ZC_PLAYER_NEARBY();
-                                ProtoBuf.ProtoReader.NoteObject(j, source);
-                                value = j;
+                                PKS_ZC_PLAYER_NEARBY created = new PKS_ZC_PLAYER_NEARBY();
+                                ProtoBuf.ProtoReader.NoteObject(created, source);
+                                value = created;
                             }
                             source.AppendExtensionData(value);
                             continue;
@@ -772,9 +772,9 @@ namespace Message.Server
             }
             if (value == null)
             {
-                PKS_ZC_PLAYER_NEARBY l = new PKS_ZC_PLAYER_NEARBY();
-                ProtoBuf.ProtoReader.NoteObject(l, source);
-                value = l;
+                PKS_ZC_PLAYER_NEARBY created = new PKS_ZC_PLAYER_NEARBY();
+                ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
