@@ -58,7 +58,7 @@ namespace Message.Server {
         }
 
         /// <summary>
-        /// a may be null. In that case the instance is created on the first field seen. When an
+        /// instance may be null. In that case the instance is created on the first field seen. When an
         /// existing instance is passed, only the members present in the input are overwritten.
         /// </summary>
         private static PKS_ZC_EQUIP_OPEN_REFINING Read(PKS_ZC_EQUIP_OPEN_REFINING instance, ProtoReader source) {

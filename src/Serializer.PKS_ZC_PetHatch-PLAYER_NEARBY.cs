@@ -61,7 +61,7 @@ namespace Message.Server
         }
         /// <summary>
         /// Reads fields until ReadFieldHeader returns 0, at the end of the stream or of the
-        /// enclosing sub-item. A non-null a is filled in place. Otherwise an instance is created on
+        /// enclosing sub-item. A non-null value is filled in place. Otherwise an instance is created on
         /// the first field, or after the loop if there were none, so an empty body still yields a
         /// message with default values.
         /// </summary>
