@@ -15,13 +15,13 @@ namespace Message.Server
                         .GetType()));
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> c = value.DungeonStates;
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> dungeonStates = value.DungeonStates;
                 // A null list writes no bytes at all, exactly like an empty list, so a reader
                 // cannot tell the two apart.
-                if ((c != null))
+                if ((dungeonStates != null))
                 {
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> d = c;
-                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE e in d)
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> list = dungeonStates;
+                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE item in list)
                     {
                         // Each element gets its own header, so the repeated field is not packed.
                         // Field 1 with wire type String gives tag byte (1 << 3) | 2 = 0x0A before
@@ -31,47 +31,47 @@ namespace Message.Server
                         // EndSubItem must close it after the nested Write. Dropping or reordering
                         // either call leaves the element's length prefix out of step with its
                         // bytes.
-                        global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoWriter.StartSubItem(e, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                         {
-                            Write(e, dest);
-                            global::ProtoBuf.ProtoWriter.EndSubItem(f, dest);
+                            Write(item, dest);
+                            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                         }
                     }
                 }
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> g = value.normalAreaReward;
-                if ((g != null))
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> normalAreaReward = value.normalAreaReward;
+                if ((normalAreaReward != null))
                 {
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> h = g;
-                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward i in h)
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> list = normalAreaReward;
+                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward item in list)
                     {
                         // normalAreaReward goes out as field 2, giving tag byte (2 << 3) | 2 =
                         // 0x12.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken j = global::ProtoBuf.ProtoWriter.StartSubItem(i, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                         {
-                            Write(i, dest);
-                            global::ProtoBuf.ProtoWriter.EndSubItem(j, dest);
+                            Write(item, dest);
+                            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                         }
                     }
                 }
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> k = value.eliteAreaReward;
-                if ((k != null))
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> eliteAreaReward = value.eliteAreaReward;
+                if ((eliteAreaReward != null))
                 {
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> l = k;
-                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward m in l)
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> list = eliteAreaReward;
+                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward item in list)
                     {
                         // eliteAreaReward uses the same AreaReward type as normalAreaReward, so
                         // only field number 3 (tag 0x1A) tells the lists apart. Swapping the
                         // numbers would swap the lists on the receiving side.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken n = global::ProtoBuf.ProtoWriter.StartSubItem(m, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                         {
-                            Write(m, dest);
-                            global::ProtoBuf.ProtoWriter.EndSubItem(n, dest);
+                            Write(item, dest);
+                            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                         }
                     }
                 }
@@ -87,113 +87,113 @@ namespace Message.Server
         /// </summary>
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES value, global::ProtoBuf.ProtoReader source)
         {
-            int c;
+            int fieldNumber;
             // ReadFieldHeader yields 0 at the end of the stream or the end of the current sub-item
             // window, which ends this loop.
-            while ((c = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if ((c == 1))
+                if ((fieldNumber == 1))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
                         // The new instance is registered with the reader as soon as it exists,
                         // before any member is filled in.
-                        global::ProtoBuf.ProtoReader.NoteObject(d, source);
-                        value = d;
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> e = (value
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> dungeonStates = (value
                             .DungeonStates);
-                    if ((e == null))
+                    if ((dungeonStates == null))
                     {
-                        e = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE>();
+                        dungeonStates = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE>();
                     }
                     // The field number is captured so the do/while can keep consuming elements
                     // while the next header repeats the same field. This takes a whole run of
                     // adjacent DungeonStates entries in one pass. A run that reappears later in
                     // the stream comes back through the outer loop as a new case-1 hit.
-                    int f = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> g = e;
-                        global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE> target = dungeonStates;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         {
                             // Null is passed so every element starts as a fresh instance rather
                             // than merging into an earlier one.
-                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE i = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE)null, source);
+                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE item = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEON_STATE)null, source);
                             // EndSubItem must come right after the nested Read. It closes the
                             // length-limited window opened by StartSubItem, so the outer loop
                             // resumes exactly after this element's bytes.
-                            global::ProtoBuf.ProtoReader.EndSubItem(h, source);
-                            g.Add(i);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            target.Add(item);
                         }
                     }
-                    while (source.TryReadFieldHeader(f));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
-                if ((c == 2))
+                if ((fieldNumber == 2))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES j = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
-                        global::ProtoBuf.ProtoReader.NoteObject(j, source);
-                        value = j;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> l = (value
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> normalAreaReward = (value
                             .normalAreaReward);
-                    if ((l == null))
+                    if ((normalAreaReward == null))
                     {
-                        l = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward>();
+                        normalAreaReward = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward>();
                     }
-                    int m = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> n = l;
-                        global::ProtoBuf.SubItemToken o = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> target = normalAreaReward;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         {
-                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward p = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(o, source);
-                            n.Add(p);
+                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward item = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            target.Add(item);
                         }
                     }
-                    while (source.TryReadFieldHeader(m));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
-                if ((c == 3))
+                if ((fieldNumber == 3))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES q = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
-                        global::ProtoBuf.ProtoReader.NoteObject(q, source);
-                        value = q;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> r = (value
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> eliteAreaReward = (value
                             .eliteAreaReward);
-                    if ((r == null))
+                    if ((eliteAreaReward == null))
                     {
-                        r = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward>();
+                        eliteAreaReward = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward>();
                     }
-                    int s = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> t = r;
-                        global::ProtoBuf.SubItemToken u = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward> target = eliteAreaReward;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         {
-                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward v = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(u, source);
-                            t.Add(v);
+                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward item = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            target.Add(item);
                         }
                     }
-                    while (source.TryReadFieldHeader(s));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
                 // Any field number not handled above is stored in the instance's extension data
                 // rather than dropped. A later Write then emits it again via AppendExtensionData.
                 if (value == null)
                 {
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES w = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
-                    global::ProtoBuf.ProtoReader.NoteObject(w, source);
-                    value = w;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData(value);
             }
@@ -201,9 +201,9 @@ namespace Message.Server
             // so callers never get null back for an empty message.
             if (value == null)
             {
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES x = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
-                global::ProtoBuf.ProtoReader.NoteObject(x, source);
-                value = x;
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -219,12 +219,12 @@ namespace Message.Server
                         .GetType()));
             }
             // For example, areaId 5 is written as 0x08 0x05, and step 3 follows as 0x10 0x03.
-            int c = value.areaId;
+            int areaId = value.areaId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
-            int d = value.step;
+            global::ProtoBuf.ProtoWriter.WriteInt32(areaId, dest);
+            int step = value.step;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(d, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(step, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
@@ -233,44 +233,44 @@ namespace Message.Server
         /// </summary>
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward value, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if ((c == 1))
+                if ((fieldNumber == 1))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
-                        global::ProtoBuf.ProtoReader.NoteObject(d, source);
-                        value = d;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.areaId = source.ReadInt32();
                     continue;
                 }
-                if ((c == 2))
+                if ((fieldNumber == 2))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
-                        global::ProtoBuf.ProtoReader.NoteObject(e, source);
-                        value = e;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.step = source.ReadInt32();
                     continue;
                 }
                 if (value == null)
                 {
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
-                    global::ProtoBuf.ProtoReader.NoteObject(f, source);
-                    value = f;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData(value);
             }
             if (value == null)
             {
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward g = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
-                global::ProtoBuf.ProtoReader.NoteObject(g, source);
-                value = g;
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES.AreaReward();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -287,49 +287,49 @@ namespace Message.Server
 
                 ()));
             }
-            int c = value.Uid;
+            int uid = value.Uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
             // IsRead is an int written as a plain varint on every write. A value of 1 costs two
             // bytes: 0x10 0x01.
-            int d = value.IsRead;
+            int isRead = value.IsRead;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(d, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(isRead, dest);
             {
-                string e = value
+                string from = value
                         .From;
                 // A null From writes nothing. An empty string is still written, as 0x1A 0x00 (tag,
                 // then length 0).
-                if ((e != null))
+                if ((from != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(e, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(from, dest);
                 }
             }
             {
-                string f = value
+                string title = value
                     .Title;
-                if ((f != null))
+                if ((title != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(f, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(title, dest);
                 }
             }
             {
-                string g = value
+                string rewards = value
                     .Rewards;
-                if ((g != null))
+                if ((rewards != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(g, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(rewards, dest);
                 }
             }
             {
-                string h = value.Time;
-                if ((h != null))
+                string time = value.Time;
+                if ((time != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(h, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(time, dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -340,113 +340,113 @@ namespace Message.Server
         /// </summary>
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM value, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if ((c == 1))
+                if ((fieldNumber == 1))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(d, source);
-                        value = d;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.Uid = source.ReadInt32();
                     continue;
                 }
-                if ((c == 2))
+                if ((fieldNumber == 2))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(e, source);
-                        value = e;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.IsRead = source.ReadInt32();
                     continue;
                 }
-                if ((c == 3))
+                if ((fieldNumber == 3))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(f, source);
-                        value = f;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM g = value;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM target = value;
                     // A null result leaves the existing From untouched instead of overwriting it.
-                    string h = source.ReadString();
-                    if ((h != null))
+                    string from = source.ReadString();
+                    if ((from != null))
                     {
-                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)g).From = h;
+                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)target).From = from;
                     }
                     continue;
                 }
-                if ((c == 4))
+                if ((fieldNumber == 4))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM i = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(i, source);
-                        value = i;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM j = value;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM target = value;
                     // Same rule as From: a null read keeps the current Title.
-                    string k = source.ReadString();
-                    if ((k != null))
+                    string title = source.ReadString();
+                    if ((title != null))
                     {
-                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)j).Title = k;
+                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)target).Title = title;
                     }
                     continue;
                 }
-                if ((c == 5))
+                if ((fieldNumber == 5))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM l = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(l, source);
-                        value = l;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM m = value;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM target = value;
                     // Rewards stays a single string on the wire, with no nested structure parsed
                     // here.
-                    string n = source.ReadString();
-                    if ((n != null))
+                    string rewards = source.ReadString();
+                    if ((rewards != null))
                     {
-                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)m).Rewards = n;
+                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)target).Rewards = rewards;
                     }
                     continue;
                 }
-                if ((c == 6))
+                if ((fieldNumber == 6))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM o = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(o, source);
-                        value = o;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM p = value;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM target = value;
                     // Time stays a string as sent, with no parsing into a date type here.
-                    string q = source.ReadString();
-                    if ((q != null))
+                    string time = source.ReadString();
+                    if ((time != null))
                     {
-                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)p).Time = q;
+                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)target).Time = time;
                     }
                     continue;
                 }
                 if (value == null)
                 {
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM r = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                    global::ProtoBuf.ProtoReader.NoteObject(r, source);
-                    value = r;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData(value);
             }
             if (value == null)
             {
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM s = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
-                global::ProtoBuf.ProtoReader.NoteObject(s, source);
-                value = s;
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -462,19 +462,19 @@ namespace Message.Server
                         ).GetType()));
             }
             {
-                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> c = value.Emails;
-                if ((c != null))
+                global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> emails = value.Emails;
+                if ((emails != null))
                 {
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> d = c;
-                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM e in d)
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> list = emails;
+                    foreach (global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM item in list)
                     {
                         // Each mail is its own length-prefixed element under tag 0x0A. A list of
                         // three mails therefore carries three headers.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken f = global::ProtoBuf.ProtoWriter.StartSubItem(e, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                         {
-                            Write(e, dest);
-                            global::ProtoBuf.ProtoWriter.EndSubItem(f, dest);
+                            Write(item, dest);
+                            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                         }
                     }
                 }
@@ -483,53 +483,53 @@ namespace Message.Server
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX value, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if ((c == 1))
+                if ((fieldNumber == 1))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
-                        global::ProtoBuf.ProtoReader.NoteObject(d, source);
-                        value = d;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> e = (value.Emails);
-                    if ((e == null))
+                    global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> emails = (value.Emails);
+                    if ((emails == null))
                     {
-                        e = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM>();
+                        emails = new global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM>();
                     }
                     // As with DungeonStates, adjacent field-1 entries are read in one do/while
                     // run.
-                    int f = source.FieldNumber;
+                    int repeatedFieldNumber = source.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> g = e;
-                        global::ProtoBuf.SubItemToken h = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::System.Collections.Generic.List<global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM> target = emails;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         {
                             // Each mail is read into a fresh instance, so entries never share
                             // state.
-                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM i = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)null, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(h, source);
-                            g.Add(i);
+                            global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM item = Read((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_ITEM)null, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            target.Add(item);
                         }
                     }
-                    while (source.TryReadFieldHeader(f));
+                    while (source.TryReadFieldHeader(repeatedFieldNumber));
                     continue;
                 }
                 if (value == null)
                 {
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX j = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
-                    global::ProtoBuf.ProtoReader.NoteObject(j, source);
-                    value = j;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData(value);
             }
             if (value == null)
             {
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX k = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
-                global::ProtoBuf.ProtoReader.NoteObject(k, source);
-                value = k;
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_OPENE_BOX();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -545,67 +545,67 @@ namespace Message.Server
 
                 ()));
             }
-            int c = value.Uid;
+            int uid = value.Uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
             {
                 // An empty Body is still sent, as 0x12 0x00, so the reader gets an empty string
                 // rather than keeping its prior value.
-                string d = value.Body;
-                if ((d != null))
+                string body = value.Body;
+                if ((body != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(d, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(body, dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ value, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if ((c == 1))
+                if ((fieldNumber == 1))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
-                        global::ProtoBuf.ProtoReader.NoteObject(d, source);
-                        value = d;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.Uid = source.ReadInt32();
                     continue;
                 }
-                if ((c == 2))
+                if ((fieldNumber == 2))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
-                        global::ProtoBuf.ProtoReader.NoteObject(e, source);
-                        value = e;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ f = value;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ target = value;
                     // A null read keeps any Body already present on a merged-into instance.
-                    string g = source.ReadString();
-                    if ((g != null))
+                    string body = source.ReadString();
+                    if ((body != null))
                     {
-                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ)f).Body = g;
+                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ)target).Body = body;
                     }
                     continue;
                 }
                 if (value == null)
                 {
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ h = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
-                    global::ProtoBuf.ProtoReader.NoteObject(h, source);
-                    value = h;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData(value);
             }
             if (value == null)
             {
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ i = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
-                global::ProtoBuf.ProtoReader.NoteObject(i, source);
-                value = i;
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_READ();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -619,40 +619,40 @@ namespace Message.Server
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND), (((object)value).
                         GetType()));
             }
-            int c = value.IsNew;
+            int isNew = value.IsNew;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(c, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(isNew, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND value, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if ((c == 1))
+                if ((fieldNumber == 1))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
-                        global::ProtoBuf.ProtoReader.NoteObject(d, source);
-                        value = d;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.IsNew = source.ReadInt32();
                     continue;
                 }
                 if (value == null)
                 {
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
-                    global::ProtoBuf.ProtoReader.NoteObject(e, source);
-                    value = e;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData(value);
             }
             if (value == null)
             {
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
-                global::ProtoBuf.ProtoReader.NoteObject(f, source);
-                value = f;
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAIL_REMIND();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
@@ -669,25 +669,25 @@ namespace Message.Server
             }
             // Uid is an unsigned 64-bit varint, seven bits per byte. For example, 300 encodes as
             // 0xAC 0x02, and the full ulong range needs up to 10 bytes.
-            ulong c = value.Uid;
+            ulong uid = value.Uid;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(c, dest);
-            int d = value.TypeId;
+            global::ProtoBuf.ProtoWriter.WriteUInt64(uid, dest);
+            int typeId = value.TypeId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(d, dest);
-            int e = value.InfoType;
+            global::ProtoBuf.ProtoWriter.WriteInt32(typeId, dest);
+            int infoType = value.InfoType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(e, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(infoType, dest);
             // PileNum is a signed int on the wire, so a negative count would take 10 bytes.
-            int f = value.PileNum;
+            int pileNum = value.PileNum;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(f, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(pileNum, dest);
             {
-                string g = value.SendTime;
-                if ((g != null))
+                string sendTime = value.SendTime;
+                if ((sendTime != null))
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(g, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(sendTime, dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -698,82 +698,82 @@ namespace Message.Server
         /// </summary>
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM value, global::ProtoBuf.ProtoReader source)
         {
-            int c;
-            while ((c = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                if ((c == 1))
+                if ((fieldNumber == 1))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM d = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(d, source);
-                        value = d;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.Uid = source.ReadUInt64();
                     continue;
                 }
-                if ((c == 2))
+                if ((fieldNumber == 2))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM e = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(e, source);
-                        value = e;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.TypeId = source.ReadInt32();
                     continue;
                 }
-                if ((c == 3))
+                if ((fieldNumber == 3))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM f = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(f, source);
-                        value = f;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.InfoType = source.ReadInt32();
                     continue;
                 }
-                if ((c == 4))
+                if ((fieldNumber == 4))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM g = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(g, source);
-                        value = g;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
                     value.PileNum = source.ReadInt32();
                     continue;
                 }
-                if ((c == 5))
+                if ((fieldNumber == 5))
                 {
                     if (value == null)
                     {
-                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM h = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
-                        global::ProtoBuf.ProtoReader.NoteObject(h, source);
-                        value = h;
+                        global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        value = created;
                     }
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM i = value;
-                    string j = source.ReadString();
-                    if ((j != null))
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM target = value;
+                    string sendTime = source.ReadString();
+                    if ((sendTime != null))
                     {
-                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)i).SendTime = j;
+                        ((global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM)target).SendTime = sendTime;
                     }
                     continue;
                 }
                 if (value == null)
                 {
-                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM k = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
-                    global::ProtoBuf.ProtoReader.NoteObject(k, source);
-                    value = k;
+                    global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
+                    global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                    value = created;
                 }
                 source.AppendExtensionData(value);
             }
             if (value == null)
             {
-                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM l = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
-                global::ProtoBuf.ProtoReader.NoteObject(l, source);
-                value = l;
+                global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM created = new global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM();
+                global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                value = created;
             }
             return value;
         }
