@@ -81,9 +81,9 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
-        /// `a` may be an existing instance to merge into, or null. The object is created lazily on
+        /// `value` may be an existing instance to merge into, or null. The object is created lazily on
         /// the first field seen. Members whose fields are absent from the stream keep whatever
-        /// value `a` already held.
+        /// value `value` already held.
         /// </summary>
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_DUNGEONSTATES value, global::ProtoBuf.ProtoReader source)
         {
@@ -197,7 +197,7 @@ namespace Message.Server
                 }
                 source.AppendExtensionData(value);
             }
-            // A message with zero fields still reaches here with `a` null. An instance is created
+            // A message with zero fields still reaches here with `value` null. An instance is created
             // so callers never get null back for an empty message.
             if (value == null)
             {
@@ -693,7 +693,7 @@ namespace Message.Server
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
-        /// As with the other readers, `a` is filled only from fields present in the stream. Missing
+        /// As with the other readers, `value` is filled only from fields present in the stream. Missing
         /// numeric fields keep their prior or default values.
         /// </summary>
         private static global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM Read(global::Message.Server.Game.Protocol.ZC.PKS_ZC_EMAILITEM value, global::ProtoBuf.ProtoReader source)

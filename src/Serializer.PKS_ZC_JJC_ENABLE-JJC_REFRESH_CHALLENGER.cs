@@ -33,7 +33,7 @@ namespace Message.Server
             ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
         }
         /// <summary>
-        /// `a` may be null. The instance is then created on the first field seen, or at the end if
+        /// `value` may be null. The instance is then created on the first field seen, or at the end if
         /// the input holds no fields.
         /// </summary>
         private static Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_ENABLE Read(Message.Server.Game.Protocol.ZC.PKS_ZC_JJC_ENABLE value, ProtoBuf.ProtoReader source)
